@@ -498,7 +498,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
         public KakeiboDataSet.T_KakeiUploadRow SelectKakeiUploadInRecent()
         {
-            return base.SelectKakeiUploadInRecent(1);
+            return this.SelectKakeiUploadInRecent(1);
         }
     }
 }

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using jp.co.alritor.ocr.kakeibo;
-using jp.co.alritor.lanmebex.kakeibo_peke;
 using C1.Win.C1FlexGrid;
 
 using CrystalDecisions;
@@ -15,7 +13,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows;
 using CrystalDecisions.Windows.Forms;
 
-using ClassLibrary;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {

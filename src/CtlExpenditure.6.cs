@@ -13,7 +13,6 @@ using C1.Win.C1FlexGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
-using Kakeibo.Utility;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {
@@ -125,8 +124,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
                     KakeiboConst.classID.CTLEXPENDITURE, 54, 1);
-                string logmsg = kakeiboMessage.message + "\r\n File: " + m_strOCRFile + this.c_CRLF +
-                                ex.Message + this.c_CRLF + ex.StackTrace + this.c_CRLF;
+                string logmsg = kakeiboMessage.message + "\r\n File: " + m_strOCRFile + c_CRLF +
+                                ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
             }
@@ -696,7 +695,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
                     KakeiboConst.classID.CTLEXPENDITURE, 64, 2);
-                string logmsg = kakeiboMessage.message + ex.Message + this.c_CRLF + ex.StackTrace + this.c_CRLF;
+                string logmsg = kakeiboMessage.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
             }
@@ -762,7 +761,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
                     KakeiboConst.classID.CTLEXPENDITURE, 65, 1);
-                string logmsg = kakeiboMessage.message + ex.Message + this.c_CRLF + ex.StackTrace + this.c_CRLF;
+                string logmsg = kakeiboMessage.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
             }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using jp.co.alritor.tools.data;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {

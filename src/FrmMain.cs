@@ -37,6 +37,17 @@ namespace jp.co.alritor.ocr.ykakeibo
             imgDataFileDel,
         }
 
+        /// <summary>
+        /// 支払区分
+        /// </summary>
+        public enum EnShiharaiKubun
+        {
+            NULL = 0,
+            Genkin = 1,
+            Bank = 2,
+            CreditCard = 3,
+        }
+
         #endregion
 
         #region インスタンス変数

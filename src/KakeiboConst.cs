@@ -1041,5 +1041,44 @@ namespace jp.co.alritor.ocr.ykakeibo
             /// <summary>土</summary>
             SATURDAYNO = 6,
         }
+
+        /// <summary>入力状態</summary>
+        public enum inputStause
+        {
+            /// <summary>初期状態</summary>
+            STATUS_BASE = 0,
+
+            /// <summary>レシート入力</summary>
+            STATUS_RECEIPT = 1,
+
+            /// <summary>手入力</summary>
+            STATUS_MANUAL = 2,
+
+            /// <summary>修正</summary>
+            STATUS_EDIT = 3,
+        }
+
+        /// <summary>支払方法</summary>
+        public enum shiharaihouhou
+        {
+            /// <summary>現金</summary>
+            Genkin = 1,
+
+            /// <summary>口座</summary>
+            Kouza = 2,
+
+            /// <summary>カード</summary>
+            Card = 3,
+        }
+
+        /// <summary>費目区分</summary>
+        public enum himokukubun
+        {
+            /// <summary>収入（収入区分の最初）</summary>
+            Syunyu = 11,
+
+            /// <summary>その他収入（収入区分の最後）</summary>
+            SonotaSyunyu = 20,
+        }
     }
 }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 using C1.Win.C1FlexGrid.Util ;
 
-using jp.co.alritor.tools ;
 
 namespace jp.co.alritor.ocr.ykakeibo {
 	public partial class CtlExpenditure : System.Windows.Forms.UserControl {
