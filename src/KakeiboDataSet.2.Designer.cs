@@ -462,14 +462,6 @@ namespace jp.co.alritor.ocr.ykakeibo {
             
             private global::System.Data.DataColumn columnGoukeiKingaku;
             
-            private V_CSVKakeiboHibetsuRowChangeEventHandler V_CSVKakeiboHibetsuRowChanging;
-            
-            private V_CSVKakeiboHibetsuRowChangeEventHandler V_CSVKakeiboHibetsuRowChanged;
-            
-            private V_CSVKakeiboHibetsuRowChangeEventHandler V_CSVKakeiboHibetsuRowDeleting;
-            
-            private V_CSVKakeiboHibetsuRowChangeEventHandler V_CSVKakeiboHibetsuRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CSVKakeiboHibetsuDataTable() {
                 this.TableName = "V_CSVKakeiboHibetsu";

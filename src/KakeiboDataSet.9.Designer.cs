@@ -5,8 +5,6 @@ namespace jp.co.alritor.ocr.ykakeibo {
         
         public partial class T_SisyutsuRow : global::System.Data.DataRow {
             
-            private T_SisyutsuDataTable tableT_Sisyutsu;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSisyutsuTenpoAddressNull() {
                 this[this.tableT_Sisyutsu.SisyutsuTenpoAddressColumn] = global::System.Convert.DBNull;
