@@ -14,7 +14,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// アプリケーションのメイン エントリ ポイント
         /// </summary>
-#if FRMMAIN
+
         [STAThread]
         static void Main()
         {
@@ -22,6 +22,5 @@ namespace jp.co.alritor.ocr.ykakeibo
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FrmMain());
         }
-#endif
     }
 }
