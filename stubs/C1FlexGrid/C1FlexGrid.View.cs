@@ -282,6 +282,7 @@ namespace C1.Win.C1FlexGrid
 			bool fixedRow = r < _rows.fixedCount;
 			bool fixedCell = fixedRow || c < _cols.fixedCount;
 			CellStyle st = new CellStyle(this, null);
+			st.Display = true;
 			st.MergeFrom(_styles.Normal);
 			if (fixedCell) st.MergeFrom(_styles.Fixed);
 			else

@@ -26,6 +26,8 @@ namespace C1.Win.C1FlexGrid
 		internal Border border;
 		/// <summary>StyleNew で作ったセル・行・列専用のスタイルなら true</summary>
 		internal bool Owned;
+		// 描画用の写し（変更しても再描画しない：OwnerDrawCell の中で変えられる）
+		internal bool Display;
 
 		internal CellStyle(C1FlexGrid grid, string name) : this(grid, name, null) { }
 
@@ -151,7 +153,7 @@ namespace C1.Win.C1FlexGrid
 
 		private void Changed()
 		{
-			if (_grid != null) _grid.Invalidate();
+			if (_grid != null && !Display) _grid.Invalidate();
 		}
 	}
 

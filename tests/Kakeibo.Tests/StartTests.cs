@@ -1,0 +1,35 @@
+using Xunit;
+
+namespace jp.co.alritor.ocr.ykakeibo.Tests
+{
+    /// <summary>
+    /// 起動（FrmMain.InitFrmMain）
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public void WithoutLedgerStartsOnSettingsWithOtherPagesDisabled()
+        {
+            using (TestLedger t = new TestLedger(false))
+            {
+                Assert.NotNull(t.Page<CtlSetting>());
+                Assert.EndsWith("家計簿名：", t.form.Text);
+                Assert.False(t.form.ctlHeader.ChangePageButtonList[0].Enabled);
+                Assert.False(t.form.ctlHeader.ChangePageButtonList[9].Enabled);
+                Assert.True(t.form.ctlHeader.ChangePageButtonList[6].Enabled);
+            }
+        }
+
+        [Fact]
+        public void WithLedgerStartsOnSpendingPage()
+        {
+            using (TestLedger t = new TestLedger())
+            {
+                Assert.NotNull(t.Page<CtlExpenditure>());
+                Assert.EndsWith("家計簿名：" + t.name, t.form.Text);
+                Assert.True(t.form.ctlHeader.ChangePageButtonList[0].Enabled);
+                Assert.Empty(TestLedger.shown);
+            }
+        }
+    }
+}
