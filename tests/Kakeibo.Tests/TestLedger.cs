@@ -29,6 +29,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         public readonly string folder;
         public FrmMain form;
         private readonly object savedCurrentDB;
+        /// <summary>true なら Dispose で家計簿フォルダを残す（TestLedger(reopen: name) で次の起動をするため）</summary>
+        public bool keep;
 
         static TestLedger()
         {
@@ -61,16 +63,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         }
 
         /// <summary>
-        /// 家計簿を作って（ledger が true のとき）カレントにし、FrmMain を起動する。
+        /// 家計簿を作って（ledger が true のとき。reopen を渡せばその家計簿を開き直す）カレントにし、FrmMain を起動する。
         /// </summary>
-        public TestLedger(bool ledger = true)
+        public TestLedger(bool ledger = true, string reopen = null)
         {
             shown.Clear();
             answers.Clear();
             savedCurrentDB = KakeiboRegKey.GetCurrentUserVal(settingPath, "CurrentDB");
-            name = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            name = reopen ?? "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
             folder = Path.Combine(RootFolder, name);
-            if (ledger)
+            if (ledger && reopen == null)
             {
                 Directory.CreateDirectory(Path.Combine(folder, "receiptImg"));
                 Directory.CreateDirectory(Path.Combine(folder, "receiptImgPool"));
@@ -94,13 +96,19 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
         public void Dispose()
         {
+            // 終了時と同じく支出入力の ScanSnap 監視スレッドを止める（名前付きセマフォはプロセス内で共有される）
+            CtlExpenditure expenditure = Page<CtlExpenditure>();
+            if (expenditure != null)
+            {
+                expenditure.destroyScanSnapThread(false);
+            }
             if (form.kakeiboDb != null)
             {
                 form.kakeiboDb.Dispose();
             }
             form.Dispose();
             KakeiboRegKey.SetCurrentUserVal(settingPath, "CurrentDB", savedCurrentDB ?? "");
-            if (Directory.Exists(folder))
+            if (!keep && Directory.Exists(folder))
             {
                 Directory.Delete(folder, true);
             }

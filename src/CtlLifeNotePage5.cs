@@ -1,0 +1,65 @@
+using System;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+
+namespace jp.co.alritor.ocr.ykakeibo
+{
+    /// <summary>
+    /// 生活ノートのページ5（フリーノート）。表は CtlLifeNote の lifeNoteDataSet にバインドする。
+    /// </summary>
+    public partial class CtlLifeNotePage5 : UserControl
+    {
+        // メソッド番号
+        private enum MethordNo : int
+        {
+            RemoveRows = 1,
+        }
+
+        private CtlLifeNote ctlLifeNote;
+
+        public CtlLifeNotePage5(CtlLifeNote ctlLifeNote)
+        {
+            InitializeComponent();
+            this.ctlLifeNote = ctlLifeNote;
+            this.gridFreeNote.DataSource = ctlLifeNote.lifeNoteDataSet.T_FreeNote;
+        }
+
+        /// <summary>
+        /// 編集された場合
+        /// </summary>
+        private void grid_AfterEdit(object sender, RowColEventArgs e)
+        {
+            ((FrmMain)this.ParentForm).setEditting();
+        }
+
+        /// <summary>
+        /// [削除] ボタン（フリーノート）
+        /// </summary>
+        private void btnDeleteFreeNote_Click(object sender, EventArgs e)
+        {
+            RemoveRows(this.gridFreeNote);
+        }
+
+        /// <summary>
+        /// 表の選択している行を削除する
+        /// </summary>
+        private void RemoveRows(C1FlexGrid grid)
+        {
+            try
+            {
+                this.ctlLifeNote.RemoveRows(grid);
+            }
+            catch (Exception ex)
+            {
+                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
+                    KakeiboConst.classID.CTLLIFENOTEPAGE5, (int)MethordNo.RemoveRows, 1, new string[0]);
+
+                string msgStr = methodMsg.message +
+                    ex.Message + "\r\n" +
+                    ex.StackTrace + "\r\n";
+                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
+                ((FrmMain)this.ParentForm).Close();
+            }
+        }
+    }
+}
