@@ -51,7 +51,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             { M.SHIYODATARSTRNOFOLDER,   new msgDef("復旧するフォルダが見つかりません。", T.ERROR, C.FILEACCESS, B.OK, D.Button1, I.Error) },
             { M.SHIYODATACANNOTSAKUJO,   new msgDef("使用中のデータは削除できません。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.SHIYODATAMEIMOJI,        new msgDef("削除するデータの名前を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
-            { M.SHIYODATABKUPUWAGAKI,    new msgDef("入力の前にデータのバックアップを行います。既にあるバックアップは上書きされます。よろしいですか？", T.WARN, C.FILEACCESS, B.YesNo, D.Button1, I.Question) },
+            { M.SHIYODATABKUPUWAGAKI,    new msgDef("データのバックアップを行います。既にあるバックアップは上書きされます。よろしいですか？", T.WARN, C.FILEACCESS, B.YesNo, D.Button1, I.Question) },
             { M.SHIYODATACHOHUKU,        new msgDef("同じ名前の使用データが既にあります。別の名前を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.SHIYODATARSTRUWAGAKI,    new msgDef("復旧すると現在のデータは上書きされます。よろしいですか？", T.WARN, C.FILEACCESS, B.YesNo, D.Button2, I.Question) },
             // 商品管理・取引先管理
@@ -90,7 +90,8 @@ namespace jp.co.alritor.ocr.ykakeibo
             // 共通
             { M.DBACCESSERROR,           new msgDef("DBアクセス中にエラーが発生しました。入力内容を確認してください。", T.ERROR, C.DBACCESS, B.OK, D.Button1, I.Error) },
             { M.INPUTMUKO,               new msgDef("入力されていない項目があります。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
-            { M.DBCHOFUKU,               new msgDef("同じデータが既に登録されています。", T.WARN, C.DBACCESS, B.OK, D.Button1, I.Warning) },
+            // ClsDbAccess は重複を戻り値で返し、このメッセージは作るだけ（画面が内訳・品名・店舗ごとのメッセージを出す）
+            { M.DBCHOFUKU,               new msgDef("同じデータが既に登録されています。", T.NONE, C.DBACCESS, B.OK, D.Button1, I.Warning) },
             { M.UPLOADERROR,             new msgDef("アップロード中にエラーが発生しました。", T.ERROR, C.UPLOADSYSTEM, B.OK, D.Button1, I.Error) },
             { M.KOUMOKUHIMOKUINPUT,      new msgDef("大項目を選択してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.KOUMOKSHIHARAIKINGAKUINPUT, new msgDef("金額を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
@@ -197,7 +198,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             { M.SHIMEBIINPUT,            new msgDef("締め日を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.SHIHARAITSUKIINPUT,      new msgDef("支払月を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.SHIHARAIBIINPUT,         new msgDef("支払日を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
-            { M.HIKIOTOSHIBANKINPUT,     new msgDef("引き落とし月を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
+            { M.HIKIOTOSHIBANKINPUT,     new msgDef("引き落とし口座を入力してください。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             { M.SHIHARAIBIERROR,         new msgDef("支払日が入力されていません。", T.WARN, C.DISPLAY, B.OK, D.Button1, I.Warning) },
             // その他
             { M.FILEWRITEERROROPEN,      new msgDef("ファイルを開けませんでした。他のプログラムで使用中でないか確認してください。", T.ERROR, C.FILEACCESS, B.OK, D.Button1, I.Error) },

@@ -510,15 +510,21 @@ namespace C1.Win.C1FlexGrid
 			else if (ed == _comboEditor && firstText != null)
 			{
 				// AutoSearch：打った文字で始まる項目を選ぶ
+				bool found = false;
 				for (int i = 0; i < _comboEditor.Items.Count; i++)
 				{
 					if (_comboEditor.Items[i].ToString().StartsWith(firstText, StringComparison.CurrentCultureIgnoreCase))
 					{
 						_comboEditor.SelectedIndex = i;
+						found = true;
+						// 打った文字の後ろだけを選んでおき、続けて打てるようにする
+						if (_comboEditor.DropDownStyle == ComboBoxStyle.DropDown)
+							_comboEditor.Select(firstText.Length, _comboEditor.Text.Length - firstText.Length);
 						break;
 					}
 				}
-				if (_comboEditor.DropDownStyle == ComboBoxStyle.DropDown && _comboEditor.SelectedIndex < 0)
+				// 空のセルでは一覧の空の項目が選ばれているので、見つからなければ打った文字にする
+				if (_comboEditor.DropDownStyle == ComboBoxStyle.DropDown && !found)
 				{
 					_comboEditor.Text = firstText;
 					_comboEditor.SelectionStart = firstText.Length;

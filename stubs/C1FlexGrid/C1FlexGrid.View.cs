@@ -49,6 +49,12 @@ namespace C1.Win.C1FlexGrid
 			LayoutChanged();
 		}
 
+		/// <summary>スクロールバーなどの子コントロールはグリッドが置くので、親の自動拡大縮小では動かさない</summary>
+		protected override bool ScaleChildren
+		{
+			get { return false; }
+		}
+
 		protected override void OnFontChanged(EventArgs e)
 		{
 			base.OnFontChanged(e);
@@ -312,6 +318,11 @@ namespace C1.Win.C1FlexGrid
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			// 画面から外されたグリッドは描かない（.NET では外されたコントロールに描画は来ないが、Mono は来る）
+			if (FindForm() == null)
+			{
+				return;
+			}
 			Graphics g = e.Graphics;
 			Rectangle area = ViewArea;
 			using (Brush b = new SolidBrush(_styles.EmptyArea.BackColor))

@@ -224,7 +224,7 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>固定表示セル用スタイル（Add の基にする）</summary>
 		public CellStyle Frozen { get { return _styles["Frozen"]; } }
 
-		internal CellStyle Normal { get { return _styles["Normal"]; } }
+		public CellStyle Normal { get { return _styles["Normal"]; } }
 		internal CellStyle Fixed { get { return _styles["Fixed"]; } }
 		internal CellStyle Highlight { get { return _styles["Highlight"]; } }
 		internal CellStyle Focus { get { return _styles["Focus"]; } }

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
@@ -28,6 +29,23 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.NotNull(t.Page<CtlExpenditure>());
                 Assert.EndsWith("家計簿名：" + t.name, t.form.Text);
                 Assert.True(t.form.ctlHeader.ChangePageButtonList[0].Enabled);
+                Assert.Empty(TestLedger.shown);
+            }
+        }
+    
+        [Fact]
+        public void EachPageButtonOpensItsPage()
+        {
+            Type[] pages = { typeof(CtlExpenditure), typeof(CtlTeikiSyukkin), typeof(CtlIncome), typeof(CtlHousekeeping), typeof(CtlBudgeting),
+                             typeof(CtlRegistration), typeof(CtlSetting), typeof(CtlLifeNote), null, typeof(CtlBankAccount) };
+            using (TestLedger t = new TestLedger())
+            {
+                for (int i = pages.Length - 1; i >= 0; i--)
+                {
+                    if (pages[i] == null) continue;
+                    t.form.ctlHeader.BtnPage_Click(t.form.ctlHeader.ChangePageButtonList[i], null);
+                    Assert.IsType(pages[i], t.form.PnlSub.Controls[0]);
+                }
                 Assert.Empty(TestLedger.shown);
             }
         }
