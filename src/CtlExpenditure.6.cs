@@ -322,11 +322,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     {
 										// A date later than now is replaced by today. The time
 										// line then appends its text to whatever date is showing.
-										dtExpend.Text = csvAry[1];
+										// Mono の DateTimePicker.Text は表示の書式どおりの文字しか受けないので、.NET の Text と同じく Parse して Value に入れる
+										dtExpend.Value = DateTime.Parse(csvAry[1]);
                                         // 入力された日付が未来日付の場合は本日日付をセットする
                                         if (dtExpend.Value > DateTime.Now)
                                         {
-                                            this.dtExpend.Text = DateTime.Today.ToString();
+                                            this.dtExpend.Value = DateTime.Today;
                                         }
                                     }
                                     break;
@@ -340,7 +341,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                         // The time is appended to the date already in the control,
                                         // so a time line that comes before the date line is
                                         // overwritten when the date is set.
-                                        dtExpend.Text += " " + csvAry[1]; 
+                                        dtExpend.Value = DateTime.Parse(dtExpend.Text + " " + csvAry[1]);
                                         textTime.Text = csvAry[1];
                                     }
                                     break;

@@ -259,7 +259,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.dateHikiotoshi.Visible = false;
             this.toolTip1.SetToolTip(this.dateHikiotoshi, "クレジットカードの引落日を入力します");
             this.dateHikiotoshi.ValueChanged += new System.EventHandler(this.Meisai_Changed);
-            this.dateHikiotoshi.ValueChanged += new System.EventHandler(this.hikiotoshiBiCheck);
+            this.dateHikiotoshi.Leave += new System.EventHandler(this.hikiotoshiBiCheck);
             this.dateHikiotoshi.Enter += new System.EventHandler(this.DateHikiotoshiEnter);
             this.dateHikiotoshi.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Meisai_PreviewKeyDown);
             // 

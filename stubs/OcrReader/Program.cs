@@ -10,7 +10,8 @@
 //                                          （家計簿は読む画像を YkakeiboRead.<拡張子> に改名するため）。
 //                                          <n> は使わない。移したら 0、トレイが空なら 1
 //   /imageinput <image> <tif> <csv>        <image> を <tif> にコピーし、文字を <csv> に書く。
-//                                          文字は <image> と同じフォルダの <名前>.txt、無ければ <sha1>.txt。
+//                                          文字は <image> と同じフォルダの <名前>.txt、無ければ <sha1>.txt
+//                                          （<sha1>.txt は読んだら消す）。
 //                                          <image> が無ければ 1
 //   /fileinput <tif> <csv>                 トレイの名前順で最初の画像を取り（トレイから消す）、
 //                                          /imageinput と同じく <tif> と <csv> を作る。トレイが空なら 1
@@ -132,11 +133,18 @@ namespace jp.co.alritor.ocr.ykakeibo.OcrReader
                 return c_Nothing;
             }
             string text = TextFileOf(image);
+            bool pooled = false;
             if (!File.Exists(text))
             {
                 text = Path.Combine(DirectoryOf(image), ImageHash(image) + ".txt");
+                pooled = File.Exists(text);
             }
             Read(image, text, tif, csv);
+            if (pooled)
+            {
+                // /multipagescan が pool に置いた文字は読んだら要らない
+                File.Delete(text);
+            }
             return c_Done;
         }
 

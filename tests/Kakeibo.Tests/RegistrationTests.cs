@@ -14,12 +14,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class RegistrationTests
     {
-        /// <summary>ヘッダの「登録」でページを開く（最初は 食費／食料品 101 を選んでいる）</summary>
+        /// <summary>ヘッダの「登録」でページを開き、変動費／食料品 101 を選ぶ</summary>
         private static CtlRegistration Open(TestLedger t)
         {
             t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[5]);
             Application.DoEvents();
-            return t.Page<CtlRegistration>();
+            CtlRegistration page = t.Page<CtlRegistration>();
+            Find<ComboBox>(page, "cmbHimokukubun").SelectedValue = 2;
+            Find<ComboBox>(page, "cmbHimoku").SelectedValue = 101;
+            Application.DoEvents();
+            return page;
         }
 
         private static T Find<T>(Control page, string name) where T : Control
