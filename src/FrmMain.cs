@@ -535,6 +535,20 @@ namespace jp.co.alritor.ocr.ykakeibo
 
         #endregion
 
+        /// <summary>
+        /// 表示（起動中に終了して破棄された場合は表示しない。Mono は Load の後も破棄済みのフォームを表示しようとする）
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            try
+            {
+                base.SetVisibleCore(value);
+            }
+            catch (ObjectDisposedException) when (this.IsDisposed)
+            {
+            }
+        }
+
         #region コントロールイベント
 
         /// <summary>
@@ -749,6 +763,11 @@ namespace jp.co.alritor.ocr.ykakeibo
             if (iInitFrmmainRet < 0)
             {
                 this.Close();
+                return;
+            }
+            // アップデートのため終了済み（checkUpdate）の場合は画面を表示しない
+            if (this.isUpdateing)
+            {
                 return;
             }
 

@@ -2,7 +2,9 @@
 //   mono Installer.exe <ユーザID> [<インストールフォルダ>]
 // インストールフォルダ（省略時は ~/AlriTor/ykakeibo）を作り、代わりのプログラム（Updater.exe、
 // receiptDBUpd.exe、OcrReader.exe）とヘルプ（ykakeibo_help.html と、それを xdg-open で開く
-// ykakeibo_help.sh：App.config の HelpFile）をコピーし、OCR のトレイ
+// ykakeibo_help.sh：App.config の HelpFile）、よくある質問とオンラインサポート（メーカーのウェブページの
+// 代わりの ykakeibo_faq.html、ykakeibo_support.html と、それを開く ykakeibo_faq.sh、ykakeibo_support.sh：
+// App.config の FAQUrl、SupportUrl）をコピーし、OCR のトレイ
 // フォルダ tray を作り、src/ykakeibo.sql から家計簿のひな形 ykakeibo.mdb（SQLite）を作る。
 // レジストリ（HKEY_LOCAL_MACHINE）には FrmMain.InitFrmMain が読む値を書く:
 //   KakeiboConst.kakeiboAppInfoPath  InstPath = インストールフォルダ
@@ -20,7 +22,10 @@ namespace jp.co.alritor.ocr.ykakeibo.Installer
     static class Program
     {
         // インストールフォルダへコピーするファイル（この exe と同じフォルダにある）
-        private static readonly string[] c_Files = { "Updater.exe", "receiptDBUpd.exe", "OcrReader.exe", "ykakeibo_help.html", "ykakeibo_help.sh" };
+        private static readonly string[] c_Files = { "Updater.exe", "receiptDBUpd.exe", "OcrReader.exe", "ykakeibo_help.html", "ykakeibo_help.sh",
+                                                     "ykakeibo_faq.html", "ykakeibo_faq.sh", "ykakeibo_support.html", "ykakeibo_support.sh" };
+        // 実行できるようにするスクリプト（App.config の HelpFile、FAQUrl、SupportUrl）
+        private static readonly string[] c_Scripts = { "ykakeibo_help.sh", "ykakeibo_faq.sh", "ykakeibo_support.sh" };
 
         static int Main(string[] args)
         {
@@ -42,9 +47,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Installer
             {
                 File.Copy(Path.Combine(baseDir, file), Path.Combine(instPath, file), true);
             }
-            // ヘルプを開くスクリプトは実行できるようにする（rwxr-xr-x）
-            Syscall.chmod(Path.Combine(instPath, "ykakeibo_help.sh"),
-                FilePermissions.S_IRWXU | FilePermissions.S_IRGRP | FilePermissions.S_IXGRP | FilePermissions.S_IROTH | FilePermissions.S_IXOTH);
+            // ヘルプなどを開くスクリプトは実行できるようにする（rwxr-xr-x）
+            foreach (string script in c_Scripts)
+            {
+                Syscall.chmod(Path.Combine(instPath, script),
+                    FilePermissions.S_IRWXU | FilePermissions.S_IRGRP | FilePermissions.S_IXGRP | FilePermissions.S_IROTH | FilePermissions.S_IXOTH);
+            }
 
             // ひな形の家計簿データベース
             string mdb = Path.Combine(instPath, KakeiboConst.mdbNameBase + KakeiboConst.mdbExtend);

@@ -81,6 +81,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             KakeiboRegKey.SetCurrentUserVal(settingPath, "CurrentDB", ledger ? name : "");
             form = new FrmMain();
             form.Show();
+            // 終了時のバックアップ（全家計簿を写す）は本物の ~/AlriTor/バックアップ でなくテスト用へ
+            form.backUpFolder = Path.Combine(TestRoot, "backup");
             Application.DoEvents();
         }
 
