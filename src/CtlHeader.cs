@@ -86,6 +86,24 @@ namespace jp.co.alritor.ocr.ykakeibo{
 
         }
 
+        /// <summary>
+        /// Mono では最初に追加したボタン（ヘルプ、よくある質問、口座管理）のウィンドウが背景ラベルの下になるので、
+        /// 表示された後でコントロールの順に重なりを置き直す
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            this.BeginInvoke(new MethodInvoker(delegate
+            {
+                Control[] controls = new Control[this.Controls.Count];
+                this.Controls.CopyTo(controls, 0);
+                for (int i = controls.Length - 1; i >= 0; i--)
+                {
+                    controls[i].BringToFront();
+                }
+            }));
+        }
+
         public void BtnPage_Click(object sender, EventArgs e)
         {
 
