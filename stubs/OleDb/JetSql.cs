@@ -7,7 +7,8 @@
 //   SELECT @@IDENTITY                                    → SELECT last_insert_rowid()
 //   @名前                                                → @p0, @p1 …（名前ごとに１つ）
 //   LIKE の [ア-オ] などの文字クラス                        → 登録した like() 関数
-// TRUE / FALSE、IIF、Is Null、trim、RIGHT JOIN は SQLite 3.40 がそのまま受け付ける。
+//   A RIGHT OUTER JOIN B ON …                            → B LEFT OUTER JOIN A ON …（Jet と同じく B の順に行を返す）
+// TRUE / FALSE、IIF、Is Null、trim は SQLite 3.40 がそのまま受け付ける。
 // 日付はすべて 'yyyy-MM-dd HH:mm:ss' の文字列で持ち、比較は文字列の大小で行う。
 using System.Collections.Generic;
 using System.Globalization;
@@ -119,6 +120,7 @@ namespace System.Data.OleDb
             names = new List<string>();
             List<Token> tokens = Tokenize( sql ?? string.Empty, names );
             RemoveUnionParentheses( tokens );
+            SwapRightJoins( tokens );
 
             StringBuilder result = new StringBuilder( sql.Length + 16 );
             foreach ( Token t in tokens )
@@ -338,6 +340,96 @@ namespace System.Data.OleDb
                     tokens[c].Text = " ";
                 }
             }
+        }
+
+        /// <summary>
+        /// A RIGHT OUTER JOIN B を B LEFT OUTER JOIN A にする（A・B は「表 AS 別名」か「(…) AS 別名」）。
+        /// SQLite の RIGHT JOIN は A の順に行を返すが、Jet は残す側の B の順に返す（ORDER BY のない予算実績の並び）。
+        /// </summary>
+        private static void SwapRightJoins( List<Token> tokens )
+        {
+            for ( int k = 0; k < tokens.Count; k++ )
+            {
+                if ( !IsWord( tokens[k], "RIGHT" ) )
+                {
+                    continue;
+                }
+                int join = NextIndex( tokens, k, +1 );
+                if ( join >= 0 && IsWord( tokens[join], "OUTER" ) )
+                {
+                    join = NextIndex( tokens, join, +1 );
+                }
+                int leftStart = OperandStart( tokens, NextIndex( tokens, k, -1 ) );
+                int rightStart = join < 0 ? -1 : NextIndex( tokens, join, +1 );
+                int rightEnd = OperandEnd( tokens, rightStart );
+                if ( join < 0 || !IsWord( tokens[join], "JOIN" ) || leftStart < 0 || rightEnd < 0 )
+                {
+                    continue;
+                }
+                List<Token> swapped = new List<Token>( tokens.GetRange( rightStart, rightEnd - rightStart + 1 ) );
+                swapped.Add( new Token( Kind.Space, " LEFT OUTER JOIN " ) );
+                swapped.AddRange( tokens.GetRange( leftStart, k - leftStart ) );
+                tokens.RemoveRange( leftStart, rightEnd - leftStart + 1 );
+                tokens.InsertRange( leftStart, swapped );
+            }
+        }
+
+        /// <summary>別名（aliasIndex）から前へ「表 AS 別名」「(…) AS 別名」の始まりを探す</summary>
+        private static int OperandStart( List<Token> tokens, int aliasIndex )
+        {
+            int k = aliasIndex < 0 ? -1 : NextIndex( tokens, aliasIndex, -1 );
+            if ( k >= 0 && IsWord( tokens[k], "AS" ) )
+            {
+                k = NextIndex( tokens, k, -1 );
+            }
+            if ( k < 0 || tokens[k].Kind == Kind.Word )
+            {
+                return k;
+            }
+            for ( int depth = 0; k >= 0; k-- )
+            {
+                depth += tokens[k].Kind == Kind.Close ? 1 : tokens[k].Kind == Kind.Open ? -1 : 0;
+                if ( depth == 0 )
+                {
+                    return k;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>start から後へ「表 AS 別名」「(…) AS 別名」の終わり（別名）を探す</summary>
+        private static int OperandEnd( List<Token> tokens, int start )
+        {
+            int k = start;
+            if ( k >= 0 && tokens[k].Kind == Kind.Open )
+            {
+                for ( int depth = 0; k < tokens.Count; k++ )
+                {
+                    depth += tokens[k].Kind == Kind.Open ? 1 : tokens[k].Kind == Kind.Close ? -1 : 0;
+                    if ( depth == 0 )
+                    {
+                        break;
+                    }
+                }
+            }
+            k = k < 0 || k >= tokens.Count ? -1 : NextIndex( tokens, k, +1 );
+            if ( k >= 0 && IsWord( tokens[k], "AS" ) )
+            {
+                k = NextIndex( tokens, k, +1 );
+            }
+            return k >= 0 && tokens[k].Kind == Kind.Word ? k : -1;
+        }
+
+        private static int NextIndex( List<Token> tokens, int from, int step )
+        {
+            for ( int k = from + step; k >= 0 && k < tokens.Count; k += step )
+            {
+                if ( tokens[k].Kind != Kind.Space )
+                {
+                    return k;
+                }
+            }
+            return -1;
         }
 
         private static Token NextToken( List<Token> tokens, int from, int step )
