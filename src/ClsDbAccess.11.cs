@@ -23,11 +23,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         {
             try
             {
-                ClsOleDbParams param = new ClsOleDbParams();
-                param.Add(new ClsOleDbParam("@CreditID", OleDbType.Integer, creditID));
-                KakeiboDataSet ds = this.Select(dataset.M_CreditCard.TableName,
-                                                "SELECT * FROM M_CreditCard WHERE (CreditID = @CreditID); ", param);
-                KakeiboDataSet.M_CreditCardRow row = ds.M_CreditCard[0];
+                KakeiboDataSet.M_CreditCardRow row = SelectCreditCard(creditID);
                 return getHikiotoshiBi(useDate, row.CreditShimeBi, row.CreditShiharaiTsuki, row.CreditShiharaiBi);
             }
             catch (KakeiboException)

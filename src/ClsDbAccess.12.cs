@@ -114,34 +114,6 @@ namespace jp.co.alritor.ocr.ykakeibo
       }
 
       /// <summary>
-      /// 変動カードテーブルから行を削除します（削除日を設定）。
-      /// </summary>
-      /// <param name="row">削除する変動カード行</param>
-      /// <returns>true=成功</returns>
-      public bool DeleteCreditCard(KakeiboDataSet.M_CreditCardRow row)
-      {
-         bool result = false;
-
-         try
-         {
-            result = DeleteCreditCard(row.CreditID);
-         }
-         catch (KakeiboException kke)
-         {
-            // 再throw
-            throw kke;
-         }
-         catch (Exception e)
-         {
-            clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.DeleteCreditCard, 2);
-            throw new KakeiboException(e, msg);
-         }
-
-         return result;
-      }
-
-      /// <summary>
       /// カードの支払月区分テーブルを抽出します。
       /// </summary>
       /// <returns>支払月区分テーブル（1=当月、2=翌月、3=翌々月）</returns>
@@ -215,52 +187,50 @@ namespace jp.co.alritor.ocr.ykakeibo
       /// <returns>BankName, CreditCardName, ShiharaiBi, Kingaku の列を持つSELECT文</returns>
       private string SelectKouzaHikiotoshiMeisai(bool hibetsu, string fromParam, string toParam)
       {
-         KakeiboDataSet dataset = new KakeiboDataSet();
-         string bi;
-         string stmt;
+         KakeiboDataSet.T_SisyutsuDataTable sisyutsu = this.dataset.T_Sisyutsu;
+         KakeiboDataSet.M_BankDataTable bank = this.dataset.M_Bank;
+         KakeiboDataSet.M_CreditCardDataTable creditCard = this.dataset.M_CreditCard;
+         KakeiboDataSet.V_KouzaHikiotoshiHibetsuDataTable hikiotoshi = this.dataset.V_KouzaHikiotoshiHibetsu;
+
+         // 支払区分の支出のSELECT文（T1が支出、引落日の列と引落口座・カード名の列は支払区分ごと）
+         string meisai(KakeiboConst.shiharaihouhou kubun, string bankName, string creditCardName, string biColumn, string from)
+         {
+            string bi = "T1." + biColumn;
+            return "SELECT "
+                 + bankName + " AS " + hikiotoshi.BankNameColumn.ColumnName
+                 + ", " + creditCardName + " AS " + hikiotoshi.CreditCardNameColumn.ColumnName
+                 + ", " + (hibetsu ? "Format(" + bi + ", 'yyyy/mm/dd')" : bi) + " AS " + hikiotoshi.ShiharaiBiColumn.ColumnName
+                 + ", T1." + sisyutsu.SisyutsuGokeiColumn.ColumnName + " AS Kingaku"
+                 + " FROM " + from
+                 + " WHERE "
+                 + "(T1." + sisyutsu.SisyutsuShiharaiKubunColumn.ColumnName + " = " + Convert.ToString((int)kubun) + ")"
+                 + " AND "
+                 + "(T1." + sisyutsu.SisyutsuSakujobiColumn.ColumnName + " IS NULL)"
+                 + " AND "
+                 + "(" + bi + " >= @" + fromParam + ")"
+                 + " AND "
+                 + "(" + bi + " < @" + toParam + ") ";
+         }
 
          // 口座払いの支出
-         bi = "T1." + dataset.T_Sisyutsu.SisyutsuBiColumn.ColumnName;
-         stmt = "SELECT "
-              + "T2." + dataset.M_Bank.BankNameColumn.ColumnName + " AS " + dataset.V_KouzaHikiotoshiHibetsu.BankNameColumn.ColumnName
-              + ", NULL AS " + dataset.V_KouzaHikiotoshiHibetsu.CreditCardNameColumn.ColumnName
-              + ", " + (hibetsu ? "Format(" + bi + ", 'yyyy/mm/dd')" : bi) + " AS " + dataset.V_KouzaHikiotoshiHibetsu.ShiharaiBiColumn.ColumnName
-              + ", T1." + dataset.T_Sisyutsu.SisyutsuGokeiColumn.ColumnName + " AS Kingaku"
-              + " FROM " + dataset.T_Sisyutsu.TableName + " AS T1"
-              + " INNER JOIN " + dataset.M_Bank.TableName + " AS T2"
-              + " ON T1." + dataset.T_Sisyutsu.SisyutsuBankIDColumn.ColumnName + " = T2." + dataset.M_Bank.BankIDColumn.ColumnName
-              + " WHERE "
-              + "(T1." + dataset.T_Sisyutsu.SisyutsuShiharaiKubunColumn.ColumnName + " = " + Convert.ToString((int)KakeiboConst.shiharaihouhou.Kouza) + ")"
-              + " AND "
-              + "(T1." + dataset.T_Sisyutsu.SisyutsuSakujobiColumn.ColumnName + " IS NULL)"
-              + " AND "
-              + "(" + bi + " >= @" + fromParam + ")"
-              + " AND "
-              + "(" + bi + " < @" + toParam + ") ";
-
-         // カード払いの支出（引落口座はカードの設定から）
-         bi = "T1." + dataset.T_Sisyutsu.SisyutsuShiharaiBiColumn.ColumnName;
-         stmt += "UNION ALL "
-              + "SELECT "
-              + "T3." + dataset.M_Bank.BankNameColumn.ColumnName + " AS " + dataset.V_KouzaHikiotoshiHibetsu.BankNameColumn.ColumnName
-              + ", T2." + dataset.M_CreditCard.CreditCardNameColumn.ColumnName + " AS " + dataset.V_KouzaHikiotoshiHibetsu.CreditCardNameColumn.ColumnName
-              + ", " + (hibetsu ? "Format(" + bi + ", 'yyyy/mm/dd')" : bi) + " AS " + dataset.V_KouzaHikiotoshiHibetsu.ShiharaiBiColumn.ColumnName
-              + ", T1." + dataset.T_Sisyutsu.SisyutsuGokeiColumn.ColumnName + " AS Kingaku"
-              + " FROM (" + dataset.T_Sisyutsu.TableName + " AS T1"
-              + " INNER JOIN " + dataset.M_CreditCard.TableName + " AS T2"
-              + " ON T1." + dataset.T_Sisyutsu.SisyutsuCreditIDColumn.ColumnName + " = T2." + dataset.M_CreditCard.CreditIDColumn.ColumnName + ")"
-              + " LEFT OUTER JOIN " + dataset.M_Bank.TableName + " AS T3"
-              + " ON T2." + dataset.M_CreditCard.CreditHikiotoshiBankColumn.ColumnName + " = T3." + dataset.M_Bank.BankIDColumn.ColumnName
-              + " WHERE "
-              + "(T1." + dataset.T_Sisyutsu.SisyutsuShiharaiKubunColumn.ColumnName + " = " + Convert.ToString((int)KakeiboConst.shiharaihouhou.Card) + ")"
-              + " AND "
-              + "(T1." + dataset.T_Sisyutsu.SisyutsuSakujobiColumn.ColumnName + " IS NULL)"
-              + " AND "
-              + "(" + bi + " >= @" + fromParam + ")"
-              + " AND "
-              + "(" + bi + " < @" + toParam + ") ";
-
-         return stmt;
+         return meisai(KakeiboConst.shiharaihouhou.Kouza,
+                       "T2." + bank.BankNameColumn.ColumnName,
+                       "NULL",
+                       sisyutsu.SisyutsuBiColumn.ColumnName,
+                       sisyutsu.TableName + " AS T1"
+                       + " INNER JOIN " + bank.TableName + " AS T2"
+                       + " ON T1." + sisyutsu.SisyutsuBankIDColumn.ColumnName + " = T2." + bank.BankIDColumn.ColumnName)
+              + "UNION ALL "
+              // カード払いの支出（引落口座はカードの設定から）
+              + meisai(KakeiboConst.shiharaihouhou.Card,
+                       "T3." + bank.BankNameColumn.ColumnName,
+                       "T2." + creditCard.CreditCardNameColumn.ColumnName,
+                       sisyutsu.SisyutsuShiharaiBiColumn.ColumnName,
+                       "(" + sisyutsu.TableName + " AS T1"
+                       + " INNER JOIN " + creditCard.TableName + " AS T2"
+                       + " ON T1." + sisyutsu.SisyutsuCreditIDColumn.ColumnName + " = T2." + creditCard.CreditIDColumn.ColumnName + ")"
+                       + " LEFT OUTER JOIN " + bank.TableName + " AS T3"
+                       + " ON T2." + creditCard.CreditHikiotoshiBankColumn.ColumnName + " = T3." + bank.BankIDColumn.ColumnName);
       }
 
       /// <summary>

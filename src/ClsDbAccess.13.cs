@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 
@@ -81,99 +82,13 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // トランザクション開始
                 BeginTransaction();
 
-                // 各 SQL のパラメータはテーブルの列の並び順（ID を除く）、更新・削除はその後に ID
-                UpdateLifeNoteTable(ds.T_Hoken,
-                    @"INSERT INTO T_Hoken ( HokenSha, HokenKaisha, HokenSyuruiMei, HokenHoshoKikan, HokenRyo, HokenShiharaiHoho,
-                            HokenSiboHosho, HokenSaigaiHosho, HokenIryoHoshoNyuinNichigaku, HokenSonota )
-                      VALUES ( @HokenSha, @HokenKaisha, @HokenSyuruiMei, @HokenHoshoKikan, @HokenRyo, @HokenShiharaiHoho,
-                            @HokenSiboHosho, @HokenSaigaiHosho, @HokenIryoHoshoNyuinNichigaku, @HokenSonota ); ",
-                    @"UPDATE T_Hoken SET HokenSha = @HokenSha, HokenKaisha = @HokenKaisha, HokenSyuruiMei = @HokenSyuruiMei,
-                            HokenHoshoKikan = @HokenHoshoKikan, HokenRyo = @HokenRyo, HokenShiharaiHoho = @HokenShiharaiHoho,
-                            HokenSiboHosho = @HokenSiboHosho, HokenSaigaiHosho = @HokenSaigaiHosho,
-                            HokenIryoHoshoNyuinNichigaku = @HokenIryoHoshoNyuinNichigaku, HokenSonota = @HokenSonota
-                      WHERE (HokenID = @HokenID); ",
-                    @"DELETE FROM T_Hoken WHERE (HokenID = @HokenID); ");
-
-                UpdateLifeNoteTable(ds.T_Yochokin,
-                    @"INSERT INTO T_Yochokin ( YochokinKinyukikanShitenMei, YochokinKinyuShohinMei, YochokinKouzameigi,
-                            YochokinAzukeiregaku, YochokinRiritsu, YochokinKeiyakubi, YochokinMankibi )
-                      VALUES ( @YochokinKinyukikanShitenMei, @YochokinKinyuShohinMei, @YochokinKouzameigi,
-                            @YochokinAzukeiregaku, @YochokinRiritsu, @YochokinKeiyakubi, @YochokinMankibi ); ",
-                    @"UPDATE T_Yochokin SET YochokinKinyukikanShitenMei = @YochokinKinyukikanShitenMei,
-                            YochokinKinyuShohinMei = @YochokinKinyuShohinMei, YochokinKouzameigi = @YochokinKouzameigi,
-                            YochokinAzukeiregaku = @YochokinAzukeiregaku, YochokinRiritsu = @YochokinRiritsu,
-                            YochokinKeiyakubi = @YochokinKeiyakubi, YochokinMankibi = @YochokinMankibi
-                      WHERE (YochokinID = @YochokinID); ",
-                    @"DELETE FROM T_Yochokin WHERE (YochokinID = @YochokinID); ");
-
-                UpdateLifeNoteTable(ds.T_Tsumitate,
-                    @"INSERT INTO T_Tsumitate ( TsumitateKinyukikanShitenMei, TsumitateKinyusyohinmei, TsumitateKouzameigi,
-                            TsumitateMaitsukigaku, TsumitateBonusgaku, TsumitateRiritsu, TsumitateNenshozandaka, TsumitateNenmatsuzandaka )
-                      VALUES ( @TsumitateKinyukikanShitenMei, @TsumitateKinyusyohinmei, @TsumitateKouzameigi,
-                            @TsumitateMaitsukigaku, @TsumitateBonusgaku, @TsumitateRiritsu, @TsumitateNenshozandaka, @TsumitateNenmatsuzandaka ); ",
-                    @"UPDATE T_Tsumitate SET TsumitateKinyukikanShitenMei = @TsumitateKinyukikanShitenMei,
-                            TsumitateKinyusyohinmei = @TsumitateKinyusyohinmei, TsumitateKouzameigi = @TsumitateKouzameigi,
-                            TsumitateMaitsukigaku = @TsumitateMaitsukigaku, TsumitateBonusgaku = @TsumitateBonusgaku,
-                            TsumitateRiritsu = @TsumitateRiritsu, TsumitateNenshozandaka = @TsumitateNenshozandaka,
-                            TsumitateNenmatsuzandaka = @TsumitateNenmatsuzandaka
-                      WHERE (TsumitateID = @TsumitateID); ",
-                    @"DELETE FROM T_Tsumitate WHERE (TsumitateID = @TsumitateID); ");
-
-                UpdateLifeNoteTable(ds.T_MonthlyChotiku,
-                    @"INSERT INTO T_MonthlyChotiku ( MonthlyChotikuNengetsu, MonthlyChotikuGaku, MonthlyChotikuKinyukikanShitenMei )
-                      VALUES ( @MonthlyChotikuNengetsu, @MonthlyChotikuGaku, @MonthlyChotikuKinyukikanShitenMei ); ",
-                    @"UPDATE T_MonthlyChotiku SET MonthlyChotikuNengetsu = @MonthlyChotikuNengetsu,
-                            MonthlyChotikuGaku = @MonthlyChotikuGaku, MonthlyChotikuKinyukikanShitenMei = @MonthlyChotikuKinyukikanShitenMei
-                      WHERE (MonthlyChotikuID = @MonthlyChotikuID); ",
-                    @"DELETE FROM T_MonthlyChotiku WHERE (MonthlyChotikuID = @MonthlyChotikuID); ");
-
-                UpdateLifeNoteTable(ds.T_Mycar,
-                    @"INSERT INTO T_Mycar ( MycarType, MycarYear, MycarDate, MycarKakaku, MycarLoan, MycarKinri,
-                            MycarLoanKansaibi, MycarHesaiTuki, MycarHensaiBonus )
-                      VALUES ( @MycarType, @MycarYear, @MycarDate, @MycarKakaku, @MycarLoan, @MycarKinri,
-                            @MycarLoanKansaibi, @MycarHesaiTuki, @MycarHensaiBonus ); ",
-                    @"UPDATE T_Mycar SET MycarType = @MycarType, MycarYear = @MycarYear, MycarDate = @MycarDate,
-                            MycarKakaku = @MycarKakaku, MycarLoan = @MycarLoan, MycarKinri = @MycarKinri,
-                            MycarLoanKansaibi = @MycarLoanKansaibi, MycarHesaiTuki = @MycarHesaiTuki, MycarHensaiBonus = @MycarHensaiBonus
-                      WHERE (MycarID = @MycarID); ",
-                    @"DELETE FROM T_Mycar WHERE (MycarID = @MycarID); ");
-
-                UpdateLifeNoteTable(ds.T_Myhome,
-                    @"INSERT INTO T_Myhome ( MyhomeDate, MyhomeAtamakin, MyhomeLoangaku )
-                      VALUES ( @MyhomeDate, @MyhomeAtamakin, @MyhomeLoangaku ); ",
-                    @"UPDATE T_Myhome SET MyhomeDate = @MyhomeDate, MyhomeAtamakin = @MyhomeAtamakin, MyhomeLoangaku = @MyhomeLoangaku
-                      WHERE (MyhomeId = @MyhomeId); ",
-                    @"DELETE FROM T_Myhome WHERE (MyhomeId = @MyhomeId); ");
-
-                UpdateLifeNoteTable(ds.T_MyhomeLoan,
-                    @"INSERT INTO T_MyhomeLoan ( MyhomeKariiresaki, MyhomeKariiregaku, MyhomekariireKinri, MyhomeHensaikikan,
-                            MyhomeLoanKansaibi, MyhomeHensaiTsuki, MyhomeHensaiBonus )
-                      VALUES ( @MyhomeKariiresaki, @MyhomeKariiregaku, @MyhomekariireKinri, @MyhomeHensaikikan,
-                            @MyhomeLoanKansaibi, @MyhomeHensaiTsuki, @MyhomeHensaiBonus ); ",
-                    @"UPDATE T_MyhomeLoan SET MyhomeKariiresaki = @MyhomeKariiresaki, MyhomeKariiregaku = @MyhomeKariiregaku,
-                            MyhomekariireKinri = @MyhomekariireKinri, MyhomeHensaikikan = @MyhomeHensaikikan,
-                            MyhomeLoanKansaibi = @MyhomeLoanKansaibi, MyhomeHensaiTsuki = @MyhomeHensaiTsuki,
-                            MyhomeHensaiBonus = @MyhomeHensaiBonus
-                      WHERE (MyhomeLoanID = @MyhomeLoanID); ",
-                    @"DELETE FROM T_MyhomeLoan WHERE (MyhomeLoanID = @MyhomeLoanID); ");
-
-                // 家族・カード利用は番号だけの表なので、入力された番号で登録する（保存済みの番号は画面で変えられない）
-                UpdateLifeNoteTable(ds.T_Family,
-                    @"INSERT INTO T_Family ( FamilyID ) VALUES ( @FamilyID ); ",
-                    null,
-                    @"DELETE FROM T_Family WHERE (FamilyID = @FamilyID); ");
-
-                UpdateLifeNoteTable(ds.T_CreditUse,
-                    @"INSERT INTO T_CreditUse ( CreditUseID ) VALUES ( @CreditUseID ); ",
-                    null,
-                    @"DELETE FROM T_CreditUse WHERE (CreditUseID = @CreditUseID); ");
-
-                UpdateLifeNoteTable(ds.T_FreeNote,
-                    @"INSERT INTO T_FreeNote ( FreeNoteTitle, FreeNoteDate, FreeNoteNote )
-                      VALUES ( @FreeNoteTitle, @FreeNoteDate, @FreeNoteNote ); ",
-                    @"UPDATE T_FreeNote SET FreeNoteTitle = @FreeNoteTitle, FreeNoteDate = @FreeNoteDate, FreeNoteNote = @FreeNoteNote
-                      WHERE (FreeNoteID = @FreeNoteID); ",
-                    @"DELETE FROM T_FreeNote WHERE (FreeNoteID = @FreeNoteID); ");
+                // テーブルごとに変更を保存する
+                foreach (DataTable dt in new DataTable[] { ds.T_Hoken, ds.T_Yochokin, ds.T_Tsumitate, ds.T_MonthlyChotiku,
+                                                           ds.T_Mycar, ds.T_Myhome, ds.T_MyhomeLoan, ds.T_Family,
+                                                           ds.T_CreditUse, ds.T_FreeNote })
+                {
+                    UpdateLifeNoteTable(dt);
+                }
 
                 // トランザクション終了
                 Commit();
@@ -198,15 +113,30 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// 生活ノートのテーブル１つの変更を行の状態ごとに実行する
         /// </summary>
-        /// <param name="dt">テーブル（先頭の列が ID）</param>
-        /// <param name="insertSql">追加された行の SQL</param>
-        /// <param name="updateSql">変更された行の SQL（null なら変更は保存しない）</param>
-        /// <param name="deleteSql">削除された行の SQL</param>
-        private void UpdateLifeNoteTable(DataTable dt, string insertSql, string updateSql, string deleteSql)
+        /// <param name="dt">テーブル（先頭の列が ID、テーブル名・列名は DB と同じ）</param>
+        private void UpdateLifeNoteTable(DataTable dt)
         {
             DataColumn idColumn = dt.Columns[0];
             // ID だけの表は ID も入力値、ほかの表の ID はオートナンバー
             int firstColumn = dt.Columns.Count == 1 ? 0 : 1;
+
+            // SQL のパラメータはテーブルの列の並び順（ID を除く）、更新・削除はその後に ID
+            List<string> insertColumns = new List<string>();
+            List<string> updateColumns = new List<string>();
+            for (int i = firstColumn; i < dt.Columns.Count; i++)
+            {
+                string name = dt.Columns[i].ColumnName;
+                insertColumns.Add(name);
+                if (i > 0)
+                {
+                    updateColumns.Add(name + " = @" + name);
+                }
+            }
+            string whereId = " WHERE (" + idColumn.ColumnName + " = @" + idColumn.ColumnName + "); ";
+            string insertSql = "INSERT INTO " + dt.TableName + " ( " + string.Join(", ", insertColumns)
+                             + " ) VALUES ( @" + string.Join(", @", insertColumns) + " ); ";
+            string updateSql = "UPDATE " + dt.TableName + " SET " + string.Join(", ", updateColumns) + whereId;
+            string deleteSql = "DELETE FROM " + dt.TableName + whereId;
 
             foreach (DataRow row in dt.Rows)
             {
@@ -226,7 +156,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                     // update
                     case DataRowState.Modified:
-                        if (updateSql == null)
+                        // 家族・カード利用は番号だけの表なので、変更は保存しない（保存済みの番号は画面で変えられない）
+                        if (updateColumns.Count == 0)
                         {
                             continue;
                         }
