@@ -844,11 +844,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         private void flexGrid_OwnerDrawCell(object sender, OwnerDrawCellEventArgs e)
         {
             C1FlexGrid grid = (C1FlexGrid)sender;
-            // ページを外した後の描画では何もしない
-            if (this.ParentForm == null)
-            {
-                return;
-            }
             if (e.Row == grid.Rows.Count - 1 && e.Col == (grid.Cols.Fixed) - 1)
             {
                 e.Style.ImageAlign = C1.Win.C1FlexGrid.ImageAlignEnum.CenterCenter;

@@ -20,6 +20,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             ReloadData = 4,
         }
 
+        // 各ページのメソッド番号（ページのクラスIDで記録する）
+        private enum PageMethordNo : int
+        {
+            RemoveRows = 1,
+        }
+
         public CtlLifeNotePage1 ctlPage1;
         public CtlLifeNotePage2 ctlPage2;
         public CtlLifeNotePage3 ctlPage3;
@@ -194,33 +200,48 @@ namespace jp.co.alritor.ocr.ykakeibo
         }
 
         /// <summary>
-        /// 表の選択している行を削除する（保存するまでデータベースには残る。新規行は削除しない）
+        /// 表の選択している行を削除する（保存するまでデータベースには残る。新規行は削除しない）。
+        /// 失敗したときは、呼び出したページのクラスIDでログを書いて閉じる
         /// </summary>
-        public void RemoveRows(C1FlexGrid grid)
+        public void RemoveRows(C1FlexGrid grid, KakeiboConst.classID pageClassID)
         {
-            // 選択が見出し行から始まるときは、データ行は選ばれていない
-            if (grid.Selection.r1 < grid.Rows.Fixed)
+            try
             {
-                return;
-            }
-
-            int start = grid.Selection.r1;
-            int end = grid.Selection.r2;
-            bool removed = false;
-            // 下の行から消すので、まだ見ていない行の番号はずれない
-            for (int i = end; i >= start; i--)
-            {
-                if (grid.Rows[i].IsNew == false)
+                // 選択が見出し行から始まるときは、データ行は選ばれていない
+                if (grid.Selection.r1 < grid.Rows.Fixed)
                 {
-                    grid.RemoveItem(i);
-                    removed = true;
+                    return;
                 }
+
+                int start = grid.Selection.r1;
+                int end = grid.Selection.r2;
+                bool removed = false;
+                // 下の行から消すので、まだ見ていない行の番号はずれない
+                for (int i = end; i >= start; i--)
+                {
+                    if (grid.Rows[i].IsNew == false)
+                    {
+                        grid.RemoveItem(i);
+                        removed = true;
+                    }
+                }
+                if (removed)
+                {
+                    ((FrmMain)this.ParentForm).setEditting();
+                }
+                grid.Focus();
             }
-            if (removed)
+            catch (Exception ex)
             {
-                ((FrmMain)this.ParentForm).setEditting();
+                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
+                    pageClassID, (int)PageMethordNo.RemoveRows, 1, new string[0]);
+
+                string msgStr = methodMsg.message +
+                    ex.Message + "\r\n" +
+                    ex.StackTrace + "\r\n";
+                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
+                ((FrmMain)this.ParentForm).Close();
             }
-            grid.Focus();
         }
     }
 }

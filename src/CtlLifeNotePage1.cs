@@ -9,12 +9,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </summary>
     public partial class CtlLifeNotePage1 : UserControl
     {
-        // メソッド番号
-        private enum MethordNo : int
-        {
-            RemoveRows = 1,
-        }
-
         private CtlLifeNote ctlLifeNote;
 
         public CtlLifeNotePage1(CtlLifeNote ctlLifeNote)
@@ -37,29 +31,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteHoken_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridHoken);
-        }
-
-        /// <summary>
-        /// 表の選択している行を削除する
-        /// </summary>
-        private void RemoveRows(C1FlexGrid grid)
-        {
-            try
-            {
-                this.ctlLifeNote.RemoveRows(grid);
-            }
-            catch (Exception ex)
-            {
-                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLLIFENOTEPAGE1, (int)MethordNo.RemoveRows, 1, new string[0]);
-
-                string msgStr = methodMsg.message +
-                    ex.Message + "\r\n" +
-                    ex.StackTrace + "\r\n";
-                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
-                ((FrmMain)this.ParentForm).Close();
-            }
+            this.ctlLifeNote.RemoveRows(this.gridHoken, KakeiboConst.classID.CTLLIFENOTEPAGE1);
         }
     }
 }

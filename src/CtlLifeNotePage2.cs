@@ -9,12 +9,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </summary>
     public partial class CtlLifeNotePage2 : UserControl
     {
-        // メソッド番号
-        private enum MethordNo : int
-        {
-            RemoveRows = 1,
-        }
-
         private CtlLifeNote ctlLifeNote;
 
         public CtlLifeNotePage2(CtlLifeNote ctlLifeNote)
@@ -39,7 +33,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteYochokin_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridYochokin);
+            this.ctlLifeNote.RemoveRows(this.gridYochokin, KakeiboConst.classID.CTLLIFENOTEPAGE2);
         }
 
         /// <summary>
@@ -47,7 +41,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteTsumitate_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridTsumitate);
+            this.ctlLifeNote.RemoveRows(this.gridTsumitate, KakeiboConst.classID.CTLLIFENOTEPAGE2);
         }
 
         /// <summary>
@@ -55,29 +49,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteMonthlyChotiku_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridMonthlyChotiku);
-        }
-
-        /// <summary>
-        /// 表の選択している行を削除する
-        /// </summary>
-        private void RemoveRows(C1FlexGrid grid)
-        {
-            try
-            {
-                this.ctlLifeNote.RemoveRows(grid);
-            }
-            catch (Exception ex)
-            {
-                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLLIFENOTEPAGE2, (int)MethordNo.RemoveRows, 1, new string[0]);
-
-                string msgStr = methodMsg.message +
-                    ex.Message + "\r\n" +
-                    ex.StackTrace + "\r\n";
-                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
-                ((FrmMain)this.ParentForm).Close();
-            }
+            this.ctlLifeNote.RemoveRows(this.gridMonthlyChotiku, KakeiboConst.classID.CTLLIFENOTEPAGE2);
         }
     }
 }

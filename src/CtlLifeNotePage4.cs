@@ -11,12 +11,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </summary>
     public partial class CtlLifeNotePage4 : UserControl
     {
-        // メソッド番号
-        private enum MethordNo : int
-        {
-            RemoveRows = 1,
-        }
-
         private CtlLifeNote ctlLifeNote;
 
         public CtlLifeNotePage4(CtlLifeNote ctlLifeNote)
@@ -53,7 +47,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteFamily_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridFamily);
+            this.ctlLifeNote.RemoveRows(this.gridFamily, KakeiboConst.classID.CTLLIFENOTEPAGE4);
         }
 
         /// <summary>
@@ -61,29 +55,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnDeleteCreditUse_Click(object sender, EventArgs e)
         {
-            RemoveRows(this.gridCreditUse);
-        }
-
-        /// <summary>
-        /// 表の選択している行を削除する
-        /// </summary>
-        private void RemoveRows(C1FlexGrid grid)
-        {
-            try
-            {
-                this.ctlLifeNote.RemoveRows(grid);
-            }
-            catch (Exception ex)
-            {
-                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLLIFENOTEPAGE4, (int)MethordNo.RemoveRows, 1, new string[0]);
-
-                string msgStr = methodMsg.message +
-                    ex.Message + "\r\n" +
-                    ex.StackTrace + "\r\n";
-                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
-                ((FrmMain)this.ParentForm).Close();
-            }
+            this.ctlLifeNote.RemoveRows(this.gridCreditUse, KakeiboConst.classID.CTLLIFENOTEPAGE4);
         }
     }
 }

@@ -67,11 +67,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         // 編集前の内訳名（内訳名を変えたとき、その内訳の品名も付け替える）
         private object m_BeforeUchiwakeMei;
 
-        // 保存した変更（名前の変更を知らせる）
-        private bool m_UchiwakeHenko;
-        private bool m_HinmeiHenko;
-        private bool m_TenpoHenko;
-
         public CtlRegistration()
         {
             InitializeComponent();
@@ -565,7 +560,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
 
                 // 重複で止まった行は編集中のまま残る（それより前の行は保存済み）
-                if (this.UpdateDataBase() == false)
+                bool uchiwakeHenko;
+                bool hinmeiHenko;
+                bool tenpoHenko;
+                if (this.UpdateDataBase(out uchiwakeHenko, out hinmeiHenko, out tenpoHenko) == false)
                 {
                     return;
                 }
@@ -575,17 +573,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                 ((FrmMain)this.ParentForm).clearEditting();
 
                 // 名前を変えた場合に知らせる
-                if (this.m_UchiwakeHenko)
+                if (uchiwakeHenko)
                 {
                     Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOMOKUUCHIWAKEHENKO,
                         KakeiboConst.classID.CTLREGISTRATION, (int)MethordNo.btnSave_Click, 2, new string[0]);
                 }
-                if (this.m_HinmeiHenko)
+                if (hinmeiHenko)
                 {
                     Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOMOKUHINMEIHENKO,
                         KakeiboConst.classID.CTLREGISTRATION, (int)MethordNo.btnSave_Click, 3, new string[0]);
                 }
-                if (this.m_TenpoHenko)
+                if (tenpoHenko)
                 {
                     Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TENPOHENKO,
                         KakeiboConst.classID.CTLREGISTRATION, (int)MethordNo.btnSave_Click, 4, new string[0]);
@@ -665,10 +663,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 foreach (KakeiboDataSet.M_TenpoRow row in db.SelectTenpoByKashiramoji(this.m_Kashiramoji))
                 {
                     // 読込み時の値を Before～列に残し、変更・削除のキーにする
-                    row["BeforeTel"] = row[ColumnName.TenpoTel];
-                    row["BeforeMei"] = row[ColumnName.TenpoMei];
-                    row["BeforeKana"] = row[ColumnName.TenpoKana];
-                    row["BeforeMemo"] = row[ColumnName.TenpoMemo];
+                    KeepTenpoBefore(row);
                     this.kakeiboDataSet.M_Tenpo.ImportRow(row);
                 }
                 this.kakeiboDataSet.M_Tenpo.AcceptChanges();
@@ -687,6 +682,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                     ex.StackTrace + "\r\n";
                 throw new KakeiboException(ex, methodMsg);
             }
+        }
+
+        /// <summary>
+        /// 店舗の今の値を Before～列（読込み時の値：変更・削除のキー）に残す
+        /// </summary>
+        private static void KeepTenpoBefore(DataRow row)
+        {
+            row["BeforeTel"] = row[ColumnName.TenpoTel];
+            row["BeforeMei"] = row[ColumnName.TenpoMei];
+            row["BeforeKana"] = row[ColumnName.TenpoKana];
+            row["BeforeMemo"] = row[ColumnName.TenpoMemo];
         }
 
         /// <summary>
@@ -936,15 +942,18 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// DBに保存。削除、内訳、品名、店舗の順に1行ずつ書き、保存した行は未編集に戻す。
         /// 同じものが既にある（DBアクセスが false を返した）行で止め、その行を表示してメッセージを出す。
         /// </summary>
+        /// <param name="uchiwakeHenko">内訳名を変えた行を保存した場合 true</param>
+        /// <param name="hinmeiHenko">品名を変えた行を保存した場合 true</param>
+        /// <param name="tenpoHenko">店舗を変えた行を保存した場合 true</param>
         /// <returns>全て保存した場合 true</returns>
-        private bool UpdateDataBase()
+        private bool UpdateDataBase(out bool uchiwakeHenko, out bool hinmeiHenko, out bool tenpoHenko)
         {
+            uchiwakeHenko = false;
+            hinmeiHenko = false;
+            tenpoHenko = false;
             try
             {
                 ClsDbAccess db = ((FrmMain)this.ParentForm).kakeiboDb;
-                this.m_UchiwakeHenko = false;
-                this.m_HinmeiHenko = false;
-                this.m_TenpoHenko = false;
 
                 //削除（キーは読込み時の値）
                 foreach (DataRow row in this.kakeiboDataSet.M_Uchiwake.Select())
@@ -988,7 +997,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             result = db.UpdateUchiwake((int)row[ColumnName.UchiwakeHimokuCode, DataRowVersion.Original],
                                 (string)row[ColumnName.UchiwakeMei, DataRowVersion.Original],
                                 row.UchiwakeHimokuCode, row.UchiwakeMei);
-                            this.m_UchiwakeHenko |= result;
+                            uchiwakeHenko |= result;
                             break;
                         default:
                             continue;
@@ -1019,7 +1028,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 (string)row[ColumnName.HinmeiUchiwakeMei, DataRowVersion.Original], oldHinmei,
                                 row.HinmeiHimokuCode, row.HinmeiUchiwakeMei, row.HinmeiHinmei);
                             // 内訳名の付け替えだけの行は品名の変更として知らせない
-                            this.m_HinmeiHenko |= result && !SameName(oldHinmei, row.HinmeiHinmei);
+                            hinmeiHenko |= result && !SameName(oldHinmei, row.HinmeiHinmei);
                             break;
                         default:
                             continue;
@@ -1054,7 +1063,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             // 読込み時の電話番号の店舗を書き換える（電話番号も変えられる）
                             result = db.UpdateTenpo(row.BeforeTel, row);
                             id = KakeiboConst.messageID.TENPOTELCHOFUKU;
-                            this.m_TenpoHenko |= result;
+                            tenpoHenko |= result;
                             break;
                         default:
                             continue;
@@ -1066,10 +1075,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             KakeiboConst.classID.CTLREGISTRATION, (int)MethordNo.UpdateDataBase, 4, new string[0]);
                         return false;
                     }
-                    row.BeforeTel = row.TenpoTel;
-                    row["BeforeMei"] = row[ColumnName.TenpoMei];
-                    row["BeforeKana"] = row[ColumnName.TenpoKana];
-                    row["BeforeMemo"] = row[ColumnName.TenpoMemo];
+                    KeepTenpoBefore(row);
                     row.HensyuFlg = (int)ClsDbAccess.HensyuCode.NotEdit;
                     row.AcceptChanges();
                 }
@@ -1251,11 +1257,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         {
             // 新規行の固定列に追加マークを描く
             C1FlexGrid grid = (C1FlexGrid)sender;
-            // ページを切り替えた後の描画ではフォームが無い
-            if (this.ParentForm == null)
-            {
-                return;
-            }
             if (grid.AllowAddNew && e.Row == grid.Rows.Count - 1 && e.Col == (grid.Cols.Fixed) - 1)
             {
                 e.Style.ImageAlign = ImageAlignEnum.CenterCenter;
