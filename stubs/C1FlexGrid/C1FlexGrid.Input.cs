@@ -58,8 +58,6 @@ namespace C1.Win.C1FlexGrid
 			colSel = Clamp(colSel, -1, _cols.Count - 1);
 			bool moved = row != _row || col != _col;
 			CellRange oldRange = Selection;
-			CellRange newRange = new CellRange(this, row, col, rowSel, colSel);
-			if (moved && BeforeRowColChange != null) BeforeRowColChange(this, new RangeEventArgs(oldRange, newRange));
 			_row = row; _col = col; _rowSel = rowSel; _colSel = colSel;
 			if (show && row >= 0 && col >= 0) ShowCell(row, col);
 			Invalidate();

@@ -266,9 +266,15 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>チェックボックスを描くセルか（bool の値、または SetCellCheck したセル）</summary>
 		private bool HasCheck(int r, int c)
 		{
+			return HasCheck(r, c, GetCellStyleDisplay(r, c, false));
+		}
+
+		/// <summary>st はセルの表示スタイル（描画中なら描画用のもの。選択のスタイルは色だけなので DataMap は同じ）</summary>
+		private bool HasCheck(int r, int c, CellStyle st)
+		{
 			if (GetCellCheck(r, c) != CheckEnum.None) return true;
 			if (r < _rows.fixedCount || c < _cols.fixedCount) return false;
-			if (GetCellStyleDisplay(r, c, false).dataMap != null) return false;
+			if (st.dataMap != null) return false;
 			return _cols.list[c].dataType == typeof(bool);
 		}
 
@@ -325,16 +331,19 @@ namespace C1.Win.C1FlexGrid
 			}
 			Graphics g = e.Graphics;
 			Rectangle area = ViewArea;
-			using (Brush b = new SolidBrush(_styles.EmptyArea.BackColor))
+			// ブラシはセルごとに色を変えて使う。罫線は固定セルが ControlDark、他は Silver
+			using (SolidBrush back = new SolidBrush(_styles.EmptyArea.BackColor))
+			using (Pen fixedLine = new Pen(SystemColors.ControlDark))
+			using (Pen cellLine = new Pen(Color.Silver))
 			{
-				g.FillRectangle(b, ClientRectangle);
+				g.FillRectangle(back, ClientRectangle);
+				int fh = FixedHeight, fw = FixedWidth;
+				// スクロールする部分、固定行、固定列、左上の順に描く
+				PaintPart(g, back, cellLine, Rectangle.Intersect(area, new Rectangle(fw, fh, area.Width, area.Height)), _rows.fixedCount, _rows.Count, _cols.fixedCount, _cols.Count);
+				PaintPart(g, back, fixedLine, Rectangle.Intersect(area, new Rectangle(fw, 0, area.Width, fh)), 0, _rows.fixedCount, _cols.fixedCount, _cols.Count);
+				PaintPart(g, back, fixedLine, Rectangle.Intersect(area, new Rectangle(0, fh, fw, area.Height)), _rows.fixedCount, _rows.Count, 0, _cols.fixedCount);
+				PaintPart(g, back, fixedLine, Rectangle.Intersect(area, new Rectangle(0, 0, fw, fh)), 0, _rows.fixedCount, 0, _cols.fixedCount);
 			}
-			int fh = FixedHeight, fw = FixedWidth;
-			// スクロールする部分、固定行、固定列、左上の順に描く
-			PaintPart(g, Rectangle.Intersect(area, new Rectangle(fw, fh, area.Width, area.Height)), _rows.fixedCount, _rows.Count, _cols.fixedCount, _cols.Count);
-			PaintPart(g, Rectangle.Intersect(area, new Rectangle(fw, 0, area.Width, fh)), 0, _rows.fixedCount, _cols.fixedCount, _cols.Count);
-			PaintPart(g, Rectangle.Intersect(area, new Rectangle(0, fh, fw, area.Height)), _rows.fixedCount, _rows.Count, 0, _cols.fixedCount);
-			PaintPart(g, Rectangle.Intersect(area, new Rectangle(0, 0, fw, fh)), 0, _rows.fixedCount, 0, _cols.fixedCount);
 			// カーソルの枠
 			if (_focusRect != FocusRectEnum.None && _row >= 0 && _col >= 0 && _row < _rows.Count && _col < _cols.Count
 				&& Focused && _editor == null)
@@ -349,11 +358,13 @@ namespace C1.Win.C1FlexGrid
 			base.OnPaint(e);
 		}
 
-		private void PaintPart(Graphics g, Rectangle clip, int r1, int r2, int c1, int c2)
+		/// <summary>行 r1..r2、列 c1..c2 のセルを描く（line はその部分の罫線）</summary>
+		private void PaintPart(Graphics g, SolidBrush back, Pen line, Rectangle clip, int r1, int r2, int c1, int c2)
 		{
 			if (clip.Width <= 0 || clip.Height <= 0) return;
 			g.SetClip(clip);
-			int top = r1 < _rows.fixedCount ? RowTop(r1) : RowTop(Math.Min(r1, _rows.Count));
+			int top = RowTop(Math.Min(r1, _rows.Count));
+			int left1 = ColLeft(c1);
 			for (int r = r1; r < r2 && r < _rows.Count; r++)
 			{
 				int h = RowHeight(r);
@@ -361,13 +372,13 @@ namespace C1.Win.C1FlexGrid
 				if (top >= clip.Bottom) break;
 				if (top + h > clip.Top)
 				{
-					int left = ColLeft(c1);
+					int left = left1;
 					for (int c = c1; c < c2 && c < _cols.Count; c++)
 					{
 						int w = ColWidth(c);
 						if (w <= 0) continue;
 						if (left >= clip.Right) break;
-						if (left + w > clip.Left) PaintCell(g, r, c, new Rectangle(left, top, w, h));
+						if (left + w > clip.Left) PaintCell(g, back, line, r, c, new Rectangle(left, top, w, h));
 						left += w;
 					}
 				}
@@ -376,10 +387,9 @@ namespace C1.Win.C1FlexGrid
 			g.ResetClip();
 		}
 
-		private void PaintCell(Graphics g, int r, int c, Rectangle rc)
+		private void PaintCell(Graphics g, SolidBrush back, Pen line, int r, int c, Rectangle rc)
 		{
 			CellStyle st = GetCellStyleDisplay(r, c, true);
-			bool fixedCell = r < _rows.fixedCount || c < _cols.fixedCount;
 			bool handled = false;
 			if (_drawMode == DrawModeEnum.OwnerDraw && OwnerDrawCell != null)
 			{
@@ -389,27 +399,21 @@ namespace C1.Win.C1FlexGrid
 			}
 			if (!handled)
 			{
-				using (Brush b = new SolidBrush(st.backColor ?? SystemColors.Window))
-				{
-					g.FillRectangle(b, rc);
-				}
-				if (HasCheck(r, c))
+				back.Color = st.backColor ?? SystemColors.Window;
+				g.FillRectangle(back, rc);
+				if (HasCheck(r, c, st))
 				{
 					PaintCheck(g, r, c, rc);
 				}
 				else
 				{
-					PaintText(g, GetDataDisplay(r, c), st, rc);
+					PaintText(g, GetDataDisplay(r, c, st), st, rc);
 				}
 			}
 			// 罫線（右と下）
-			Color line = fixedCell ? SystemColors.ControlDark : Color.Silver;
 			BorderDirEnum dir = st.border != null ? st.border.dir : BorderDirEnum.Both;
-			using (Pen p = new Pen(line))
-			{
-				if (dir != BorderDirEnum.Horizontal) g.DrawLine(p, rc.Right - 1, rc.Top, rc.Right - 1, rc.Bottom - 1);
-				if (dir != BorderDirEnum.Vertical) g.DrawLine(p, rc.Left, rc.Bottom - 1, rc.Right - 1, rc.Bottom - 1);
-			}
+			if (dir != BorderDirEnum.Horizontal) g.DrawLine(line, rc.Right - 1, rc.Top, rc.Right - 1, rc.Bottom - 1);
+			if (dir != BorderDirEnum.Vertical) g.DrawLine(line, rc.Left, rc.Bottom - 1, rc.Right - 1, rc.Bottom - 1);
 		}
 
 		private void PaintCheck(Graphics g, int r, int c, Rectangle rc)

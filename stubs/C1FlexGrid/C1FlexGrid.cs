@@ -45,10 +45,8 @@ namespace C1.Win.C1FlexGrid
 		public event RowColEventHandler BeforeEdit;
 		public event BeforeMouseDownEventHandler BeforeMouseDown;
 		public event SortColEventHandler BeforeSort;
-		public event RangeEventHandler BeforeRowColChange;
 		public event RangeEventHandler AfterRowColChange;
 		public event EventHandler RowColChange;
-		public event RowColEventHandler CellChanged;
 		public event KeyPressEditEventHandler KeyPressEdit;
 		public event OwnerDrawCellEventHandler OwnerDrawCell;
 		public event RowColEventHandler SetupEditor;
@@ -308,7 +306,13 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>表示文字列（DataMap の表示名、Format の書式を通したもの）</summary>
 		public string GetDataDisplay(int row, int col)
 		{
-			return FormatValue(GetData(row, col), GetCellStyleDisplay(row, col, false));
+			return GetDataDisplay(row, col, GetCellStyleDisplay(row, col, false));
+		}
+
+		/// <summary>st はセルの表示スタイル（描画中なら描画用のもの。選択のスタイルは色だけなので DataMap・Format は同じ）</summary>
+		internal string GetDataDisplay(int row, int col, CellStyle st)
+		{
+			return FormatValue(GetData(row, col), st);
 		}
 
 		internal static string FormatValue(object v, CellStyle st)
@@ -357,7 +361,6 @@ namespace C1.Win.C1FlexGrid
 				r.values[c] = v;
 			}
 			Invalidate();
-			if (CellChanged != null) CellChanged(this, new RowColEventArgs(row, col));
 		}
 
 		public void SetData(int row, string colName, object value)

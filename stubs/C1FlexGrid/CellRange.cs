@@ -22,8 +22,6 @@ namespace C1.Win.C1FlexGrid
 			r1 = row1; c1 = col1; r2 = row2; c2 = col2;
 		}
 
-		internal C1FlexGrid Grid { get { return _grid; } }
-
 		/// <summary>左上セルの値。設定は範囲の全セル。</summary>
 		public object Data
 		{

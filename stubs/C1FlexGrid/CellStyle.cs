@@ -176,24 +176,26 @@ namespace C1.Win.C1FlexGrid
 	{
 		private readonly C1FlexGrid _grid;
 		private readonly Dictionary<string, CellStyle> _styles = new Dictionary<string, CellStyle>(StringComparer.OrdinalIgnoreCase);
+		// セルを描くたびに使うスタイル（_styles にも同じものがある）
+		private readonly CellStyle _normal, _fixed, _highlight, _focus, _newRow, _alternate;
 
 		internal CellStyleCollection(C1FlexGrid grid)
 		{
 			_grid = grid;
-			CellStyle normal = Create("Normal");
-			normal.backColor = SystemColors.Window;
-			normal.foreColor = SystemColors.WindowText;
-			CellStyle fix = Create("Fixed");
-			fix.backColor = SystemColors.Control;
-			fix.foreColor = SystemColors.ControlText;
-			CellStyle hi = Create("Highlight");
-			hi.backColor = SystemColors.Highlight;
-			hi.foreColor = SystemColors.HighlightText;
-			Create("Focus");
+			_normal = Create("Normal");
+			_normal.backColor = SystemColors.Window;
+			_normal.foreColor = SystemColors.WindowText;
+			_fixed = Create("Fixed");
+			_fixed.backColor = SystemColors.Control;
+			_fixed.foreColor = SystemColors.ControlText;
+			_highlight = Create("Highlight");
+			_highlight.backColor = SystemColors.Highlight;
+			_highlight.foreColor = SystemColors.HighlightText;
+			_focus = Create("Focus");
 			Create("Editor");
 			Create("Frozen");
-			Create("NewRow");
-			Create("Alternate");
+			_newRow = Create("NewRow");
+			_alternate = Create("Alternate");
 			CellStyle empty = Create("EmptyArea");
 			empty.backColor = SystemColors.AppWorkspace;
 		}
@@ -224,13 +226,13 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>固定表示セル用スタイル（Add の基にする）</summary>
 		public CellStyle Frozen { get { return _styles["Frozen"]; } }
 
-		public CellStyle Normal { get { return _styles["Normal"]; } }
-		internal CellStyle Fixed { get { return _styles["Fixed"]; } }
-		internal CellStyle Highlight { get { return _styles["Highlight"]; } }
-		internal CellStyle Focus { get { return _styles["Focus"]; } }
+		public CellStyle Normal { get { return _normal; } }
+		internal CellStyle Fixed { get { return _fixed; } }
+		internal CellStyle Highlight { get { return _highlight; } }
+		internal CellStyle Focus { get { return _focus; } }
 		internal CellStyle Editor { get { return _styles["Editor"]; } }
-		internal CellStyle NewRow { get { return _styles["NewRow"]; } }
-		internal CellStyle Alternate { get { return _styles["Alternate"]; } }
+		internal CellStyle NewRow { get { return _newRow; } }
+		internal CellStyle Alternate { get { return _alternate; } }
 		internal CellStyle EmptyArea { get { return _styles["EmptyArea"]; } }
 
 		/// <summary>StyleInfo 文字列の読込用。無い名前は null。</summary>

@@ -24,8 +24,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Installer
         // インストールフォルダへコピーするファイル（この exe と同じフォルダにある）
         private static readonly string[] c_Files = { "Updater.exe", "receiptDBUpd.exe", "OcrReader.exe", "ykakeibo_help.html", "ykakeibo_help.sh",
                                                      "ykakeibo_faq.html", "ykakeibo_faq.sh", "ykakeibo_support.html", "ykakeibo_support.sh" };
-        // 実行できるようにするスクリプト（App.config の HelpFile、FAQUrl、SupportUrl）
-        private static readonly string[] c_Scripts = { "ykakeibo_help.sh", "ykakeibo_faq.sh", "ykakeibo_support.sh" };
+        // 実行できるようにするスクリプト（c_Files の .sh：App.config の HelpFile、FAQUrl、SupportUrl）
+        private static readonly string[] c_Scripts = Array.FindAll(c_Files, f => f.EndsWith(".sh", StringComparison.Ordinal));
 
         static int Main(string[] args)
         {

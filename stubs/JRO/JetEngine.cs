@@ -3,7 +3,7 @@
 // 最適化した複製を書き出す。
 using System;
 using System.IO;
-using System.Text.RegularExpressions;
+using System.Data.OleDb;
 using Mono.Data.Sqlite;
 
 namespace JRO
@@ -26,15 +26,12 @@ namespace JRO
     /// </summary>
     public class JetEngineClass : JetEngine
     {
-        private static readonly Regex DataSourceRegex =
-            new Regex( @"(?:^|;)\s*Data\s+Source\s*=\s*(?<v>""[^""]*""|'[^']*'|[^;]*)", RegexOptions.IgnoreCase );
-
         public JetEngineClass() { }
 
         public virtual void CompactDatabase( string SourceConnection, string Destconnection )
         {
-            string source = DataSourcePath( SourceConnection );
-            string dest = DataSourcePath( Destconnection );
+            string source = JetDataSource.DataSourcePath( SourceConnection );
+            string dest = JetDataSource.DataSourcePath( Destconnection );
             if ( source == null || !File.Exists( source ) )
             {
                 throw new FileNotFoundException( "データベースが見つかりません。", source );
@@ -49,14 +46,7 @@ namespace JRO
                 throw new IOException( "データベースは既に存在します。: " + dest );
             }
 
-            SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-            builder.DataSource = source;
-            builder.Version = 3;
-            builder.FailIfMissing = true;
-            builder.Pooling = false;
-            builder.DefaultTimeout = 30;
-
-            using ( SqliteConnection connection = new SqliteConnection( builder.ToString() ) )
+            using ( SqliteConnection connection = new SqliteConnection( JetDataSource.SqliteConnectionString( source ) ) )
             {
                 connection.Open();
                 using ( SqliteCommand command = connection.CreateCommand() )
@@ -67,24 +57,6 @@ namespace JRO
                 }
                 connection.Close();
             }
-        }
-
-        /// <summary>
-        /// 接続文字列の Data Source（\ を / にしたファイルのパス）
-        /// </summary>
-        private static string DataSourcePath( string connectionString )
-        {
-            if ( connectionString == null )
-            {
-                return null;
-            }
-            Match m = DataSourceRegex.Match( connectionString );
-            if ( !m.Success )
-            {
-                return null;
-            }
-            string path = m.Groups["v"].Value.Trim().Trim( '"', '\'' ).Trim();
-            return path.Length == 0 ? null : path.Replace( '\\', '/' );
         }
     }
 }

@@ -25,9 +25,6 @@ namespace System.Data.OleDb
         /// </summary>
         internal const string DateFormat = "yyyy-MM-dd HH:mm:ss";
 
-        private static readonly Regex DataSourceRegex =
-            new Regex( @"(?:^|;)\s*Data\s+Source\s*=\s*(?<v>""[^""]*""|'[^']*'|[^;]*)", RegexOptions.IgnoreCase );
-
         private static readonly Regex DateLiteralRegex =
             new Regex( @"\G#\s*(?<y>\d{4})[-/.](?<m>\d{1,2})[-/.](?<d>\d{1,2})(?:\s+(?<h>\d{1,2})[:.](?<n>\d{1,2})(?:[:.](?<s>\d{1,2}))?)?\s*#" );
 
@@ -38,45 +35,13 @@ namespace System.Data.OleDb
             "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss",
             "yyyy/MM/dd", "yyyy/M/d", "yyyy/MM/dd H:mm:ss", "yyyy/M/d H:mm:ss", "yyyy/MM/dd HH:mm:ss" };
 
-        private static bool registered = false;
-
         /// <summary>
-        /// 接続文字列の Data Source（\ を / にしたファイルのパス）
-        /// </summary>
-        internal static string DataSourcePath( string connectionString )
-        {
-            if ( connectionString == null )
-            {
-                return null;
-            }
-            Match m = DataSourceRegex.Match( connectionString );
-            if ( !m.Success )
-            {
-                return null;
-            }
-            string path = m.Groups["v"].Value.Trim().Trim( '"', '\'' ).Trim();
-            if ( path.Length == 0 )
-            {
-                return null;
-            }
-            return path.Replace( '\\', '/' );
-        }
-
-        /// <summary>
-        /// Jet の関数を SQLite に登録する
+        /// Jet の関数を SQLite に登録する（OleDbConnection の静的コンストラクターから一度だけ呼ばれる）
         /// </summary>
         internal static void RegisterFunctions()
         {
-            lock ( DataSourceRegex )
-            {
-                if ( registered )
-                {
-                    return;
-                }
-                SqliteFunction.RegisterFunction( typeof( JetFormatFunction ) );
-                SqliteFunction.RegisterFunction( typeof( JetLikeFunction ) );
-                registered = true;
-            }
+            SqliteFunction.RegisterFunction( typeof( JetFormatFunction ) );
+            SqliteFunction.RegisterFunction( typeof( JetLikeFunction ) );
         }
 
         /// <summary>
@@ -434,14 +399,8 @@ namespace System.Data.OleDb
 
         private static Token NextToken( List<Token> tokens, int from, int step )
         {
-            for ( int k = from + step; k >= 0 && k < tokens.Count; k += step )
-            {
-                if ( tokens[k].Kind != Kind.Space )
-                {
-                    return tokens[k];
-                }
-            }
-            return null;
+            int k = NextIndex( tokens, from, step );
+            return k < 0 ? null : tokens[k];
         }
 
         private static bool IsWord( Token t, string word )
@@ -465,10 +424,6 @@ namespace System.Data.OleDb
             switch ( type )
             {
                 case OleDbType.Date:
-                    if ( value is DateTime )
-                    {
-                        return DateText( (DateTime)value );
-                    }
                     return DateText( ToDateTime( value ) );
                 case OleDbType.Boolean:
                     return Convert.ToBoolean( value, CultureInfo.InvariantCulture ) ? 1L : 0L;
@@ -572,7 +527,10 @@ namespace System.Data.OleDb
             return Convert.ChangeType( value, type, CultureInfo.InvariantCulture );
         }
 
-        private static object JetInteger( long l )
+        /// <summary>
+        /// 整数を Jet の型にする（Int32 に収まれば Int32）
+        /// </summary>
+        internal static object JetInteger( long l )
         {
             if ( l >= int.MinValue && l <= int.MaxValue )
             {

@@ -79,11 +79,7 @@ namespace System.Data.OleDb
                 }
                 if ( result is long )
                 {
-                    long l = (long)result;
-                    if ( l >= int.MinValue && l <= int.MaxValue )
-                    {
-                        return (int)l;
-                    }
+                    return JetSql.JetInteger( (long)result );
                 }
                 return result ?? DBNull.Value;
             }
@@ -127,7 +123,7 @@ namespace System.Data.OleDb
                 if ( param == null )
                 {
                     command.Dispose();
-                    throw new OleDbException( "パラメータ " + names[i] + " に値が設定されていません。", "07002", 0, null );
+                    throw new OleDbException( "パラメータ " + names[i] + " に値が設定されていません。", "07002", null );
                 }
                 command.Parameters.Add( new SqliteParameter( "@p" + i, JetSql.ToSqliteValue( param.OleDbType, param.Value ) ) );
             }

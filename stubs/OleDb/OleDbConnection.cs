@@ -28,11 +28,6 @@ namespace System.Data.OleDb
             this.connectionString = connectionString;
         }
 
-        public string ConnectionString
-        {
-            get { return this.connectionString; }
-        }
-
         /// <summary>
         /// 接続状態
         /// </summary>
@@ -54,22 +49,14 @@ namespace System.Data.OleDb
             {
                 throw new InvalidOperationException( "接続は既に開いています。" );
             }
-            string path = JetSql.DataSourcePath( this.connectionString );
+            string path = JetDataSource.DataSourcePath( this.connectionString );
             if ( path == null || !File.Exists( path ) )
             {
                 // Jet と同じく、ないファイルは作らずにエラーとする
-                throw new OleDbException( "ファイル '" + path + "' が見つかりませんでした。", "3024", 0, null );
+                throw new OleDbException( "ファイル '" + path + "' が見つかりませんでした。", "3024", null );
             }
 
-            SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-            builder.DataSource = path;
-            builder.Version = 3;
-            builder.FailIfMissing = true;
-            builder.Pooling = false;
-            // 他の接続が書き込み中のときは待つ（秒）
-            builder.DefaultTimeout = 30;
-
-            SqliteConnection c = new SqliteConnection( builder.ToString() );
+            SqliteConnection c = new SqliteConnection( JetDataSource.SqliteConnectionString( path ) );
             try
             {
                 c.Open();
@@ -112,7 +99,7 @@ namespace System.Data.OleDb
             }
             try
             {
-                return new OleDbTransaction( this, this.sqlite.BeginTransaction() );
+                return new OleDbTransaction( this.sqlite.BeginTransaction() );
             }
             catch ( SqliteException e )
             {
@@ -138,18 +125,11 @@ namespace System.Data.OleDb
     /// </summary>
     public sealed class OleDbTransaction : IDisposable
     {
-        private OleDbConnection connection;
         private SqliteTransaction sqlite;
 
-        internal OleDbTransaction( OleDbConnection connection, SqliteTransaction sqlite )
+        internal OleDbTransaction( SqliteTransaction sqlite )
         {
-            this.connection = connection;
             this.sqlite = sqlite;
-        }
-
-        public OleDbConnection Connection
-        {
-            get { return this.connection; }
         }
 
         internal SqliteTransaction Sqlite

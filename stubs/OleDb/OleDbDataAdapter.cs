@@ -18,12 +18,6 @@ namespace System.Data.OleDb
             this.selectCommand = selectCommand;
         }
 
-        public OleDbCommand SelectCommand
-        {
-            get { return this.selectCommand; }
-            set { this.selectCommand = value; }
-        }
-
         /// <summary>
         /// SELECT の結果を DataSet のテーブルに読み込む
         /// </summary>

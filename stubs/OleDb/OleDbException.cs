@@ -15,11 +15,11 @@ namespace System.Data.OleDb
     {
         private OleDbErrorCollection errors;
 
-        internal OleDbException( string message, string sqlState, int nativeError, Exception inner )
+        internal OleDbException( string message, string sqlState, Exception inner )
             : base( message, inner )
         {
             this.errors = new OleDbErrorCollection();
-            this.errors.Add( new OleDbError( message, nativeError, sqlState ) );
+            this.errors.Add( new OleDbError( sqlState ) );
         }
 
         /// <summary>
@@ -44,14 +44,14 @@ namespace System.Data.OleDb
             {
                 state = "3022";
             }
-            return new OleDbException( text, state, (int)e.ErrorCode, e );
+            return new OleDbException( text, state, e );
         }
     }
 
     /// <summary>
     /// エラーの一覧
     /// </summary>
-    public sealed class OleDbErrorCollection : ICollection
+    public sealed class OleDbErrorCollection : IEnumerable
     {
         private List<OleDbError> items = new List<OleDbError>();
 
@@ -62,34 +62,9 @@ namespace System.Data.OleDb
             this.items.Add( error );
         }
 
-        public int Count
-        {
-            get { return this.items.Count; }
-        }
-
-        public OleDbError this[int index]
-        {
-            get { return this.items[index]; }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return this.items.GetEnumerator();
-        }
-
-        void ICollection.CopyTo( Array array, int index )
-        {
-            ( (ICollection)this.items ).CopyTo( array, index );
-        }
-
-        bool ICollection.IsSynchronized
-        {
-            get { return false; }
-        }
-
-        object ICollection.SyncRoot
-        {
-            get { return this; }
         }
     }
 
@@ -98,25 +73,11 @@ namespace System.Data.OleDb
     /// </summary>
     public sealed class OleDbError
     {
-        private string message;
-        private int nativeError;
         private string sqlState;
 
-        internal OleDbError( string message, int nativeError, string sqlState )
+        internal OleDbError( string sqlState )
         {
-            this.message = message;
-            this.nativeError = nativeError;
             this.sqlState = sqlState;
-        }
-
-        public string Message
-        {
-            get { return this.message; }
-        }
-
-        public int NativeError
-        {
-            get { return this.nativeError; }
         }
 
         /// <summary>
@@ -125,11 +86,6 @@ namespace System.Data.OleDb
         public string SQLState
         {
             get { return this.sqlState; }
-        }
-
-        public override string ToString()
-        {
-            return this.message;
         }
     }
 }
