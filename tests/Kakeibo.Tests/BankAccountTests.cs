@@ -1,9 +1,8 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Mono.Data.Sqlite;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -12,54 +11,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class BankAccountTests
     {
-        private static T Find<T>(Control page, string name) where T : Control
-        {
-            return (T)page.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control page, string name)
-        {
-            Find<Button>(page, name).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>セルを選んで入力し（一覧の列は表示名で）、確定する</summary>
-        private static void Type(C1FlexGrid grid, int row, string col, string text)
-        {
-            grid.Select(row, grid.Cols[col].Index);
-            grid.StartEditing();
-            grid.Editor.Text = text;
-            grid.FinishEditing(false);
-            Application.DoEvents();
-        }
-
-        private static void Sql(TestLedger t, string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(t.folder, "ykakeibo.mdb")))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c))
-                {
-                    cmd.ExecuteNonQuery();
-                }
-            }
-        }
-
-        private static CtlBankAccount Open(TestLedger t)
-        {
-            t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[9]);
-            Application.DoEvents();
-            return t.Page<CtlBankAccount>();
-        }
-
         /// <summary>カードの行を入れる（null の項目は入れない）</summary>
         private static void TypeCard(C1FlexGrid credit, int row, string name, string shimeBi, string tsuki, string shiharaiBi, string bank)
         {
-            Type(credit, row, "CreditCardName", name);
-            if (shimeBi != null) Type(credit, row, "CreditShimeBi", shimeBi);
-            if (tsuki != null) Type(credit, row, "CreditShiharaiTsuki", tsuki);
-            if (shiharaiBi != null) Type(credit, row, "CreditShiharaiBi", shiharaiBi);
-            if (bank != null) Type(credit, row, "CreditHikiotoshiBank", bank);
+            Edit(credit, row, "CreditCardName", name);
+            if (shimeBi != null) Edit(credit, row, "CreditShimeBi", shimeBi);
+            if (tsuki != null) Edit(credit, row, "CreditShiharaiTsuki", tsuki);
+            if (shiharaiBi != null) Edit(credit, row, "CreditShiharaiBi", shiharaiBi);
+            if (bank != null) Edit(credit, row, "CreditHikiotoshiBank", bank);
         }
 
         [Fact]
@@ -67,8 +26,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlBankAccount p = Open(t);
-                Type(Find<C1FlexGrid>(p, "fgBank"), 1, "BankName", "みどり銀行");
+                CtlBankAccount p = t.Open<CtlBankAccount>(9);
+                Edit(Find<C1FlexGrid>(p, "fgBank"), 1, "BankName", "みどり銀行");
                 Click(p, "btnSave");
                 // 15 日締め、翌月 10 日払い、みどり銀行から引落
                 TypeCard(Find<C1FlexGrid>(p, "fgCredit"), 1, "ハナカード", "15日", "翌月", "10日", "みどり銀行");
@@ -81,16 +40,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal(new[] { 15, 2, 10 }, new[] { card.CreditShimeBi, card.CreditShiharaiTsuki, card.CreditShiharaiBi });
                 Assert.Equal(t.form.kakeiboDb.SelectBank()[0].BankID, card.CreditHikiotoshiBank);
 
-                t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[1]);
-                Application.DoEvents();
-                C1FlexGrid teiki = Find<C1FlexGrid>(t.Page<CtlTeikiSyukkin>(), "flexGrid");
+                C1FlexGrid teiki = Find<C1FlexGrid>(t.Open<CtlTeikiSyukkin>(1), "flexGrid");
                 System.Collections.IDictionary payments = teiki.Cols["TeikisisyutsuShiharaiKubun"].DataMap;
                 Assert.Equal("みどり銀行", payments[card.CreditHikiotoshiBank * 10 + 2]);
                 Assert.Equal("ハナカード", payments[card.CreditID * 10 + 3]);
 
-                t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[0]);
-                Application.DoEvents();
-                CtlExpenditure e = t.Page<CtlExpenditure>();
+                CtlExpenditure e = t.Open<CtlExpenditure>(0);
                 Click(e, "btnManual");
                 ComboBox shiharai = Find<ComboBox>(e, "cmbShiharai");
                 Assert.Equal(new object[] { "現金", "みどり銀行", "ハナカード" }, new object[] { shiharai.Items[0], shiharai.Items[1], shiharai.Items[2] });
@@ -106,9 +61,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行'), ('あおば銀行')");
-                Sql(t, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID) VALUES ('2025-05-03 00:00:00', 1000, 2, 1, 0)");
-                CtlBankAccount p = Open(t);
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行'), ('あおば銀行')");
+                Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID) VALUES ('2025-05-03 00:00:00', 1000, 2, 1, 0)");
+                CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 C1FlexGrid bank = Find<C1FlexGrid>(p, "fgBank");
 
                 bank.Select(1, bank.Cols["BankName"].Index);
@@ -133,8 +88,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
-                CtlBankAccount p = Open(t);
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
+                CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 C1FlexGrid credit = Find<C1FlexGrid>(p, "fgCredit");
                 TypeCard(credit, 1, "ハナカード", null, "当月", "10日", "みどり銀行");
                 Click(p, "btnSave");
@@ -142,7 +97,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal(credit.Cols["CreditShimeBi"].Index, credit.Col);
 
                 // 当月払いで支払日が締日以前だと、締日前の利用が利用日より前に引き落とされる
-                Type(credit, 1, "CreditShimeBi", "25日");
+                Edit(credit, 1, "CreditShimeBi", "25日");
                 Click(p, "btnSave");
                 Assert.Equal(KakeiboConst.messageID.INVALIDCREDIT, TestLedger.shown[1].id);
                 Assert.Empty(t.form.kakeiboDb.SelectCreditCard());
@@ -154,14 +109,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
-                Sql(t, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
+                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
                 // 口座払い 2 件（同じ日）、カード払い 1 件（引落 7/10）、現金と削除済みは数えない
-                Sql(t, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID, SisyutsuShiharaiBi, SisyutsuSakujobi) VALUES "
+                Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID, SisyutsuShiharaiBi, SisyutsuSakujobi) VALUES "
                      + "('2025-05-03 10:00:00', 1000, 2, 1, 0, NULL, NULL), ('2025-05-03 18:30:00', 500, 2, 1, 0, NULL, NULL), "
                      + "('2025-05-20 12:00:00', 2000, 3, 0, 1, '2025-07-10 00:00:00', NULL), "
                      + "('2025-05-10 00:00:00', 700, 1, 0, 0, NULL, NULL), ('2025-05-12 00:00:00', 900, 2, 1, 0, NULL, '2025-05-13 00:00:00')");
-                CtlBankAccount p = Open(t);
+                CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 Find<TabControl>(p, "tabKouza").SelectedIndex = 1;
                 Find<DateTimePicker>(p, "dtpHikiotoshi").Value = new DateTime(2025, 5, 1);
                 Application.DoEvents();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -29,9 +30,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         private static List<string> Rows(string mdb)
         {
             List<string> rows = new List<string>();
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + mdb))
+            using (SqliteConnection c = Connect(mdb))
             {
-                c.Open();
                 List<string> tables = new List<string>();
                 using (SqliteCommand cmd = new SqliteCommand("SELECT name FROM sqlite_master WHERE type = 'table' ORDER BY name", c))
                 using (SqliteDataReader r = cmd.ExecuteReader())
@@ -68,14 +68,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                KakeiboDataSet.M_TenpoRow shop = new KakeiboDataSet().M_Tenpo.NewM_TenpoRow();
-                shop.TenpoTel = "03-1111-2222";
-                shop.TenpoMei = "スーパー丸屋";
-                shop.TenpoKana = "スーパーマルヤ";
-                shop.TenpoMemo = "";
-                Assert.True(t.form.kakeiboDb.InsertTenpo(shop));
-                string mdb = Path.Combine(t.folder, "ykakeibo.mdb");
-                List<string> before = Rows(mdb);
+                Assert.True(t.form.kakeiboDb.InsertTenpo(Tenpo("03-1111-2222", "スーパー丸屋", "スーパーマルヤ")));
+                List<string> before = Rows(t.Mdb);
                 // 画像の保持期間は既定で「永久に保持する」（0）
                 string oldImage = Image(t, 20);
 
@@ -83,7 +77,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
                 Assert.Equal(KakeiboConst.messageID.PROGRAMTARMINATE, TestLedger.shown[0].id);
                 Assert.True(t.form.IsDisposed);
-                Assert.Equal(before, Rows(mdb));
+                Assert.Equal(before, Rows(t.Mdb));
                 Assert.Contains(before, r => r.Contains("スーパー丸屋"));
                 Assert.Equal(before, Rows(BackUp(t)));
                 Assert.True(File.Exists(oldImage));
@@ -149,7 +143,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             using (TestLedger t = new TestLedger(reopen: name))
             {
                 Quit(t);
-                Assert.Equal(File.GetLastWriteTime(Path.Combine(t.folder, "ykakeibo.mdb")), File.GetLastWriteTime(copy));
+                Assert.Equal(File.GetLastWriteTime(t.Mdb), File.GetLastWriteTime(copy));
             }
             Assert.Equal(DateTime.Now.AddDays(-KakeiboConst.backUpInterval).Date, File.GetLastWriteTime(copy + "2").Date);
             Assert.False(File.Exists(copy + "3"));

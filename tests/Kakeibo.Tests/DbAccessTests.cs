@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using Mono.Data.Sqlite;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -32,26 +32,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             return "Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=x; Data Source=" + path.Replace('/', '\\');
         }
 
-        private object Sql(string sql)
+        /// <summary>明細付き・現金払い・食料品の支出（合計 0）を登録する行として ds に足す</summary>
+        private static KakeiboDataSet.T_SisyutsuRow NewSpending(KakeiboDataSet ds, DateTime bi)
         {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + file))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c))
-                {
-                    return cmd.ExecuteScalar();
-                }
-            }
-        }
-
-        /// <summary>明細付きの支出を手入力として保存し、その支出IDを返す</summary>
-        private int SaveSpending(DateTime bi, params decimal[] prices)
-        {
-            KakeiboDataSet ds = new KakeiboDataSet();
             KakeiboDataSet.T_SisyutsuRow h = ds.T_Sisyutsu.NewT_SisyutsuRow();
             h.SisyutsuID = 0;
             h.SisyutsuBi = bi;
-            h.SisyutsuTenpoMei = "スーパー";
             h.SisyutsuHimokuCode = 101;
             h.SisyutsuKubun = 2;
             h.SisyutsuGokei = 0;
@@ -63,6 +49,15 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             h.SisyutsuShiharaiBi = bi;
             h.HensyuFlg = (int)ClsDbAccess.HensyuCode.Insert;
             ds.T_Sisyutsu.AddT_SisyutsuRow(h);
+            return h;
+        }
+
+        /// <summary>明細付きの支出を手入力として保存し、その支出IDを返す</summary>
+        private int SaveSpending(DateTime bi, params decimal[] prices)
+        {
+            KakeiboDataSet ds = new KakeiboDataSet();
+            KakeiboDataSet.T_SisyutsuRow h = NewSpending(ds, bi);
+            h.SisyutsuTenpoMei = "スーパー";
             for (int i = 0; i < prices.Length; i++)
             {
                 h.SisyutsuGokei += prices[i];
@@ -120,7 +115,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             ds.T_Sisyutsu[0].HensyuFlg = (int)ClsDbAccess.HensyuCode.Delete;
             db.UpdateSisyutsu(ref ds);
             Assert.Equal(0, db.SelectSisyutsu(id).T_Sisyutsu.Count);
-            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuID = " + id + " AND SisyutsuSakujobi IS NOT NULL"));
+            Assert.Equal(1L, Sql(file, "SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuID = " + id + " AND SisyutsuSakujobi IS NOT NULL"));
         }
 
         [Fact]
@@ -137,8 +132,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         [Fact]
         public void RegularPaymentsArePostedOnceWithTheCardsDebitDate()
         {
-            Sql("INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi) VALUES ('カード', 15, 2, 10)");
-            int creditID = Convert.ToInt32(Sql("SELECT CreditID FROM M_CreditCard"));
+            Sql(file, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi) VALUES ('カード', 15, 2, 10)");
+            int creditID = Convert.ToInt32(Sql(file, "SELECT CreditID FROM M_CreditCard"));
             DateTime from = new DateTime(today.Year, today.Month, 1).AddMonths(-2);
 
             KakeiboDataSet.M_TeikiSisyutsuDataTable dt = new KakeiboDataSet.M_TeikiSisyutsuDataTable();
@@ -149,8 +144,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             db.InsertSisyutsuOfTeikiSisyutsu(DateTime.Now);
             db.InsertSisyutsuOfTeikiSisyutsu(DateTime.Now);
 
-            Assert.Equal(3L, Sql("SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuKubun = 3"));
-            DateTime shiharaibi = (DateTime)Sql("SELECT SisyutsuShiharaiBi FROM T_Sisyutsu WHERE SisyutsuBi = '" + from.ToString("yyyy-MM-dd") + " 00:00:00'");
+            Assert.Equal(3L, Sql(file, "SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuKubun = 3"));
+            DateTime shiharaibi = (DateTime)Sql(file, "SELECT SisyutsuShiharaiBi FROM T_Sisyutsu WHERE SisyutsuBi = '" + from.ToString("yyyy-MM-dd") + " 00:00:00'");
             // 1日の利用は15日締めでその月の締め、翌月10日の引落
             Assert.Equal(from.AddMonths(1).AddDays(9), shiharaibi);
         }
@@ -246,11 +241,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         public void FailedSaveIsRolledBack()
         {
             KakeiboDataSet ds = new KakeiboDataSet();
-            KakeiboDataSet.T_SisyutsuRow h = ds.T_Sisyutsu.NewT_SisyutsuRow();
-            h.SisyutsuID = 0; h.SisyutsuBi = today; h.SisyutsuHimokuCode = 101; h.SisyutsuKubun = 2; h.SisyutsuGokei = 100;
-            h.SisyutsuSaveKubun = true; h.SisyutsuTonyubi = DateTime.Now; h.SisyutsuShiharaiKubun = 1; h.SisyutsuBankID = 0;
-            h.SisyutsuCreditID = 0; h.SisyutsuShiharaiBi = today; h.HensyuFlg = (int)ClsDbAccess.HensyuCode.Insert;
-            ds.T_Sisyutsu.AddT_SisyutsuRow(h);
+            KakeiboDataSet.T_SisyutsuRow h = NewSpending(ds, today);
+            h.SisyutsuGokei = 100;
             // 価格のない明細で、支出の登録の後に保存が失敗する
             KakeiboDataSet.T_SisyutsuSyousaiRow d = ds.T_SisyutsuSyousai.NewT_SisyutsuSyousaiRow();
             d.SisyutsuZanteiID = h.SisyutsuZanteiID; d.SisyutsuID = 0; d.SisyutsuSyosaiID = 0;
@@ -258,7 +250,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             ds.T_SisyutsuSyousai.Rows.Add(d);
 
             Assert.Throws<KakeiboException>(() => db.UpdateSisyutsu(ref ds));
-            Assert.Equal(0L, Sql("SELECT COUNT(*) FROM T_Sisyutsu"));
+            Assert.Equal(0L, Sql(file, "SELECT COUNT(*) FROM T_Sisyutsu"));
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -20,9 +21,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
         /// <summary>
         /// 今日の支出（明細なし 八百屋 食料品/野菜 1200、明細あり スーパー 牛乳 食料品/乳製品 200 と 洗剤 日用雑貨/洗剤 2800）と
-        /// 収入（給与/本給 250000）を入れて、家計簿ページを開く。
+        /// 収入（給与/本給 250000）を入れて、家計簿ページを開き tab 番目のタブにする。
         /// </summary>
-        private static CtlHousekeeping OpenLedger(TestLedger t)
+        private static CtlHousekeeping OpenLedger(TestLedger t, int tab = 0)
         {
             KakeiboDataSet ds = new KakeiboDataSet();
             Spending(ds, 1, "八百屋", 101, "野菜", 1200, false);
@@ -35,9 +36,10 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             income.AddT_SyunyuRow(today, 1101, "本給", 250000, "", DateTime.Now, DateTime.MaxValue, 1).SetSyunyuSakujobiNull();
             t.form.kakeiboDb.UpdateSyunyu(income);
 
-            t.form.ctlHeader.ChangePageButtonList[3].PerformClick();
+            CtlHousekeeping page = t.Open<CtlHousekeeping>(3);
+            page.TabHousekeeping.SelectedIndex = tab;
             Application.DoEvents();
-            return t.Page<CtlHousekeeping>();
+            return page;
         }
 
         private static void Spending(KakeiboDataSet ds, int id, string shop, int himoku, string uchiwake, decimal total, bool details)
@@ -74,11 +76,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             ds.T_SisyutsuSyousai.AddT_SisyutsuSyousaiRow(r);
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>保存ダイアログで file を選んで OK したときの処理（ダイアログは出さない）</summary>
         private static void SaveAs(Control page, string file)
         {
@@ -90,16 +87,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         private static string[] ReadCsv(string file)
         {
             return File.ReadAllText(file, Encoding.GetEncoding("Shift_JIS")).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-        }
-
-        /// <summary>費目名の行（無ければ -1）</summary>
-        private static int RowOf(C1FlexGrid grid, string col, string name)
-        {
-            for (int r = grid.Rows.Fixed; r < grid.Rows.Count; r++)
-            {
-                if (name.Equals(grid[r, col])) return r;
-            }
-            return -1;
         }
 
         /// <summary>見出しが caption の表示列</summary>
@@ -179,7 +166,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal("1200", yasai[14]);
 
                 SaveAs(month, Path.Combine(t.folder, "no-such-folder", "month.csv"));
-                Assert.Equal(KakeiboConst.messageID.FILEWRITEERROROPEN, TestLedger.shown.Last().id);
+                Assert.Equal(KakeiboConst.messageID.FILEWRITEERROROPEN, LastShown());
                 Assert.False(t.form.IsDisposed);
             }
         }
@@ -193,9 +180,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 KakeiboDataSet.M_KihonSetteiRow setting = t.form.kakeiboDb.SelectKihonSettei();
                 setting.KihonSetteiStartWeekday = 1;
                 t.form.kakeiboDb.UpdateKihonSettei(setting);
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 1;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 1);
                 CmpDailyExpenseDataTree grid = Field<CmpDailyExpenseDataTree>(page.ctlDaily, "FdtView");
                 int col = ColOf(grid, string.Format("{0:M/dd(ddd)}", today));
                 DateTime monday = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
@@ -219,9 +204,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 KakeiboDataSet.M_KihonSetteiRow setting = t.form.kakeiboDb.SelectKihonSettei();
                 setting.KihonSetteiStartWeekday = (byte)today.DayOfWeek;
                 t.form.kakeiboDb.UpdateKihonSettei(setting);
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 1;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 1);
                 string file = Path.Combine(t.folder, "day.csv");
                 SaveAs(page.ctlDaily, file);
 
@@ -242,9 +225,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 1;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 1);
                 Func<CtlDialyMemo> todaysMemo = () => page.ctlDaily.Controls.OfType<Panel>()
                     .OrderBy(p => p.Left).ElementAt((int)today.DayOfWeek).Controls.OfType<CtlDialyMemo>().Single();
 
@@ -276,9 +257,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 2;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 2);
                 string file = Path.Combine(t.folder, "detail.csv");
                 SaveAs(page.ctlDetail, file);
 
@@ -294,16 +273,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 2;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 2);
                 C1FlexGrid grid = Field<C1FlexGrid>(page.ctlDetail, "FdtView");
                 Button modify = Field<Button>(page.ctlDetail, "modify");
 
                 // フィルタ行を選んでいるときは明細を選ぶよう求める
                 grid.Select(1, 1);
                 modify.PerformClick();
-                Assert.Equal(KakeiboConst.messageID.MEISAISELECT, TestLedger.shown.Last().id);
+                Assert.Equal(KakeiboConst.messageID.MEISAISELECT, LastShown());
                 Assert.Null(t.Page<CtlExpenditure>());
 
                 grid.Select(RowOf(grid, "SisyutsuTenpoMei", "八百屋"), 1);
@@ -329,9 +306,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlHousekeeping page = OpenLedger(t);
-                page.TabHousekeeping.SelectedIndex = 2;
-                Application.DoEvents();
+                CtlHousekeeping page = OpenLedger(t, 2);
                 C1FlexGrid grid = Field<C1FlexGrid>(page.ctlDetail, "FdtView");
                 Action<string, string> type = (col, text) =>
                 {

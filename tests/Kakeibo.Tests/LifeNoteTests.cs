@@ -1,8 +1,8 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -11,76 +11,39 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class LifeNoteTests
     {
-        /// <summary>ヘッダーの生活ノートボタンでページを開く</summary>
-        private static CtlLifeNote Open(TestLedger t)
-        {
-            t.form.ctlHeader.ChangePageButtonList[7].PerformClick();
-            Application.DoEvents();
-            return t.Page<CtlLifeNote>();
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>セルをエディタで入力する（row が新規行なら行が足される）</summary>
-        private static void Type(C1FlexGrid grid, int row, string col, object value)
-        {
-            grid.Select(row, grid.Cols[col].Index);
-            Assert.True(grid.StartEditing());
-            if (grid.Editor is DateTimePicker)
-            {
-                ((DateTimePicker)grid.Editor).Value = (DateTime)value;
-            }
-            else
-            {
-                grid.Editor.Text = value.ToString();
-            }
-            grid.FinishEditing(false);
-            Application.DoEvents();
-        }
-
-        private static void Click(Control page, string button)
-        {
-            Find<Button>(page, button).PerformClick();
-            Application.DoEvents();
-        }
-
         [Fact]
         public void RowsEnteredOnEachPageAreKeptWhenThePageIsMadeAgain()
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlLifeNote note = Open(t);
+                CtlLifeNote note = t.Open<CtlLifeNote>(7);
                 C1FlexGrid grid = Find<C1FlexGrid>(note, "gridHoken");
-                Type(grid, grid.Rows.Count - 1, "HokenKaisha", "あおば生命");
-                Type(grid, 1, "HokenRyo", "4500");
+                Edit(grid, grid.Rows.Count - 1, "HokenKaisha", "あおば生命");
+                Edit(grid, 1, "HokenRyo", "4500");
                 note.TabLifeNote.SelectedIndex = 1;
                 grid = Find<C1FlexGrid>(note, "gridMonthlyChotiku");
-                Type(grid, grid.Rows.Count - 1, "MonthlyChotikuNengetsu", new DateTime(2024, 4, 1));
-                Type(grid, 1, "MonthlyChotikuGaku", "30000");
+                Edit(grid, grid.Rows.Count - 1, "MonthlyChotikuNengetsu", new DateTime(2024, 4, 1));
+                Edit(grid, 1, "MonthlyChotikuGaku", "30000");
                 note.TabLifeNote.SelectedIndex = 2;
                 grid = Find<C1FlexGrid>(note, "gridMyhomeLoan");
-                Type(grid, grid.Rows.Count - 1, "MyhomeKariiresaki", "みどり銀行");
-                Type(grid, 1, "MyhomekariireKinri", "1.25");
+                Edit(grid, grid.Rows.Count - 1, "MyhomeKariiresaki", "みどり銀行");
+                Edit(grid, 1, "MyhomekariireKinri", "1.25");
                 note.TabLifeNote.SelectedIndex = 3;
                 grid = Find<C1FlexGrid>(note, "gridFamily");
-                Type(grid, grid.Rows.Count - 1, "FamilyID", "3");
+                Edit(grid, grid.Rows.Count - 1, "FamilyID", "3");
                 note.TabLifeNote.SelectedIndex = 4;
                 grid = Find<C1FlexGrid>(note, "gridFreeNote");
-                Type(grid, grid.Rows.Count - 1, "FreeNoteTitle", "車検の予定");
+                Edit(grid, grid.Rows.Count - 1, "FreeNoteTitle", "車検の予定");
                 Assert.True(t.form.editting);
 
                 Click(note, "btnSave");
-                Assert.Equal(KakeiboConst.messageID.SAVE_CONFIRMATION, TestLedger.shown.Last().id);
+                Assert.Equal(KakeiboConst.messageID.SAVE_CONFIRMATION, LastShown());
                 Assert.False(t.form.editting);
 
                 // 別のページへ移ってから開き直す
-                t.form.ctlHeader.ChangePageButtonList[0].PerformClick();
-                Application.DoEvents();
+                t.Open<CtlExpenditure>(0);
                 Assert.Null(t.Page<CtlLifeNote>());
-                note = Open(t);
+                note = t.Open<CtlLifeNote>(7);
 
                 Assert.Equal("あおば生命", Find<C1FlexGrid>(note, "gridHoken")[1, "HokenKaisha"]);
                 Assert.Equal(4500m, Find<C1FlexGrid>(note, "gridHoken")[1, "HokenRyo"]);
@@ -113,14 +76,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlLifeNote note = Open(t);
+                CtlLifeNote note = t.Open<CtlLifeNote>(7);
                 note.TabLifeNote.SelectedIndex = 4;
                 C1FlexGrid grid = Find<C1FlexGrid>(note, "gridFreeNote");
-                Type(grid, grid.Rows.Count - 1, "FreeNoteTitle", "一つ目");
-                Type(grid, grid.Rows.Count - 1, "FreeNoteTitle", "二つ目");
+                Edit(grid, grid.Rows.Count - 1, "FreeNoteTitle", "一つ目");
+                Edit(grid, grid.Rows.Count - 1, "FreeNoteTitle", "二つ目");
                 Click(note, "btnSave");
 
-                Type(grid, 1, "FreeNoteNote", "書き足し");
+                Edit(grid, 1, "FreeNoteNote", "書き足し");
                 grid.Select(2, 2);
                 Click(note, "btnDeleteFreeNote");
                 Assert.Equal(3, grid.Rows.Count);
@@ -138,9 +101,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlLifeNote note = Open(t);
+                CtlLifeNote note = t.Open<CtlLifeNote>(7);
                 C1FlexGrid grid = Find<C1FlexGrid>(note, "gridHoken");
-                Type(grid, grid.Rows.Count - 1, "HokenSha", "父");
+                Edit(grid, grid.Rows.Count - 1, "HokenSha", "父");
 
                 TestLedger.answers.Enqueue(DialogResult.No);
                 Click(note, "btnSave");
@@ -148,7 +111,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal("父", grid[1, "HokenSha"]);
 
                 Click(note, "btnCancel");
-                Assert.Equal(KakeiboConst.messageID.EDITTINGNOW, TestLedger.shown.Last().id);
+                Assert.Equal(KakeiboConst.messageID.EDITTINGNOW, LastShown());
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.False(t.form.editting);
                 Assert.Equal(0, t.form.kakeiboDb.SelectLifeNote().T_Hoken.Count);

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 using M = jp.co.alritor.ocr.ykakeibo.KakeiboConst.messageID;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
@@ -17,49 +17,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         /// <summary>ヘッダの「登録」でページを開き、変動費／食料品 101 を選ぶ</summary>
         private static CtlRegistration Open(TestLedger t)
         {
-            t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[5]);
-            Application.DoEvents();
-            CtlRegistration page = t.Page<CtlRegistration>();
+            CtlRegistration page = t.Open<CtlRegistration>(5);
             Find<ComboBox>(page, "cmbHimokukubun").SelectedValue = 2;
             Find<ComboBox>(page, "cmbHimoku").SelectedValue = 101;
             Application.DoEvents();
             return page;
         }
 
-        private static T Find<T>(Control page, string name) where T : Control
-        {
-            return (T)page.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control page, string name)
-        {
-            Find<Button>(page, name).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>セルを選んで入力し、確定する（新規行なら行が足される）</summary>
-        private static void Type(C1FlexGrid grid, int row, string col, string text)
-        {
-            grid.Select(row, grid.Cols[col].Index);
-            grid.StartEditing();
-            grid.Editor.Text = text;
-            grid.FinishEditing(false);
-            Application.DoEvents();
-        }
-
         private static int NewRow(C1FlexGrid grid)
         {
             return grid.Rows.Count - 1;
-        }
-
-        private static KakeiboDataSet.M_TenpoRow Tenpo(string tel, string mei, string kana)
-        {
-            KakeiboDataSet.M_TenpoRow row = new KakeiboDataSet.M_TenpoDataTable().NewM_TenpoRow();
-            row.TenpoTel = tel;
-            row.TenpoMei = mei;
-            row.TenpoKana = kana;
-            row.TenpoMemo = "";
-            return row;
         }
 
         [Fact]
@@ -71,11 +38,11 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 C1FlexGrid fgUchiwake = Find<C1FlexGrid>(page, "fgUchiwake");
                 C1FlexGrid fgHinmei = Find<C1FlexGrid>(page, "fgHinmei");
                 C1FlexGrid fgTenpo = Find<C1FlexGrid>(page, "fgTenpo");
-                Type(fgUchiwake, NewRow(fgUchiwake), "UchiwakeMei", "野菜");
-                Type(fgHinmei, NewRow(fgHinmei), "HinmeiHinmei", "にんじん");
-                Type(fgTenpo, NewRow(fgTenpo), "TenpoMei", "八百屋");
-                Type(fgTenpo, 1, "TenpoTel", "03-1234-5678");
-                Type(fgTenpo, 1, "TenpoKana", "ヤオヤ");
+                Edit(fgUchiwake, NewRow(fgUchiwake), "UchiwakeMei", "野菜");
+                Edit(fgHinmei, NewRow(fgHinmei), "HinmeiHinmei", "にんじん");
+                Edit(fgTenpo, NewRow(fgTenpo), "TenpoMei", "八百屋");
+                Edit(fgTenpo, 1, "TenpoTel", "03-1234-5678");
+                Edit(fgTenpo, 1, "TenpoKana", "ヤオヤ");
                 Click(page, "btnSave");
 
                 Assert.Empty(TestLedger.shown);
@@ -83,13 +50,10 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal(new object[] { "にんじん" }, t.form.kakeiboDb.SelectHinmei(101, "野菜").Select().Select(r => r["HinmeiHinmei"]));
 
                 // 支出入力はページを開くときに一覧を読む
-                t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[0]);
-                Application.DoEvents();
-                CtlExpenditure spending = t.Page<CtlExpenditure>();
-                BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
-                DataTable uchiwake = (DataTable)typeof(CtlExpenditure).GetField("m_uchiwake", f).GetValue(spending);
-                DataTable hinmei = (DataTable)typeof(CtlExpenditure).GetField("m_hinmei", f).GetValue(spending);
-                DataTable tenpo = (DataTable)typeof(CtlExpenditure).GetField("m_tenpo", f).GetValue(spending);
+                CtlExpenditure spending = t.Open<CtlExpenditure>(0);
+                DataTable uchiwake = Field<DataTable>(spending, "m_uchiwake");
+                DataTable hinmei = Field<DataTable>(spending, "m_hinmei");
+                DataTable tenpo = Field<DataTable>(spending, "m_tenpo");
                 Assert.Single(uchiwake.Select("UchiwakeHimokuCode = 101 AND UchiwakeMei = '野菜'"));
                 Assert.Single(hinmei.Select("HinmeiUchiwakeMei = '野菜' AND HinmeiHinmei = 'にんじん'"));
                 Assert.Single(tenpo.Select("TenpoTel = '03-1234-5678' AND TenpoMei = '八百屋'"));
@@ -108,18 +72,18 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 CtlRegistration page = Open(t);
 
                 // 店舗はかな順（サカナヤ、ヤオヤ）。魚屋の電話番号を八百屋と同じにする
-                Type(Find<C1FlexGrid>(page, "fgTenpo"), 1, "TenpoTel", "0311112222");
+                Edit(Find<C1FlexGrid>(page, "fgTenpo"), 1, "TenpoTel", "0311112222");
                 Click(page, "btnSave");
                 Assert.Equal(M.TENPOTELCHOFUKU, TestLedger.shown.Single().id);
                 Assert.Equal("魚屋", db.SelectTenpoByTel("0333334444").TenpoMei);
                 Assert.True(t.form.editting);
 
                 Click(page, "btnCancel");
-                Assert.Equal(M.EDITTINGNOW, TestLedger.shown.Last().id);
+                Assert.Equal(M.EDITTINGNOW, LastShown());
                 TestLedger.shown.Clear();
 
                 C1FlexGrid fgUchiwake = Find<C1FlexGrid>(page, "fgUchiwake");
-                Type(fgUchiwake, NewRow(fgUchiwake), "UchiwakeMei", "野菜");
+                Edit(fgUchiwake, NewRow(fgUchiwake), "UchiwakeMei", "野菜");
                 Click(page, "btnSave");
                 Assert.Equal(M.UCHIWAKECHOFUKU, TestLedger.shown.Single().id);
                 Assert.Equal(1, db.SelectUchiwake(101).Count);
@@ -133,7 +97,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             {
                 t.form.kakeiboDb.InsertUchiwake(101, "野菜");
                 CtlRegistration page = Open(t);
-                Type(Find<C1FlexGrid>(page, "fgUchiwake"), 1, "UchiwakeMei", "");
+                Edit(Find<C1FlexGrid>(page, "fgUchiwake"), 1, "UchiwakeMei", "");
                 Click(page, "btnSave");
 
                 Assert.Equal(M.KOUMOKUUCHIWAKEINPUT, TestLedger.shown.Single().id);
@@ -148,16 +112,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             {
                 CtlRegistration page = Open(t);
                 C1FlexGrid fgTenpo = Find<C1FlexGrid>(page, "fgTenpo");
-                Type(fgTenpo, NewRow(fgTenpo), "TenpoTel", "03-12ab");
-                Type(fgTenpo, 1, "TenpoMei", "八百屋");
-                Type(fgTenpo, 1, "TenpoKana", "やおや");
+                Edit(fgTenpo, NewRow(fgTenpo), "TenpoTel", "03-12ab");
+                Edit(fgTenpo, 1, "TenpoMei", "八百屋");
+                Edit(fgTenpo, 1, "TenpoKana", "やおや");
                 Click(page, "btnSave");
-                Type(fgTenpo, 1, "TenpoTel", "0312345678");
+                Edit(fgTenpo, 1, "TenpoTel", "0312345678");
                 Click(page, "btnSave");
                 Assert.Equal(new List<M> { M.KOUMOKUTELNONUMBER, M.KOUMOKUTENMEIKANAKANA }, TestLedger.shown.Select(m => m.id).ToList());
                 Assert.Equal(0, t.form.kakeiboDb.SelectTenpo().Count);
 
-                Type(fgTenpo, 1, "TenpoKana", "ヤオヤ");
+                Edit(fgTenpo, 1, "TenpoKana", "ヤオヤ");
                 Click(page, "btnSave");
                 Assert.Equal("八百屋", t.form.kakeiboDb.SelectTenpoByTel("0312345678").TenpoMei);
 
@@ -185,14 +149,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 CtlRegistration page = Open(t);
                 C1FlexGrid fgUchiwake = Find<C1FlexGrid>(page, "fgUchiwake");
                 C1FlexGrid fgHinmei = Find<C1FlexGrid>(page, "fgHinmei");
-                Type(fgUchiwake, 1, "UchiwakeMei", "青果");
+                Edit(fgUchiwake, 1, "UchiwakeMei", "青果");
                 Click(page, "btnSave");
                 Assert.Equal(new object[] { "にんじん" }, db.SelectHinmei(101, "青果").Select().Select(r => r["HinmeiHinmei"]));
                 Assert.Equal(M.KOMOKUUCHIWAKEHENKO, TestLedger.shown.Single().id);
 
                 fgUchiwake.Select(1, fgUchiwake.Cols["UchiwakeMei"].Index);
                 Click(page, "btnUchiwakeDelete");
-                Assert.Equal(M.KOMOKUUCHIWAKESAKUJO, TestLedger.shown.Last().id);
+                Assert.Equal(M.KOMOKUUCHIWAKESAKUJO, LastShown());
                 fgHinmei.Select(1, fgHinmei.Cols["HinmeiHinmei"].Index);
                 Click(page, "btnHinmeiDelete");
                 Click(page, "btnUchiwakeDelete");

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -10,39 +11,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class RegularIncomeBudgetTests
     {
-        /// <summary>ヘッダーのページボタンでページを開く</summary>
-        private static T Open<T>(TestLedger t, int page) where T : Control
-        {
-            t.form.ctlHeader.ChangePageButtonList[page].PerformClick();
-            Application.DoEvents();
-            return t.Page<T>();
-        }
-
-        private static void Click(Control page, string button)
-        {
-            ((Button)page.Controls[button]).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>セルを利用者のように編集する（エディタに入れて確定）。新規行なら足された行の番号を返す。</summary>
-        private static int Edit(C1FlexGrid g, int row, string col, object value)
-        {
-            bool isNew = g.Rows[row].IsNew;
-            g.Select(row, g.Cols[col].Index);
-            Assert.True(g.StartEditing());
-            DateTimePicker dp = g.Editor as DateTimePicker;
-            if (dp != null) dp.Value = (DateTime)value;
-            else g.Editor.Text = Convert.ToString(value);
-            g.FinishEditing(false);
-            Application.DoEvents();
-            return isNew ? g.Rows.Count - 2 : row;
-        }
-
-        private static KakeiboConst.messageID LastShown()
-        {
-            return TestLedger.shown[TestLedger.shown.Count - 1].id;
-        }
-
         /// <summary>定期支出の 1 行を新規行に入れる</summary>
         private static int AddRegular(C1FlexGrid g, string himoku, string kingaku, string shiharai)
         {
@@ -70,7 +38,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 card.CreditHikiotoshiBank = 0;
                 t.form.kakeiboDb.InsertCreditCard(card);
 
-                CtlTeikiSyukkin page = Open<CtlTeikiSyukkin>(t, 1);
+                CtlTeikiSyukkin page = t.Open<CtlTeikiSyukkin>(1);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["flexGrid"];
                 int r = AddRegular(g, "家賃・ローン", "65000", "現金");
                 Edit(g, r, "TeikisisyutsuHinmei", "大家さん");
@@ -103,7 +71,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlTeikiSyukkin page = Open<CtlTeikiSyukkin>(t, 1);
+                CtlTeikiSyukkin page = t.Open<CtlTeikiSyukkin>(1);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["flexGrid"];
                 int r = Edit(g, g.Rows.Count - 1, "TeikisisyutsuHimokuCode", "電気代");
                 Edit(g, r, "TeikisisyutsuKingaku", "-100");
@@ -134,7 +102,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlIncome page = Open<CtlIncome>(t, 2);
+                CtlIncome page = t.Open<CtlIncome>(2);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["FdtIncomeView"];
                 DateTime start = t.form.kakeiboDb.SelectStartDayInMonth(DateTime.Today, 0);
                 int r = Edit(g, g.Rows.Count - 1, "SyunyuBi", start.AddDays(1));
@@ -168,7 +136,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlIncome page = Open<CtlIncome>(t, 2);
+                CtlIncome page = t.Open<CtlIncome>(2);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["FdtIncomeView"];
                 DateTime start = t.form.kakeiboDb.SelectStartDayInMonth(DateTime.Today, 0);
                 int r = Edit(g, g.Rows.Count - 1, "SyunyuKingaku", "5000");
@@ -217,10 +185,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 dt.AddT_SisyutsuRow(s);
                 t.form.kakeiboDb.UpdateSisyutsu(ref dt);
 
-                CtlBudgeting page = Open<CtlBudgeting>(t, 4);
+                CtlBudgeting page = t.Open<CtlBudgeting>(4);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["flexGrid"];
-                int r = 1;
-                while ((int)g[r, "HimokuCode"] != 101) r++;
+                int r = RowOf(g, "HimokuCode", 101);
                 Assert.Equal(12000m, g[r, "TougetsuJisseki"]);
                 Edit(g, r, "TougetsuYosan", "30000");
                 Assert.Equal(18000m, g[r, "TougetsuZandaka"]);
@@ -237,8 +204,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
                 Click(page, "btnNextMonth");
                 Click(page, "btnCopy");
-                r = 1;
-                while ((int)g[r, "HimokuCode"] != 101) r++;
+                r = RowOf(g, "HimokuCode", 101);
                 Assert.Equal(30000m, g[r, "ZengetsuYosan"]);
                 Assert.Equal(30000m, g[r, "TougetsuYosan"]);
                 Assert.True(t.form.editting);
@@ -250,7 +216,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlBudgeting page = Open<CtlBudgeting>(t, 4);
+                CtlBudgeting page = t.Open<CtlBudgeting>(4);
                 C1FlexGrid g = (C1FlexGrid)page.Controls["flexGrid"];
                 Edit(g, 1, "TougetsuYosan", "-500");
                 Assert.Equal(KakeiboConst.messageID.KOUMOKUYOSANMINUS, LastShown());

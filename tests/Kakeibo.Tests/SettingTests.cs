@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -11,11 +12,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class SettingTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         /// <summary>
         /// run の中で開いた家計簿名の入力ダイアログを、steps の順に操作する
         /// </summary>
@@ -50,13 +46,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             };
         }
 
-        private static CtlSetting OpenSetting(TestLedger t)
-        {
-            t.form.ctlHeader.BtnPage_Click(t.form.ctlHeader.ChangePageButtonList[6], null);
-            Application.DoEvents();
-            return t.Page<CtlSetting>();
-        }
-
         [Fact]
         public void LedgerMadeWithoutLedgerOpenBecomesCurrentAndOpens()
         {
@@ -68,10 +57,10 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 WithDialog(() => Find<Button>(page, "btnNewData").PerformClick(), Enter(t.name));
                 Application.DoEvents();
 
-                Assert.True(File.Exists(Path.Combine(t.folder, "ykakeibo.mdb")));
+                Assert.True(File.Exists(t.Mdb));
                 Assert.True(Directory.Exists(Path.Combine(t.folder, "receiptImg")));
                 Assert.True(Directory.Exists(Path.Combine(t.folder, "receiptImgPool")));
-                Assert.Equal(t.name, KakeiboRegKey.GetCurrentUserVal("SOFTWARE\\AlriTor\\やさしく家計簿\\Setting", "CurrentDB"));
+                Assert.Equal(t.name, KakeiboRegKey.GetCurrentUserVal(settingPath, "CurrentDB"));
                 Assert.Equal(t.name, t.form.currentDBName);
                 Assert.EndsWith("家計簿名：" + t.name, t.form.Text);
                 Assert.Equal(31, t.form.kakeiboDb.SelectKihonSettei().KihonSetteiEndDay);
@@ -80,9 +69,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
                 // 他のページが使えるようになり、支出入力が新しい家計簿で開く
                 Assert.True(t.form.ctlHeader.ChangePageButtonList[0].Enabled);
-                t.form.ctlHeader.BtnPage_Click(t.form.ctlHeader.ChangePageButtonList[0], null);
-                Application.DoEvents();
-                Assert.NotNull(t.Page<CtlExpenditure>());
+                Assert.NotNull(t.Open<CtlExpenditure>(0));
             }
         }
 
@@ -91,7 +78,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlSetting page = OpenSetting(t);
+                CtlSetting page = t.Open<CtlSetting>(6);
                 DateTime day = new DateTime(2024, 3, 25);
                 Assert.Equal(new DateTime(2024, 3, 1), t.form.kakeiboDb.SelectStartDayInMonth(day, 0));
 
@@ -109,7 +96,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlSetting page = OpenSetting(t);
+                CtlSetting page = t.Open<CtlSetting>(6);
 
                 WithDialog(() => Find<Button>(page, "btnNewData").PerformClick(),
                     Enter("  "), Enter(t.name), d => Find<Button>(d, "btnCancel").PerformClick());

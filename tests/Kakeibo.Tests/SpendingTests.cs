@@ -7,8 +7,8 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Mono.Data.Sqlite;
 using Xunit;
+using static jp.co.alritor.ocr.ykakeibo.Tests.TestLedger;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
 {
@@ -18,17 +18,6 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     /// </summary>
     public class SpendingTests
     {
-        private static T Find<T>(Control page, string name) where T : Control
-        {
-            return (T)page.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control page, string name)
-        {
-            Find<Button>(page, name).PerformClick();
-            Application.DoEvents();
-        }
-
         private static void ClickMenu(FrmMain form, string name)
         {
             foreach (ToolStripMenuItem top in form.MainMenuStrip.Items)
@@ -41,20 +30,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             Application.DoEvents();
         }
 
-        /// <summary>セルをクリックして入力し、確定する</summary>
+        /// <summary>
+        /// セルをクリックして入力し、確定する。グリッドに入ったときにページがカーソルを前の位置（チェックで止まったセル）へ
+        /// 戻すので、一度入ってから選び直す
+        /// </summary>
         private static void Type(C1FlexGrid grid, int row, string col, string text)
         {
             grid.Select(row, grid.Cols[col].Index);
             grid.StartEditing();
-            if (grid.Editor == null)
-            {
-                // グリッドに入ったときにページがカーソルを前の位置（チェックで止まったセル）へ戻したので、もう一度
-                grid.Select(row, grid.Cols[col].Index);
-                grid.StartEditing();
-            }
-            grid.Editor.Text = text;
-            grid.FinishEditing(false);
-            Application.DoEvents();
+            grid.FinishEditing(true);
+            Edit(grid, row, col, text);
         }
 
         /// <summary>グリッドで Ctrl+キーを押す</summary>
@@ -76,25 +61,11 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             return done();
         }
 
-        private static object Sql(TestLedger t, string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(t.folder, "ykakeibo.mdb")))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c))
-                {
-                    return cmd.ExecuteScalar();
-                }
-            }
-        }
-
         /// <summary>支出入力ページを開き直す（口座・カード・内訳を読み直す）</summary>
         private static CtlExpenditure Reopen(TestLedger t)
         {
-            t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[2]);
-            t.form.ctlHeader.ChengePage(t.form.ctlHeader.ChangePageButtonList[0]);
-            Application.DoEvents();
-            return t.Page<CtlExpenditure>();
+            t.Open<CtlIncome>(2);
+            return t.Open<CtlExpenditure>(0);
         }
 
         /// <summary>手入力を始めて合計部を入れる</summary>
@@ -185,7 +156,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal(KakeiboConst.messageID.GOUKEIUNMATCH, TestLedger.shown[2].id);
                 Assert.Equal("500", Find<TextBox>(p, "txtGoukei").Text);
                 Assert.True(Find<Button>(p, "btnSave").Enabled);
-                Assert.Equal(0L, Sql(t, "SELECT COUNT(*) FROM T_Sisyutsu"));
+                Assert.Equal(0L, Sql(t.Mdb, "SELECT COUNT(*) FROM T_Sisyutsu"));
 
                 // 未来の日付は今日に戻す
                 DateTimePicker date = Find<DateTimePicker>(p, "dtExpend");
@@ -195,7 +166,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
                 // はい：明細の合計を合計にして保存する
                 Click(p, "btnSave");
-                Assert.Equal(198, Convert.ToInt32(Sql(t, "SELECT SisyutsuGokei FROM T_Sisyutsu")));
+                Assert.Equal(198, Convert.ToInt32(Sql(t.Mdb, "SELECT SisyutsuGokei FROM T_Sisyutsu")));
             }
         }
 
@@ -251,7 +222,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Click(p, "btnCancel");
                 Assert.Equal(KakeiboConst.messageID.SISYUTUCANCEL, TestLedger.shown[0].id);
                 Assert.Empty(Directory.GetFiles(Path.Combine(t.folder, "receiptImg")));
-                Assert.Equal(0L, Sql(t, "SELECT COUNT(*) FROM T_Sisyutsu"));
+                Assert.Equal(0L, Sql(t.Mdb, "SELECT COUNT(*) FROM T_Sisyutsu"));
                 Assert.True(Find<Button>(p, "btnManual").Enabled);
             }
         }
@@ -270,7 +241,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
 
                 Click(p, "btnReceiptAdd");
                 Assert.True(WaitFor(() => Find<ComboBox>(p, "cmbTenpo").Text == "カフェ花"));
-                Assert.Equal("スーパー丸屋駅前店", Sql(t, "SELECT SisyutsuTenpoMei FROM T_Sisyutsu"));
+                Assert.Equal("スーパー丸屋駅前店", Sql(t.Mdb, "SELECT SisyutsuTenpoMei FROM T_Sisyutsu"));
                 Assert.Equal("1", Find<Label>(p, "labelReceiptNum").Text);
             }
         }
@@ -315,8 +286,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Click(p, "btnDelete");
                 Assert.Equal(KakeiboConst.messageID.SISYUTSUSAKUJO, TestLedger.shown[0].id);
                 Assert.Equal(1, goukei.Rows.Count);
-                Assert.Equal(0L, Sql(t, "SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuSakujobi IS NULL"));
-                Assert.Equal(1L, Sql(t, "SELECT COUNT(*) FROM T_Sisyutsu"));
+                Assert.Equal(0L, Sql(t.Mdb, "SELECT COUNT(*) FROM T_Sisyutsu WHERE SisyutsuSakujobi IS NULL"));
+                Assert.Equal(1L, Sql(t.Mdb, "SELECT COUNT(*) FROM T_Sisyutsu"));
             }
         }
 
@@ -325,16 +296,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t, "INSERT INTO M_Uchiwake (UchiwakeHimokuCode, UchiwakeMei, UchiwakeCount) VALUES (101, '乳製品', 0)");
+                Sql(t.Mdb, "INSERT INTO M_Uchiwake (UchiwakeHimokuCode, UchiwakeMei, UchiwakeCount) VALUES (101, '乳製品', 0)");
                 CtlExpenditure p = Reopen(t);
                 StartManual(p, "丸屋", "03-1111-2222", "食料品", "乳製品", "120");
                 Line(p, 1, "牛乳", "120");
                 Click(p, "btnSave");
 
-                Assert.Equal("乳製品", Sql(t, "SELECT HinmeiUchiwakeMei FROM M_Hinmei WHERE HinmeiHinmei = '牛乳' AND HinmeiHimokuCode = 101"));
-                Assert.Equal(1L, Sql(t, "SELECT UchiwakeCount FROM M_Uchiwake"));
-                Assert.Equal(1L, Sql(t, "SELECT HimokuCount FROM M_Himoku WHERE HimokuCode = 101"));
-                Assert.Equal("丸屋", Sql(t, "SELECT TenpoMei FROM M_Tenpo WHERE TenpoTel = '03-1111-2222'"));
+                Assert.Equal("乳製品", Sql(t.Mdb, "SELECT HinmeiUchiwakeMei FROM M_Hinmei WHERE HinmeiHinmei = '牛乳' AND HinmeiHimokuCode = 101"));
+                Assert.Equal(1L, Sql(t.Mdb, "SELECT UchiwakeCount FROM M_Uchiwake"));
+                Assert.Equal(1L, Sql(t.Mdb, "SELECT HimokuCount FROM M_Himoku WHERE HimokuCode = 101"));
+                Assert.Equal("丸屋", Sql(t.Mdb, "SELECT TenpoMei FROM M_Tenpo WHERE TenpoTel = '03-1111-2222'"));
 
                 // 次の入力では品名から費目と内訳が入る
                 Click(p, "btnManual");
@@ -391,9 +362,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
                 // 15 日締め、翌月 10 日払い
-                Sql(t, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
+                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
                 CtlExpenditure p = Reopen(t);
                 StartManual(p, "", "", "食料品", "", "500");
                 Find<CheckBox>(p, "chkMeisaHozon").Checked = false;
@@ -412,14 +383,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.Equal(KakeiboConst.messageID.HIKIOTOSHIBIERR, TestLedger.shown[0].id);
                 Assert.Equal(new DateTime(2025, 5, 21), debit.Value.Date);
                 Click(p, "btnSave");
-                Assert.Equal("3,1,2025-05-21 00:00:00", Sql(t, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuCreditID || ',' || SisyutsuShiharaiBi FROM T_Sisyutsu"));
+                Assert.Equal("3,1,2025-05-21 00:00:00", Sql(t.Mdb, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuCreditID || ',' || SisyutsuShiharaiBi FROM T_Sisyutsu"));
 
                 StartManual(p, "", "", "食料品", "", "300");
                 Find<CheckBox>(p, "chkMeisaHozon").Checked = false;
                 shiharai.SelectedItem = "みどり銀行";
                 Assert.False(debit.Visible);
                 Click(p, "btnSave");
-                Assert.Equal("2,1", Sql(t, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuBankID FROM T_Sisyutsu WHERE SisyutsuID = 2"));
+                Assert.Equal("2,1", Sql(t.Mdb, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuBankID FROM T_Sisyutsu WHERE SisyutsuID = 2"));
             }
         }
     }

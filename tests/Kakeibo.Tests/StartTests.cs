@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Xunit;
 
 namespace jp.co.alritor.ocr.ykakeibo.Tests
@@ -43,8 +44,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 for (int i = pages.Length - 1; i >= 0; i--)
                 {
                     if (pages[i] == null) continue;
-                    t.form.ctlHeader.BtnPage_Click(t.form.ctlHeader.ChangePageButtonList[i], null);
-                    Assert.IsType(pages[i], t.form.PnlSub.Controls[0]);
+                    Assert.IsType(pages[i], t.Open<Control>(i));
                 }
                 Assert.Empty(TestLedger.shown);
             }

@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using Mono.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,7 +22,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
     {
         public static readonly string TestRoot = Path.Combine(Path.GetTempPath(), "ykakeibo-tests-" + Process.GetCurrentProcess().Id);
         public static readonly string InstallFolder = Path.Combine(TestRoot, "install");
-        private const string settingPath = "SOFTWARE\\AlriTor\\やさしく家計簿\\Setting";
+        internal const string settingPath = "SOFTWARE\\AlriTor\\やさしく家計簿\\Setting";
 
         /// <summary>表示されたメッセージ</summary>
         public static readonly List<clsKakeiboMsg> shown = new List<clsKakeiboMsg>();
@@ -76,7 +80,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             {
                 Directory.CreateDirectory(Path.Combine(folder, "receiptImg"));
                 Directory.CreateDirectory(Path.Combine(folder, "receiptImgPool"));
-                File.Copy(Path.Combine(InstallFolder, "ykakeibo.mdb"), Path.Combine(folder, "ykakeibo.mdb"));
+                File.Copy(Path.Combine(InstallFolder, "ykakeibo.mdb"), Mdb);
             }
             KakeiboRegKey.SetCurrentUserVal(settingPath, "CurrentDB", ledger ? name : "");
             form = new FrmMain();
@@ -84,6 +88,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             // 終了時のバックアップ（全家計簿を写す）は本物の ~/AlriTor/バックアップ でなくテスト用へ
             form.backUpFolder = Path.Combine(TestRoot, "backup");
             Application.DoEvents();
+        }
+
+        /// <summary>家計簿のデータベースファイル</summary>
+        public string Mdb
+        {
+            get { return Path.Combine(folder, "ykakeibo.mdb"); }
         }
 
         /// <summary>表示中のページ</summary>
@@ -94,6 +104,90 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 if (c is T) return (T)c;
             }
             return null;
+        }
+
+        /// <summary>ヘッダーの button 番目のページボタンでページを開く</summary>
+        public T Open<T>(int button) where T : Control
+        {
+            form.ctlHeader.ChengePage(form.ctlHeader.ChangePageButtonList[button]);
+            Application.DoEvents();
+            return Page<T>();
+        }
+
+        /// <summary>最後に表示されたメッセージ</summary>
+        public static KakeiboConst.messageID LastShown()
+        {
+            return shown.Last().id;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static void Click(Control page, string button)
+        {
+            Find<Button>(page, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>非公開のフィールド</summary>
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>セルを利用者のように編集する（エディタに入れて確定）。新規行なら足された行の番号を返す。</summary>
+        public static int Edit(C1FlexGrid g, int row, string col, object value)
+        {
+            bool isNew = g.Rows[row].IsNew;
+            g.Select(row, g.Cols[col].Index);
+            Assert.True(g.StartEditing());
+            DateTimePicker dp = g.Editor as DateTimePicker;
+            if (dp != null) dp.Value = (DateTime)value;
+            else g.Editor.Text = Convert.ToString(value);
+            g.FinishEditing(false);
+            Application.DoEvents();
+            return isNew ? g.Rows.Count - 2 : row;
+        }
+
+        /// <summary>列 col が value の行（無ければ -1）</summary>
+        public static int RowOf(C1FlexGrid grid, string col, object value)
+        {
+            for (int r = grid.Rows.Fixed; r < grid.Rows.Count; r++)
+            {
+                if (value.Equals(grid[r, col])) return r;
+            }
+            return -1;
+        }
+
+        /// <summary>店舗マスタの行</summary>
+        public static KakeiboDataSet.M_TenpoRow Tenpo(string tel, string mei, string kana)
+        {
+            KakeiboDataSet.M_TenpoRow row = new KakeiboDataSet.M_TenpoDataTable().NewM_TenpoRow();
+            row.TenpoTel = tel;
+            row.TenpoMei = mei;
+            row.TenpoKana = kana;
+            row.TenpoMemo = "";
+            return row;
+        }
+
+        /// <summary>データベースファイルへの開いた接続</summary>
+        public static SqliteConnection Connect(string mdb)
+        {
+            SqliteConnection c = new SqliteConnection("Data Source=" + mdb);
+            c.Open();
+            return c;
+        }
+
+        /// <summary>データベースファイルで SQL を実行し、最初の値を返す</summary>
+        public static object Sql(string mdb, string sql)
+        {
+            using (SqliteConnection c = Connect(mdb))
+            using (SqliteCommand cmd = new SqliteCommand(sql, c))
+            {
+                return cmd.ExecuteScalar();
+            }
         }
 
         public void Dispose()
