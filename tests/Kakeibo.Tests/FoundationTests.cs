@@ -55,6 +55,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         [Fact]
         public void RegistryValueUnderCurrentUserIsReadBack()
         {
+            // Mono はレジストリを最初に使った時に HKEY_LOCAL_MACHINE の置き場所（MONO_REGISTRY_PATH）を決めるので、
+            // テスト用の置き場所を決める TestLedger を先に準備する
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TestLedger).TypeHandle);
             string key = @"SOFTWARE\AlriTor\ykakeibo-test";
             string name = "Value" + Guid.NewGuid().ToString("N");
             KakeiboRegKey.SetCurrentUserVal(key, name, "テスト");
