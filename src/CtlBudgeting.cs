@@ -298,10 +298,14 @@ namespace jp.co.alritor.ocr.ykakeibo
 		/// </summary>
 		private void flexGrid_AfterEdit(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
 		{
-			// A cell that does not hold a decimal fails the cast and goes to the general catch,
-			// which closes the main form.
 			try
 			{
+				//未入力は0とする
+				if(flexGrid.Rows[e.Row][e.Col] is DBNull)
+				{
+					flexGrid.SetData(e.Row, e.Col, 0);
+				}
+
 				//負の値チェック
 				if((decimal)(flexGrid.Rows[e.Row][e.Col]) < 0)
 				{

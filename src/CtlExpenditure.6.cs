@@ -459,13 +459,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                     ///<summary>
                     ///不要な行を削除
                     ///</summary>
-                    for (int i2 = fgMeisai.Rows.Count; i2 > iGokeikei + 2; i2--)	//2012/04/04 実装007 5.8.20 予算項目ごとの集計処理対応 見出し行を計上できるように変更
+                    for (int i2 = fgMeisai.Rows.Count; i2 > iMainRow + 1; i2--)	//2012/04/04 実装007 5.8.20 予算項目ごとの集計処理対応 見出し行を計上できるように変更
                     {
                         // Rows are removed from the bottom up, keeping the header row, one row per
-                        // priced item and the trailing new-entry row. For example, with 10 rows
-                        // and 3 priced items, rows 8 down to 4 are removed, which leaves 5 rows.
-                        // Only lines whose price parsed as an integer are counted, so an item line
-                        // without a valid price can be cut from the grid.
+                        // item line read (priced or not) and the trailing new-entry row.
                         fgMeisai.Rows.Remove(i2 - 2);
                     }
                     //2011/09/21　実装007  ここまで

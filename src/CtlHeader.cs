@@ -223,6 +223,11 @@ namespace jp.co.alritor.ocr.ykakeibo{
                 // point closes the main form through the catch blocks.
                 this.currentListNo = nDestIdx;
 
+                // フォーカスを持つページを外すと Mono ではフォーカスが外したコントロールに残り、メニューのキーが効かなくなるので、開くページのボタンへ移す
+                if (mainForm.PnlSub.ContainsFocus)
+                {
+                    btn.Focus();
+                }
                 mainForm.PnlSub.Controls.Clear();
                 // The scan menu is turned off for every page and turned back on only in case 0.
                 SetButtonImage(nDestIdx);

@@ -10,10 +10,10 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </summary>
     public static class KakeiboLog
     {
-        /// <summary>ログファイル（マイドキュメント\AlriTor\やさしく家計簿\log\ykakeibo.log）</summary>
+        /// <summary>ログファイル（マイドキュメント\AlriTor\log\ykakeibo.log：家計簿のフォルダの外、バックアップの隣）</summary>
         public static string logFile = Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-            "AlriTor", "やさしく家計簿", "log", "ykakeibo.log");
+            "AlriTor", "log", "ykakeibo.log");
 
         /// <summary>複数スレッドからの書き込みを1行ずつにする</summary>
         private static readonly object lockObj = new object();

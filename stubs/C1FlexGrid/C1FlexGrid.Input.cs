@@ -391,6 +391,13 @@ namespace C1.Win.C1FlexGrid
 			if (!ke.Handled) StartEditCore(_row, _col, e.KeyChar.ToString(), false);
 		}
 
+		protected override void OnEnter(EventArgs e)
+		{
+			// Windows Forms と同じく、グリッドからそのセルエディタへフォーカスが移るときは Enter を出さない（Mono は出す）
+			if (ContainsFocus) return;
+			base.OnEnter(e);
+		}
+
 		protected override void OnGotFocus(EventArgs e)
 		{
 			base.OnGotFocus(e);

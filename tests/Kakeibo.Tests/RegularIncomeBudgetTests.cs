@@ -212,7 +212,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         }
 
         [Fact]
-        public void NegativeBudgetIsSetToZeroWithItsMessage()
+        public void NegativeOrEmptiedBudgetBecomesZero()
         {
             using (TestLedger t = new TestLedger())
             {
@@ -221,6 +221,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Edit(g, 1, "TougetsuYosan", "-500");
                 Assert.Equal(KakeiboConst.messageID.KOUMOKUYOSANMINUS, LastShown());
                 Assert.Equal(0m, g[1, "TougetsuYosan"]);
+
+                // 空にしたセルはメッセージなしで 0、合計もそれに続き、ページは開いたまま
+                Edit(g, 1, "TougetsuYosan", "5000");
+                Edit(g, 1, "TougetsuYosan", "");
+                Assert.Equal(0m, g[1, "TougetsuYosan"]);
+                Assert.Equal(0m, g[g.Rows.Count - 1, "TougetsuYosan"]);
+                Assert.Single(TestLedger.shown);
+                Assert.False(t.form.IsDisposed);
             }
         }
     }

@@ -171,6 +171,40 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         }
 
         [Fact]
+        public void PriceTypedIntoTheLineAfterTheLineCheckIsSaved()
+        {
+            using (TestLedger t = new TestLedger())
+            {
+                CtlExpenditure p = t.Page<CtlExpenditure>();
+                StartManual(p, "丸屋", "", "食料品", "", "120");
+                Line(p, 1, "牛乳", null);
+                Click(p, "btnSave");
+                Assert.Equal(KakeiboConst.messageID.KAKAKUNOINPUT, LastShown());
+
+                // チェックで止まったセル（グリッドにフォーカスがある）にそのまま価格を入れる
+                Edit(Find<C1FlexGrid>(p, "fgMeisai"), 1, "kakaku", "120");
+                Click(p, "btnSave");
+                Assert.Single(TestLedger.shown);
+                Assert.Equal(120, Convert.ToInt32(Sql(t.Mdb, "SELECT SisyutsuSyosaiKakaku FROM T_SisyutsuSyousai")));
+            }
+        }
+
+        [Fact]
+        public void ReceiptLineWithoutPriceKeepsEveryLine()
+        {
+            using (TestLedger t = new TestLedger())
+            {
+                PutReceipt("r1", "社名,八百屋\n電話番号,03-1111-2222\n日付,2025/05/10\n合計,420\n\nりんご,120\nみかん,abc\nバナナ,200\n");
+                CtlExpenditure p = t.Page<CtlExpenditure>();
+                Click(p, "btnReceipt");
+                Assert.True(WaitFor(() => Find<Button>(p, "btnSave").Enabled));
+                C1FlexGrid meisai = Find<C1FlexGrid>(p, "fgMeisai");
+                Assert.Equal(new object[] { "りんご", "みかん", "バナナ" }, new[] { meisai.GetData(1, "hinmei"), meisai.GetData(2, "hinmei"), meisai.GetData(3, "hinmei") });
+                Assert.Equal(5, meisai.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void ReceiptReadThroughTheReaderIsSavedWithItsImage()
         {
             using (TestLedger t = new TestLedger())
