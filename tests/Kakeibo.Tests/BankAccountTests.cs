@@ -61,8 +61,8 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行'), ('あおば銀行')");
-                Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID) VALUES ('2025-05-03 00:00:00', 1000, 2, 1, 0)");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES (?), (?)", "みどり銀行", "あおば銀行");
+                Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID) VALUES (?, ?, ?, ?, ?)", "2025-05-03 00:00:00", 1000, 2, 1, 0);
                 CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 C1FlexGrid bank = Find<C1FlexGrid>(p, "fgBank");
 
@@ -88,7 +88,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES (?)", "みどり銀行");
                 CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 C1FlexGrid credit = Find<C1FlexGrid>(p, "fgCredit");
                 TypeCard(credit, 1, "ハナカード", null, "当月", "10日", "みどり銀行");
@@ -109,13 +109,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
-                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES (?)", "みどり銀行");
+                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES (?, ?, ?, ?, ?)", "ハナカード", 15, 2, 10, 1);
                 // 口座払い 2 件（同じ日）、カード払い 1 件（引落 7/10）、現金と削除済みは数えない
-                Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID, SisyutsuShiharaiBi, SisyutsuSakujobi) VALUES "
-                     + "('2025-05-03 10:00:00', 1000, 2, 1, 0, NULL, NULL), ('2025-05-03 18:30:00', 500, 2, 1, 0, NULL, NULL), "
-                     + "('2025-05-20 12:00:00', 2000, 3, 0, 1, '2025-07-10 00:00:00', NULL), "
-                     + "('2025-05-10 00:00:00', 700, 1, 0, 0, NULL, NULL), ('2025-05-12 00:00:00', 900, 2, 1, 0, NULL, '2025-05-13 00:00:00')");
+                foreach (object[] s in new[] {
+                    new object[] { "2025-05-03 10:00:00", 1000, 2, 1, 0, null, null }, new object[] { "2025-05-03 18:30:00", 500, 2, 1, 0, null, null },
+                    new object[] { "2025-05-20 12:00:00", 2000, 3, 0, 1, "2025-07-10 00:00:00", null },
+                    new object[] { "2025-05-10 00:00:00", 700, 1, 0, 0, null, null }, new object[] { "2025-05-12 00:00:00", 900, 2, 1, 0, null, "2025-05-13 00:00:00" } })
+                {
+                    Sql(t.Mdb, "INSERT INTO T_Sisyutsu (SisyutsuBi, SisyutsuGokei, SisyutsuShiharaiKubun, SisyutsuBankID, SisyutsuCreditID, SisyutsuShiharaiBi, SisyutsuSakujobi) VALUES (?, ?, ?, ?, ?, ?, ?)", s);
+                }
                 CtlBankAccount p = t.Open<CtlBankAccount>(9);
                 Find<TabControl>(p, "tabKouza").SelectedIndex = 1;
                 Find<DateTimePicker>(p, "dtpHikiotoshi").Value = new DateTime(2025, 5, 1);

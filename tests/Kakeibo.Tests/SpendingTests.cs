@@ -285,10 +285,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                CtlExpenditure p = t.Page<CtlExpenditure>();
+                // 読取プログラムの代わりに、渡された引数を書き残すスクリプトを使う
+                string args = Path.Combine(TestRoot, "reader-args");
+                string script = Path.Combine(TestRoot, "reader.sh");
+                File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > '" + args + "'\n");
+                Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+                t.form.fullPathOCR = script;
                 ClickMenu(t.form, "ToolStripMenuScanerSelect");
-                Assert.True(WaitFor(() => p.Enabled));
-                Assert.Empty(TestLedger.shown);
+                // 読取プログラムが終わるまでページのボタンは使えない
+                Assert.True(WaitFor(() => t.form.ctlHeader.ChangePageButtonList[0].Enabled));
+                Assert.Equal("/selectscanner", File.ReadAllText(args).Trim());
             }
         }
 
@@ -330,16 +336,16 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t.Mdb, "INSERT INTO M_Uchiwake (UchiwakeHimokuCode, UchiwakeMei, UchiwakeCount) VALUES (101, '乳製品', 0)");
+                Sql(t.Mdb, "INSERT INTO M_Uchiwake (UchiwakeHimokuCode, UchiwakeMei, UchiwakeCount) VALUES (?, ?, ?)", 101, "乳製品", 0);
                 CtlExpenditure p = Reopen(t);
                 StartManual(p, "丸屋", "03-1111-2222", "食料品", "乳製品", "120");
                 Line(p, 1, "牛乳", "120");
                 Click(p, "btnSave");
 
-                Assert.Equal("乳製品", Sql(t.Mdb, "SELECT HinmeiUchiwakeMei FROM M_Hinmei WHERE HinmeiHinmei = '牛乳' AND HinmeiHimokuCode = 101"));
+                Assert.Equal("乳製品", Sql(t.Mdb, "SELECT HinmeiUchiwakeMei FROM M_Hinmei WHERE HinmeiHinmei = ? AND HinmeiHimokuCode = ?", "牛乳", 101));
                 Assert.Equal(1L, Sql(t.Mdb, "SELECT UchiwakeCount FROM M_Uchiwake"));
-                Assert.Equal(1L, Sql(t.Mdb, "SELECT HimokuCount FROM M_Himoku WHERE HimokuCode = 101"));
-                Assert.Equal("丸屋", Sql(t.Mdb, "SELECT TenpoMei FROM M_Tenpo WHERE TenpoTel = '03-1111-2222'"));
+                Assert.Equal(1L, Sql(t.Mdb, "SELECT HimokuCount FROM M_Himoku WHERE HimokuCode = ?", 101));
+                Assert.Equal("丸屋", Sql(t.Mdb, "SELECT TenpoMei FROM M_Tenpo WHERE TenpoTel = ?", "03-1111-2222"));
 
                 // 次の入力では品名から費目と内訳が入る
                 Click(p, "btnManual");
@@ -396,9 +402,9 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
         {
             using (TestLedger t = new TestLedger())
             {
-                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES ('みどり銀行')");
+                Sql(t.Mdb, "INSERT INTO M_Bank (BankName) VALUES (?)", "みどり銀行");
                 // 15 日締め、翌月 10 日払い
-                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES ('ハナカード', 15, 2, 10, 1)");
+                Sql(t.Mdb, "INSERT INTO M_CreditCard (CreditCardName, CreditShimeBi, CreditShiharaiTsuki, CreditShiharaiBi, CreditHikiotoshiBank) VALUES (?, ?, ?, ?, ?)", "ハナカード", 15, 2, 10, 1);
                 CtlExpenditure p = Reopen(t);
                 StartManual(p, "", "", "食料品", "", "500");
                 Find<CheckBox>(p, "chkMeisaHozon").Checked = false;
@@ -424,7 +430,7 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 shiharai.SelectedItem = "みどり銀行";
                 Assert.False(debit.Visible);
                 Click(p, "btnSave");
-                Assert.Equal("2,1", Sql(t.Mdb, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuBankID FROM T_Sisyutsu WHERE SisyutsuID = 2"));
+                Assert.Equal("2,1", Sql(t.Mdb, "SELECT SisyutsuShiharaiKubun || ',' || SisyutsuBankID FROM T_Sisyutsu WHERE SisyutsuID = ?", 2));
             }
         }
     }

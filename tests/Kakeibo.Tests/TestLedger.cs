@@ -180,12 +180,13 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
             return c;
         }
 
-        /// <summary>データベースファイルで SQL を実行し、最初の値を返す</summary>
-        public static object Sql(string mdb, string sql)
+        /// <summary>データベースファイルで SQL を実行し、最初の値を返す（values は SQL の ? に順に入る）</summary>
+        public static object Sql(string mdb, string sql, params object[] values)
         {
             using (SqliteConnection c = Connect(mdb))
             using (SqliteCommand cmd = new SqliteCommand(sql, c))
             {
+                foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
                 return cmd.ExecuteScalar();
             }
         }
