@@ -160,56 +160,11 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnBankDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                int rowIndex = this.fgBank.Row;
-                if (rowIndex < this.fgBank.Rows.Fixed || this.fgBank.Rows[rowIndex].IsNew == true)
-                {
-                    return;
-                }
-
-                // 保存済みの口座は使用中か確認する
-                if ((ClsDbAccess.HensyuCode)this.fgBank[rowIndex, ColumnName.HensyuFlg] != ClsDbAccess.HensyuCode.Insert)
-                {
-                    ClsDbAccess db = ((FrmMain)this.ParentForm).kakeiboDb;
-                    int bankID = (int)this.fgBank[rowIndex, ColumnName.BankID];
-                    if (db.SelectUsedBankInShisyutsuT(bankID) > 0
-                        || db.SelectUsedBankInCreditM(bankID) > 0
-                        || db.SelectUsedBankInTeikiShisyutsuM(bankID) > 0)
-                    {
-                        Program.kakeiboMessages.getMessage(KakeiboConst.messageID.BANKNOTDEL,
-                            KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnBankDelete_Click, 2, new string[0]);
-                        return;
-                    }
-                }
-
-                // 問い合わせメッセージを出力する。
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DELETEBANK,
-                    KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnBankDelete_Click, 3, new string[0]);
-                // [いいえ]ボタン押下がされたときは、以下の処理は行わない。
-                if (msg.selectedButton != DialogResult.Yes)
-                {
-                    return;
-                }
-
-                RemoveRow(this.fgBank, rowIndex);
-                ((FrmMain)this.ParentForm).setEditting();
-            }
-            catch (KakeiboException)
-            {
-                ((FrmMain)this.ParentForm).Close();
-            }
-            catch (Exception ex)
-            {
-                clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnBankDelete_Click, 1, new string[0]);
-
-                string msgStr = methodMsg.message +
-                    ex.Message + "\r\n" +
-                    ex.StackTrace + "\r\n";
-                KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
-                ((FrmMain)this.ParentForm).Close();
-            }
+            DeleteRow(this.fgBank, ColumnName.BankID,
+                (db, bankID) => db.SelectUsedBankInShisyutsuT(bankID) > 0
+                    || db.SelectUsedBankInCreditM(bankID) > 0
+                    || db.SelectUsedBankInTeikiShisyutsuM(bankID) > 0,
+                KakeiboConst.messageID.BANKNOTDEL, KakeiboConst.messageID.DELETEBANK, MethordNo.btnBankDelete_Click);
         }
 
         /// <summary>
@@ -218,38 +173,54 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void btnCreditDelete_Click(object sender, EventArgs e)
         {
+            DeleteRow(this.fgCredit, ColumnName.CreditID,
+                (db, creditID) => db.SelectUsedCreditCard(creditID) > 0
+                    || db.SelectUsedCreditCardInTeikiShisyutsuM(creditID) > 0,
+                KakeiboConst.messageID.CREDITNOTDEL, KakeiboConst.messageID.DELETECREDIT, MethordNo.btnCreditDelete_Click);
+        }
+
+        /// <summary>
+        /// グリッドで選んだ行を削除する。保存済みの行で使用中（inUse）なら notDelMsg を出して削除しない。
+        /// 確認（confirmMsg）に[はい]なら、保存前の新規行はグリッドから消し、保存済みの行は削除フラグを立てて隠す（保存時に削除日を設定）。
+        /// </summary>
+        private void DeleteRow(C1FlexGrid grid, string idColumn, Func<ClsDbAccess, int, bool> inUse,
+            KakeiboConst.messageID notDelMsg, KakeiboConst.messageID confirmMsg, MethordNo methodNo)
+        {
             try
             {
-                int rowIndex = this.fgCredit.Row;
-                if (rowIndex < this.fgCredit.Rows.Fixed || this.fgCredit.Rows[rowIndex].IsNew == true)
+                int rowIndex = grid.Row;
+                if (rowIndex < grid.Rows.Fixed || grid.Rows[rowIndex].IsNew == true)
                 {
                     return;
                 }
 
-                // 保存済みのカードは使用中か確認する
-                if ((ClsDbAccess.HensyuCode)this.fgCredit[rowIndex, ColumnName.HensyuFlg] != ClsDbAccess.HensyuCode.Insert)
+                // 保存済みの行は使用中か確認する
+                bool inserted = (ClsDbAccess.HensyuCode)grid[rowIndex, ColumnName.HensyuFlg] == ClsDbAccess.HensyuCode.Insert;
+                if (!inserted && inUse(((FrmMain)this.ParentForm).kakeiboDb, (int)grid[rowIndex, idColumn]))
                 {
-                    ClsDbAccess db = ((FrmMain)this.ParentForm).kakeiboDb;
-                    int creditID = (int)this.fgCredit[rowIndex, ColumnName.CreditID];
-                    if (db.SelectUsedCreditCard(creditID) > 0
-                        || db.SelectUsedCreditCardInTeikiShisyutsuM(creditID) > 0)
-                    {
-                        Program.kakeiboMessages.getMessage(KakeiboConst.messageID.CREDITNOTDEL,
-                            KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnCreditDelete_Click, 2, new string[0]);
-                        return;
-                    }
+                    Program.kakeiboMessages.getMessage(notDelMsg,
+                        KakeiboConst.classID.CTLBANKACCOUNT, (int)methodNo, 2, new string[0]);
+                    return;
                 }
 
                 // 問い合わせメッセージを出力する。
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DELETECREDIT,
-                    KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnCreditDelete_Click, 3, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(confirmMsg,
+                    KakeiboConst.classID.CTLBANKACCOUNT, (int)methodNo, 3, new string[0]);
                 // [いいえ]ボタン押下がされたときは、以下の処理は行わない。
                 if (msg.selectedButton != DialogResult.Yes)
                 {
                     return;
                 }
 
-                RemoveRow(this.fgCredit, rowIndex);
+                if (inserted)
+                {
+                    grid.RemoveItem(rowIndex);
+                }
+                else
+                {
+                    grid[rowIndex, ColumnName.HensyuFlg] = (int)ClsDbAccess.HensyuCode.Delete;
+                    grid.Rows[rowIndex].Visible = false;
+                }
                 ((FrmMain)this.ParentForm).setEditting();
             }
             catch (KakeiboException)
@@ -259,29 +230,13 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 clsKakeiboMsg methodMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLBANKACCOUNT, (int)MethordNo.btnCreditDelete_Click, 1, new string[0]);
+                    KakeiboConst.classID.CTLBANKACCOUNT, (int)methodNo, 1, new string[0]);
 
                 string msgStr = methodMsg.message +
                     ex.Message + "\r\n" +
                     ex.StackTrace + "\r\n";
                 KakeiboLog.WriteLog(msgStr, methodMsg.type, methodMsg.category, methodMsg.id, null);
                 ((FrmMain)this.ParentForm).Close();
-            }
-        }
-
-        /// <summary>
-        /// 行を削除する。保存前の新規行はグリッドから消し、保存済みの行は削除フラグを立てて隠す（保存時に削除日を設定）。
-        /// </summary>
-        private void RemoveRow(C1FlexGrid grid, int rowIndex)
-        {
-            if ((ClsDbAccess.HensyuCode)grid[rowIndex, ColumnName.HensyuFlg] == ClsDbAccess.HensyuCode.Insert)
-            {
-                grid.RemoveItem(rowIndex);
-            }
-            else
-            {
-                grid[rowIndex, ColumnName.HensyuFlg] = (int)ClsDbAccess.HensyuCode.Delete;
-                grid.Rows[rowIndex].Visible = false;
             }
         }
 

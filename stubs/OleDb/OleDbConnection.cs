@@ -70,7 +70,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// 切断（何度呼んでもよい。ファイナライザーからも呼ばれる）
+        /// 切断（何度呼んでもよい。ClsDbAccessIF のデストラクタからも呼ばれる）
         /// </summary>
         public void Close()
         {
