@@ -375,6 +375,10 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // Only the first matching row is returned, even when the pattern matches several
             // shops.
+            if (kakeiboDataSet.M_Tenpo.Rows.Count == 0)
+            {
+                return null;
+            }
             return (KakeiboDataSet.M_TenpoRow)kakeiboDataSet.M_Tenpo.Rows[0];
         }
 
