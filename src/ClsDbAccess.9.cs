@@ -680,7 +680,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 		public KakeiboDataSet.V_ULKakeiboDataDataTable SelectULKakeiboData(string userID, DateTime targetDate)
 		{
 
-			// The outer query merges the three sources again by category name and sub-item name. A
+			// The outer query merges the three sources again by category code, category name and sub-item name. A
 			// category that has both receipt-level and line-level spending then yields one summed
 			// row. For text columns MAX just picks one value from the group.
 			string queryString =
@@ -754,7 +754,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			queryString += ") AS T9 "
 
 			//+科目ごとにまとめる
-			+ "GROUP BY T9.ULHimoku, T9.ULUchiwake "
+			+ "GROUP BY T9.ULHimokuCode, T9.ULHimoku, T9.ULUchiwake "
 
 			//+科目ごとのレコードを科目名の五十音順にソートして受け渡す
 			+ "ORDER BY T9.ULHimoku, T9.ULUchiwake; ";
