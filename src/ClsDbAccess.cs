@@ -1067,6 +1067,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         public KakeiboDataSet.M_HinmeiRow SelectHinmeiByHinmei(string hinmei)
         {
             KakeiboDataSet HDS = new KakeiboDataSet();
+            KakeiboDataSet.M_HinmeiRow hinmeiRow = null;
 
             try
             {
@@ -1083,6 +1084,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 strSQL += " WHERE (HinmeiHinmei = @HinmeiHinmei)";
                 strSQL += "; ";
                 HDS = Select(HDS.M_Hinmei.TableName, strSQL, workParams);
+                hinmeiRow = (KakeiboDataSet.M_HinmeiRow)HDS.M_Hinmei.Rows[0];
             }
             catch (KakeiboException ex)
             {
@@ -1097,10 +1099,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
-            // This index is outside the try, so when no row matches, the indexing error reaches
-            // the caller as it is instead of as a KakeiboException. When several rows match, the
+            // The row is taken inside the try, so when no row matches, the indexing error reaches
+            // the caller as a KakeiboException (25,1). When several rows match, the
             // first one returned is used.
-            return (KakeiboDataSet.M_HinmeiRow)HDS.M_Hinmei.Rows[0];
+            return hinmeiRow;
         }
 
         //===============================================================
