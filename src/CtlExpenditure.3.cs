@@ -565,8 +565,9 @@ namespace jp.co.alritor.ocr.ykakeibo
         private void GoukeiLeave(object sender, EventArgs e)
         {
             // Any text that is left must parse as an int. Non-digits or a value above int.MaxValue
-            // make Convert.ToInt32 throw, which logs the error and closes the form.
+            // are replaced by the text saved on entry.
             clsKakeiboMsg wkMsg;
+            int wkGoukei;
             string wkMessage;
             try
             {
@@ -574,7 +575,14 @@ namespace jp.co.alritor.ocr.ykakeibo
                 if (txtGoukei.Text.Length >= 1)
                 {
                     //カンマ付加
-                    txtGoukei.Text = (Convert.ToInt32(txtGoukei.Text)).ToString(c_HensyuType);
+                    if (int.TryParse(txtGoukei.Text, out wkGoukei))
+                    {
+                        txtGoukei.Text = wkGoukei.ToString(c_HensyuType);
+                    }
+                    else
+                    {
+                        txtGoukei.Text = m_strInputSave;
+                    }
                 }
                 //内容が変更がなければ、明細変更フラグをもとに戻す
                 if (!m_fChgFlgSave && fMeisaiChangeFlag && m_strInputSave == txtGoukei.Text)

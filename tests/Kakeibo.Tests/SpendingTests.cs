@@ -142,6 +142,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 StartManual(p, "", "", "", "", "500");
                 Line(p, 1, "牛乳", null);
 
+                // 貼り付けた数字でない合計は、入る前の値に戻す
+                TextBox total = Find<TextBox>(p, "txtGoukei");
+                total.Select();
+                total.Text = "5OO";
+                Find<ComboBox>(p, "cmbTenpo").Select();
+                Assert.Equal("500", total.Text);
+                Assert.False(t.form.IsDisposed);
+
                 // 費目なし
                 Click(p, "btnSave");
                 Assert.Equal(KakeiboConst.messageID.GOUKEIHIMOKUINPUT, TestLedger.shown[0].id);
