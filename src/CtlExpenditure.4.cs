@@ -639,9 +639,11 @@ namespace jp.co.alritor.ocr.ykakeibo
 		private void DispBitmap( string strImageFile )
 		{
 			try{
-				// The bitmap is built from a stream, and the stream is closed right after.
+				// The bitmap is copied from one built on a stream, so the stream can be closed right after.
 				System.IO.FileStream fs= new System.IO.FileStream(strImageFile,System.IO.FileMode.Open,System.IO.FileAccess.Read);
-				Bitmap m_clip = new Bitmap(fs);
+				Bitmap bmpStream = new Bitmap(fs);
+				Bitmap m_clip = new Bitmap(bmpStream);
+				bmpStream.Dispose();
 
 				fs.Close();
 
