@@ -274,9 +274,11 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
 
                 //店名桁数チェック
-                if ((bRtn == false) && (cmbTenpo.Text.Length > 100))
+                if ((bRtn == true) && (cmbTenpo.Text.Length > 100))
                 {
                     Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TENPOMEIMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, 26, 1);
+                    cmbTenpo.Select();
+                    bRtn = false;
                 }
 
                 //「明細保存」=OFF かつ [合計]未入力

@@ -149,6 +149,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Find<ComboBox>(p, "cmbTenpo").Select();
                 Assert.Equal("500", total.Text);
                 Assert.False(t.form.IsDisposed);
+                // 100 文字を超える店名
+                Find<ComboBox>(p, "cmbTenpo").Text = new string('店', 101);
+                Click(p, "btnSave");
+                Assert.Equal(KakeiboConst.messageID.TENPOMEIMOJISUU, LastShown());
+                Find<ComboBox>(p, "cmbTenpo").Text = "";
+                TestLedger.shown.Clear();
 
                 // 費目なし
                 Click(p, "btnSave");
