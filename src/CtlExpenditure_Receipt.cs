@@ -715,7 +715,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
         public void ReceiptReadAutoCut1St()
         {
-            // Buttons and the main form's actions stay disabled until ReceiptReadAutoCutEnd runs.
+            // Buttons and the main form's actions stay disabled until ReceiptReadAutoCutEnd runs or the start fails.
             SetCtlbtnDisable();
             ((FrmMain)ParentForm).enabeActionForExec(false);
             ((FrmMain)ParentForm).enabeActionForEnd(false);
@@ -802,6 +802,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 this.Cursor = Cursors.Default;
                 SetCtlbtnEnable();
+                ((FrmMain)ParentForm).enabeActionForExec(true);
+                ((FrmMain)ParentForm).enabeActionForEnd(true);
 
                 clsKakeiboMsg Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                                        KakeiboConst.classID.CTLEXPENDITURE,

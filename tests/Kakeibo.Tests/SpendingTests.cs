@@ -309,6 +309,12 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 // 読取プログラムが終わるまでページのボタンは使えない
                 Assert.True(WaitFor(() => t.form.ctlHeader.ChangePageButtonList[0].Enabled));
                 Assert.Equal("/selectscanner", File.ReadAllText(args).Trim());
+
+                // 読取プログラムを起動できなければ、メニューとページのボタンは使えるまま
+                t.form.fullPathOCR = Path.Combine(TestRoot, "no-such-reader");
+                Assert.Throws<KakeiboException>(() => ClickMenu(t.form, "ToolStripMenuRead"));
+                Assert.True(t.form.ctlHeader.ChangePageButtonList[6].Enabled);
+                Assert.True(t.form.ctlHeader.ChangePageButtonList[8].Enabled);
             }
         }
 
