@@ -228,7 +228,13 @@ namespace jp.co.alritor.ocr.ykakeibo{
                 {
                     btn.Focus();
                 }
+                Control[] oldCtls = new Control[mainForm.PnlSub.Controls.Count];
+                mainForm.PnlSub.Controls.CopyTo(oldCtls, 0);
                 mainForm.PnlSub.Controls.Clear();
+                foreach (Control oldCtl in oldCtls)
+                {
+                    oldCtl.Dispose();
+                }
                 // The scan menu is turned off for every page and turned back on only in case 0.
                 SetButtonImage(nDestIdx);
                 System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtlHeader));
