@@ -942,16 +942,21 @@ namespace jp.co.alritor.ocr.ykakeibo
 						return;
 					}
 				
-					// Only the first carry-over row found in the table is overwritten; then the
-					// loop stops.
+					// Only the first carry-over row found in the table that is not flagged Delete
+					// is overwritten; then the loop stops.
 					foreach(KakeiboDataSet.T_SyunyuRow row in kakeiboDataSet.T_Syunyu.Rows)
 					{
 						if(row["SyunyuHimokuCode"] != System.DBNull.Value 
-							&& row.SyunyuHimokuCode == HimokuCode.Kurikoshi)
+							&& row.SyunyuHimokuCode == HimokuCode.Kurikoshi
+							&& row.HensyuFlg != (int)ClsDbAccess.HensyuCode.Delete)
 						{
 							row.SyunyuBi = today;
 							row.SyunyuKingaku = ZenGetuZan;
-							row.HensyuFlg = (int)ClsDbAccess.HensyuCode.Update;
+							// 未保存の取り込み行は登録のまま
+							if(row.HensyuFlg != (int)ClsDbAccess.HensyuCode.Insert)
+							{
+								row.HensyuFlg = (int)ClsDbAccess.HensyuCode.Update;
+							}
 							// A row whose registration date is null stays Insert rather than
 							// becoming Update.
 							if(row.IsSyunyuTonyubiNull())

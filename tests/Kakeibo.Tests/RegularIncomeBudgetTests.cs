@@ -128,6 +128,14 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 // 繰越金があれば上書きを問う
                 Click(page, "btnDataLoad");
                 Assert.Equal(KakeiboConst.messageID.KURIKOSHIUWAGAKI, LastShown());
+
+                // 消した繰越金は、取り込み直した繰越金を上書きしても消えたまま
+                g.Select(1, 2);
+                Click(page, "btnDelete");
+                Click(page, "btnDataLoad");
+                Click(page, "btnDataLoad");
+                Click(page, "btnSave");
+                Assert.Equal(1, t.form.kakeiboDb.SelectSyunyu(next).Count);
             }
         }
 
