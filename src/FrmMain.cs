@@ -944,6 +944,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                         try
                         {
+                            System.IO.File.Delete(strDBErrFileName);
                             System.IO.File.Move(strDBFileName, strDBErrFileName);
 
                         }

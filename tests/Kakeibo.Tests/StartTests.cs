@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,25 @@ namespace jp.co.alritor.ocr.ykakeibo.Tests
                 Assert.False(t.form.ctlHeader.ChangePageButtonList[0].Enabled);
                 Assert.False(t.form.ctlHeader.ChangePageButtonList[9].Enabled);
                 Assert.True(t.form.ctlHeader.ChangePageButtonList[6].Enabled);
+            }
+        }
+
+        [Fact]
+        public void UnreadableLedgerIsSetAsideOverAnEarlierCopyAndStartsOnSettings()
+        {
+            string name;
+            using (TestLedger t = new TestLedger())
+            {
+                t.keep = true;
+                name = t.name;
+            }
+            string mdb = Path.Combine(TestLedger.RootFolder, name, "ykakeibo.mdb");
+            File.WriteAllText(mdb, "壊れたデータ");
+            File.WriteAllText(mdb + ".err", "前に退避したデータ");
+            using (TestLedger t = new TestLedger(reopen: name))
+            {
+                Assert.NotNull(t.Page<CtlSetting>());
+                Assert.Equal("壊れたデータ", File.ReadAllText(mdb + ".err"));
             }
         }
 
