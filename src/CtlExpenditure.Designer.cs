@@ -2,7 +2,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 {
     partial class CtlExpenditure
     {
-        // components は CtlExpenditure.cs、Dispose(bool) は ctlExpenditure.7.cs にあります。
+        // components は CtlExpenditure.cs、Dispose(bool) は CtlExpenditure.ScanSnapAndChangeFlags.cs にあります。
 
         #region コンポーネント デザイナで生成されたコード
 

@@ -28,7 +28,7 @@
 //
 //   牛乳,198
 //   食パン,200
-// 家計簿の店名は電話番号の行で決まる（CtlExpenditure.6.cs DispOCR）ので、店名を出すには電話番号も書く。
+// 家計簿の店名は電話番号の行で決まる（CtlExpenditure.OcrResultAndPayment.cs の DispOCR）ので、店名を出すには電話番号も書く。
 // .txt が無い画像は、文字が読めなかったレシートとして品名の見出しだけの <csv> になる。
 //
 // <csv> は DispOCR が読む形（Shift_JIS、「ラベル,値」の行を 社名 店舗名 住所 電話番号 日付 時間 合計 の順、
