@@ -1,4 +1,4 @@
-// ComponentOne C1FlexGrid (C1.Win.C1FlexGrid) の代替。このプロジェクトのために書いた CellStyle / CellStyleCollection / Border。
+// ComponentOne C1FlexGrid (C1.Win.C1FlexGrid) の代替。このプロジェクトのために書いた CellStyle / CellStyleCollection / CellBorder。
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace C1.Win.C1FlexGrid
 		internal Type dataType;
 		internal IDictionary dataMap;
 		internal Margins margins;
-		internal Border border;
+		internal CellBorder border;
 		/// <summary>StyleNew で作ったセル・行・列専用のスタイルなら true</summary>
 		internal bool Owned;
 		// 描画用の写し（変更しても再描画しない：OwnerDrawCell の中で変えられる）
@@ -38,7 +38,7 @@ namespace C1.Win.C1FlexGrid
 			if (basedOn != null)
 			{
 				MergeFrom(basedOn);
-				if (basedOn.border != null) border = new Border(basedOn.border.dir);
+				if (basedOn.border != null) border = new CellBorder(basedOn.border.dir);
 			}
 		}
 
@@ -106,11 +106,11 @@ namespace C1.Win.C1FlexGrid
 			set { margins = value; Changed(); }
 		}
 
-		public Border Border
+		public CellBorder Border
 		{
 			get
 			{
-				if (border == null) border = new Border(BorderDirEnum.Both);
+				if (border == null) border = new CellBorder(BorderDirEnum.Both);
 				return border;
 			}
 		}
@@ -158,11 +158,11 @@ namespace C1.Win.C1FlexGrid
 	}
 
 	/// <summary>セルの境界線</summary>
-	public class Border
+	public class CellBorder
 	{
 		internal BorderDirEnum dir;
 
-		internal Border(BorderDirEnum d) { dir = d; }
+		internal CellBorder(BorderDirEnum d) { dir = d; }
 
 		public BorderDirEnum Direction
 		{
