@@ -144,7 +144,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
             }
         }
-        //2011/03/3  課題No12対応
         /// <summary>
         /// ＯＣＲ結果表示
         /// </summary>
@@ -347,7 +346,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     break;
 
                                 ///<summary>
-                                ///合計金額表示(2012/03/08 No87対応)
+                                ///合計金額表示
                                 ///</summary>
                                 case "合計":
                                     if ((csvAry[1] != null) && (csvAry[1] != ""))
@@ -629,7 +628,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                                                                      , ((KakeiboDataSet.M_CreditCardRow)dv_Credit[iFind].Row).CreditShimeBi
                                                                      , ((KakeiboDataSet.M_CreditCardRow)dv_Credit[iFind].Row).CreditShiharaiTsuki
                                                                      , ((KakeiboDataSet.M_CreditCardRow)dv_Credit[iFind].Row).CreditShiharaiBi);
-                        // 2010/02/25 課題No73対応 mod ここから
                         if (m_bStatus)
                         {
                             if (dateHikiotoshi.Value.Date <= dtExpend.Value.Date)
@@ -637,7 +635,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 dateHikiotoshi.Value = dtExpend.Value.Date.AddDays(1);
                             }
                         }
-                        // 2010/02/25 課題No73対応 mod ここまで
                         labelHikiotoshiBi.Visible = true;
                         dateHikiotoshi.Visible = true;
                         //2011/02/23 引落とし日の入力可
@@ -655,13 +652,11 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
         }
 
-        //2011/03/11  課題No41対応
         /// <summary>
         /// 引落とし日チェック
         /// </summary>
         private void hikiotoshiBiCheck(Object sender, EventArgs e)
         {
-            // 2010/02/25 課題No73対応 mod ここから
             try
             {
                 if (m_bStatus)
@@ -697,7 +692,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
             }
-            // 2010/02/25 課題No73対応 mod ここまで
         }
 
         private void btnInsert_Click(object sender, EventArgs e)
