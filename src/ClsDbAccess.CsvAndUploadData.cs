@@ -27,7 +27,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				//----------
 				// 年月の日数
 				//----------
-				int sekken = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
+				int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
 
 				//----------
 				// ２レジ以外のデータ
@@ -38,12 +38,12 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// counted by one branch only.
 				jissiConnectStr = "SELECT T6.SisyutsuID AS SisyutsuID, NULL AS SyosaiID, T6.SisyutsuHimokuCode AS HimokuCode, ";
 				int loopNum;
-				for (loopNum = 1; loopNum <= sekken; loopNum++)
+				for (loopNum = 1; loopNum <= monthDays; loopNum++)
 				{
 					// Each Day N column takes the half-open range [start + N-1 days, start + N
 					// days), so parameter i holds start + i days. For a 30-day month that is 31
 					// parameters, @SisyutsuBi0 to @SisyutsuBi30, and the loop that adds them must
-					// run to sekken inclusive.
+					// run to monthDays inclusive.
 					jissiConnectStr += "IIF((T6.SisyutsuBi >= @SisyutsuBi" + Convert.ToString(loopNum - 1) + ")";
 					jissiConnectStr += " AND (T6.SisyutsuBi < @SisyutsuBi" + Convert.ToString(loopNum) + "),";
 					jissiConnectStr += " T6.SisyutsuGokei, 0) AS Day" + Convert.ToString(loopNum) + "Kingaku, ";
@@ -54,7 +54,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// cover exactly the same days as the Day columns, so GoukeiKingaku equals the sum
 				// of Day1 to DayN.
 				jissiConnectStr += "WHERE (T6.SisyutsuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				jissiConnectStr += "AND (T6.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				jissiConnectStr += "AND (T6.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				jissiConnectStr += "AND (T6.SisyutsuSaveKubun = FALSE) AND (T6.SisyutsuSakujobi IS NULL) ";
 
 				//----------
@@ -63,7 +63,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr2;// 実行SQL文
 				connectStr2 = "SELECT T1.SisyutsuID AS SisyutsuID, T1.SisyutsuSyosaiID AS SyosaiID, T1.SisyutsuSyosaiHimokuCode AS HimokuCode, ";
 				int loopNum2;
-				for (loopNum2 = 1; loopNum2 <= sekken; loopNum2++)
+				for (loopNum2 = 1; loopNum2 <= monthDays; loopNum2++)
 				{
 					connectStr2 += "IIF((T2.SisyutsuBi >= @SisyutsuBi" + Convert.ToString(loopNum2 - 1) + ")";
 					connectStr2 += " AND (T2.SisyutsuBi < @SisyutsuBi" + Convert.ToString(loopNum2) + "),";
@@ -73,7 +73,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				connectStr2 += "FROM T_SisyutsuSyousai AS T1 ";
 				connectStr2 += "LEFT OUTER JOIN T_Sisyutsu AS T2 ON T1.SisyutsuID = T2.SisyutsuID ";
 				connectStr2 += "WHERE (T2.SisyutsuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				connectStr2 += "AND (T2.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				connectStr2 += "AND (T2.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				connectStr2 += "AND (T2.SisyutsuSaveKubun = TRUE) AND (T2.SisyutsuSakujobi IS NULL) ";
 
 				//----------
@@ -82,7 +82,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr3;// 実行SQL文
 				connectStr3 = "SELECT T3.HimokuCode AS HimokuCode, ";
 				int loopNum3;
-				for (loopNum3 = 1; loopNum3 <= sekken; loopNum3++)
+				for (loopNum3 = 1; loopNum3 <= monthDays; loopNum3++)
 				{
 					// In Jet, SUM over all-NULL inputs returns NULL, but the inner IIF always
 					// yields a number, so each group sum is numeric. NULLs appear only later, for
@@ -105,7 +105,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr4;// 実行SQL文
 				connectStr4 = "SELECT T5.HimokuHimokukubunCode AS HimokukubunCode, 0 AS SyoukeiFlg, T5.HimokuCode AS HimokuCode, T5.HimokuMei AS HimokuMei, ";
 				int loopNum4;
-				for (loopNum4 = 1; loopNum4 <= sekken; loopNum4++)
+				for (loopNum4 = 1; loopNum4 <= monthDays; loopNum4++)
 				{
 					connectStr4 += "IIF(T4.Day" + Convert.ToString(loopNum4) + "Kingaku IS NULL, 0, T4.Day" + Convert.ToString(loopNum4) + "Kingaku) AS Day" + Convert.ToString(loopNum4) + "Kingaku, ";
 				}
@@ -127,10 +127,10 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// パラメータ作成
 				//----------
 				ClsOleDbParams sqlParams = new ClsOleDbParams();
-				// The loop runs from 0 to sekken inclusive because Day N reads both
+				// The loop runs from 0 to monthDays inclusive because Day N reads both
 				// @SisyutsuBi(N-1) and @SisyutsuBi N. For February in a non-leap year it adds 29
 				// parameters, with @SisyutsuBi28 ending on the 1st of March.
-				for (int i = 0; i <= sekken; i++)
+				for (int i = 0; i <= monthDays; i++)
 				{
 					sqlParams.Add(new ClsOleDbParam(
 						"@SisyutsuBi" + Convert.ToString(i),
@@ -183,7 +183,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				//----------
 				// 年月の日数
 				//----------
-				int sekken = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
+				int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
 
 				//----------
 				// レコード群の抽出
@@ -191,7 +191,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string jissiConnectStr;// 実行SQL文
 				jissiConnectStr = "SELECT SyunyuHimokuCode AS HimokuCode, ";
 				int loopNum;
-				for (loopNum = 1; loopNum <= sekken; loopNum++)
+				for (loopNum = 1; loopNum <= monthDays; loopNum++)
 				{
 					// Here SUM wraps the IIF directly, since income has no receipt-line split and
 					// needs no UNION step.
@@ -202,7 +202,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				jissiConnectStr += "SUM(SyunyuKingaku) AS GoukeiKingaku ";
 				jissiConnectStr += "FROM T_Syunyu ";
 				jissiConnectStr += "WHERE (SyunyuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				jissiConnectStr += "AND (SyunyuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				jissiConnectStr += "AND (SyunyuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				jissiConnectStr += "AND (SyunyuSakujobi IS NULL) ";
 				jissiConnectStr += "GROUP BY SyunyuHimokuCode ";
 
@@ -214,7 +214,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr2;// 実行SQL文
 				connectStr2 = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, 0 AS SyoukeiFlg, T1.HimokuCode AS HimokuCode, T1.HimokuMei AS HimokuMei, ";
 				int loopNum2;
-				for (loopNum2 = 1; loopNum2 <= sekken; loopNum2++)
+				for (loopNum2 = 1; loopNum2 <= monthDays; loopNum2++)
 				{
 					connectStr2 += "IIF(T2.Day" + Convert.ToString(loopNum2) + "Kingaku IS NULL, 0, T2.Day" + Convert.ToString(loopNum2) + "Kingaku) AS Day" + Convert.ToString(loopNum2) + "Kingaku, ";
 				}
@@ -234,7 +234,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// パラメータ作成
 				//----------
 				ClsOleDbParams sqlParams = new ClsOleDbParams();
-				for (int i = 0; i <= sekken; i++)
+				for (int i = 0; i <= monthDays; i++)
 				{
 					sqlParams.Add(new ClsOleDbParam(
 						"@SyunyuBi" + Convert.ToString(i),
@@ -292,7 +292,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				//----------
 				// 年月の日数
 				//----------
-				int sekken = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
+				int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
 
 				//----------
 				// ２レジ以外のデータ
@@ -300,7 +300,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string jissiConnectStr;// 実行SQL文
 				jissiConnectStr = "SELECT T6.SisyutsuID AS SisyutsuID, NULL AS SyosaiID, T6.SisyutsuHimokuCode AS HimokuCode, T6.SisyutsuUchiwakeMei AS UchiwakeMei, ";
 				int loopNum;
-				for (loopNum = 1; loopNum <= sekken; loopNum++)
+				for (loopNum = 1; loopNum <= monthDays; loopNum++)
 				{
 					jissiConnectStr += "IIF((T6.SisyutsuBi >= @SisyutsuBi" + Convert.ToString(loopNum - 1) + ")";
 					jissiConnectStr += " AND (T6.SisyutsuBi < @SisyutsuBi" + Convert.ToString(loopNum) + "),";
@@ -309,7 +309,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				jissiConnectStr += "T6.SisyutsuGokei AS GoukeiKingaku ";
 				jissiConnectStr += "FROM T_Sisyutsu AS T6 ";
 				jissiConnectStr += "WHERE (T6.SisyutsuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				jissiConnectStr += "AND (T6.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				jissiConnectStr += "AND (T6.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				jissiConnectStr += "AND (T6.SisyutsuSaveKubun = FALSE) AND (T6.SisyutsuSakujobi IS NULL) ";
 
 				//----------
@@ -318,7 +318,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr2;// 実行SQL文
 				connectStr2 = "SELECT T1.SisyutsuID AS SisyutsuID, T1.SisyutsuSyosaiID AS SyosaiID, T1.SisyutsuSyosaiHimokuCode AS HimokuCode, T1.SisyutsuSyosaiUchiwakeMei AS UchiwakeMei, ";
 				int loopNum2;
-				for (loopNum2 = 1; loopNum2 <= sekken; loopNum2++)
+				for (loopNum2 = 1; loopNum2 <= monthDays; loopNum2++)
 				{
 					connectStr2 += "IIF((T2.SisyutsuBi >= @SisyutsuBi" + Convert.ToString(loopNum2 - 1) + ")";
 					connectStr2 += " AND (T2.SisyutsuBi < @SisyutsuBi" + Convert.ToString(loopNum2) + "),";
@@ -328,7 +328,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				connectStr2 += "FROM T_SisyutsuSyousai AS T1 ";
 				connectStr2 += "LEFT OUTER JOIN T_Sisyutsu AS T2 ON T1.SisyutsuID = T2.SisyutsuID ";
 				connectStr2 += "WHERE (T2.SisyutsuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				connectStr2 += "AND (T2.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				connectStr2 += "AND (T2.SisyutsuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				connectStr2 += "AND (T2.SisyutsuSaveKubun = TRUE) AND (T2.SisyutsuSakujobi IS NULL) ";
 
 				//----------
@@ -337,7 +337,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr3;// 実行SQL文
 				connectStr3 = "SELECT T3.HimokuCode AS HimokuCode, T3.UchiwakeMei AS UchiwakeMei, ";
 				int loopNum3;
-				for (loopNum3 = 1; loopNum3 <= sekken; loopNum3++)
+				for (loopNum3 = 1; loopNum3 <= monthDays; loopNum3++)
 				{
 					connectStr3 += "SUM(T3.Day" + Convert.ToString(loopNum3) + "Kingaku) AS Day" + Convert.ToString(loopNum3) + "Kingaku, ";
 				}
@@ -355,7 +355,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr4;// 実行SQL文
 				connectStr4 = "SELECT T5.HimokuHimokukubunCode AS HimokukubunCode, T4.HimokuCode AS HimokuCode, T4.UchiwakeMei AS UchiwakeMei, ";
 				int loopNum4;
-				for (loopNum4 = 1; loopNum4 <= sekken; loopNum4++)
+				for (loopNum4 = 1; loopNum4 <= monthDays; loopNum4++)
 				{
 					connectStr4 += "T4.Day" + Convert.ToString(loopNum4) + "Kingaku, ";
 				}
@@ -371,7 +371,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// パラメータ作成
 				//----------
 				ClsOleDbParams sqlParams = new ClsOleDbParams();
-				for (int i = 0; i <= sekken; i++)
+				for (int i = 0; i <= monthDays; i++)
 				{
 					sqlParams.Add(new ClsOleDbParam(
 						"@SisyutsuBi" + Convert.ToString(i),
@@ -424,7 +424,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				//----------
 				// 年月の日数
 				//----------
-				int sekken = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
+				int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
 
 				//----------
 				// レコード群の抽出
@@ -432,7 +432,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string jissiConnectStr;// 実行SQL文
 				jissiConnectStr = "SELECT SyunyuHimokuCode AS HimokuCode, SyunyuUchiwakeMei AS UchiwakeMei, ";
 				int loopNum;
-				for (loopNum = 1; loopNum <= sekken; loopNum++)
+				for (loopNum = 1; loopNum <= monthDays; loopNum++)
 				{
 					jissiConnectStr += "SUM(IIF((SyunyuBi >= @SyunyuBi" + Convert.ToString(loopNum - 1) + ")";
 					jissiConnectStr += " AND (SyunyuBi < @SyunyuBi" + Convert.ToString(loopNum) + "),";
@@ -441,7 +441,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				jissiConnectStr += "SUM(SyunyuKingaku) AS GoukeiKingaku ";
 				jissiConnectStr += "FROM T_Syunyu ";
 				jissiConnectStr += "WHERE (SyunyuBi >= " + string.Format("{0:#yyyy-MM-dd#}", kaishibi) + ") ";
-				jissiConnectStr += "AND (SyunyuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(sekken)) + ") ";
+				jissiConnectStr += "AND (SyunyuBi < " + string.Format("{0:#yyyy-MM-dd#}", kaishibi.AddDays(monthDays)) + ") ";
 				jissiConnectStr += "AND (SyunyuSakujobi IS NULL) ";
 				jissiConnectStr += "GROUP BY SyunyuHimokuCode, SyunyuUchiwakeMei ";
 
@@ -451,7 +451,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				string connectStr2;// 実行SQL文
 				connectStr2 = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, T2.HimokuCode AS HimokuCode, T2.UchiwakeMei AS UchiwakeMei, ";
 				int loopNum2;
-				for (loopNum2 = 1; loopNum2 <= sekken; loopNum2++)
+				for (loopNum2 = 1; loopNum2 <= monthDays; loopNum2++)
 				{
 					connectStr2 += "IIF(T2.Day" + Convert.ToString(loopNum2) + "Kingaku IS NULL, 0, T2.Day" + Convert.ToString(loopNum2) + "Kingaku) AS Day" + Convert.ToString(loopNum2) + "Kingaku, ";
 				}
@@ -472,7 +472,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// パラメータ作成
 				//----------
 				ClsOleDbParams sqlParams = new ClsOleDbParams();
-				for (int i = 0; i <= sekken; i++)
+				for (int i = 0; i <= monthDays; i++)
 				{
 					sqlParams.Add(new ClsOleDbParam(
 						"@SyunyuBi" + Convert.ToString(i),

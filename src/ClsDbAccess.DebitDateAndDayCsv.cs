@@ -122,16 +122,16 @@ namespace jp.co.alritor.ocr.ykakeibo
             KakeiboDataSet ds = new KakeiboDataSet();
             try
             {
-                int sekken = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
-                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSisyutsuCSV(kaishibi), 10, 1000, "支出合計", sekken);
-                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSyunyuCSV(kaishibi), 20, 2000, "収入合計", sekken);
+                int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
+                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSisyutsuCSV(kaishibi), 10, 1000, "支出合計", monthDays);
+                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSyunyuCSV(kaishibi), 20, 2000, "収入合計", monthDays);
 
                 KakeiboDataSet.V_CSVKakeiboHibetsuRow zankinRow = ds.V_CSVKakeiboHibetsu.NewV_CSVKakeiboHibetsuRow();
                 zankinRow.HimokukubunCode = 30;
                 zankinRow.SyoukeiFlg = 1;
                 zankinRow.HimokuCode = 3000;
                 zankinRow.HimokuMei = "残金";
-                for (int day = 1; day <= sekken; day++)
+                for (int day = 1; day <= monthDays; day++)
                 {
                     // その日までの残高
                     zankinRow["Day" + Convert.ToString(day) + "Kingaku"] = this.SelectZandaka(kaishibi.AddDays(day - 1)).Zandaka;
@@ -169,14 +169,14 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// 費目行を取り込み、その合計行を加えます。
         /// </summary>
-        private void AddKakeiboHibetsuCSVGoukei(KakeiboDataSet ds, KakeiboDataSet.V_CSVKakeiboHibetsuDataTable table, int himokukubunCode, int himokuCode, string himokuMei, int sekken)
+        private void AddKakeiboHibetsuCSVGoukei(KakeiboDataSet ds, KakeiboDataSet.V_CSVKakeiboHibetsuDataTable table, int himokukubunCode, int himokuCode, string himokuMei, int monthDays)
         {
             KakeiboDataSet.V_CSVKakeiboHibetsuRow goukeiRow = ds.V_CSVKakeiboHibetsu.NewV_CSVKakeiboHibetsuRow();
             goukeiRow.HimokukubunCode = himokukubunCode;
             goukeiRow.SyoukeiFlg = 1;
             goukeiRow.HimokuCode = himokuCode;
             goukeiRow.HimokuMei = himokuMei;
-            for (int day = 1; day <= sekken; day++)
+            for (int day = 1; day <= monthDays; day++)
             {
                 goukeiRow["Day" + Convert.ToString(day) + "Kingaku"] = 0M;
             }
@@ -184,7 +184,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             foreach (KakeiboDataSet.V_CSVKakeiboHibetsuRow row in table)
             {
                 ds.V_CSVKakeiboHibetsu.ImportRow(row);
-                for (int day = 1; day <= sekken; day++)
+                for (int day = 1; day <= monthDays; day++)
                 {
                     string column = "Day" + Convert.ToString(day) + "Kingaku";
                     goukeiRow[column] = (decimal)goukeiRow[column] + (decimal)row[column];

@@ -16,7 +16,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				int vYear;
 				int vMonth;
 				DateTime ttlDt;
-                int flg;
+                int addMonths;
                 ClsDbAccess.ShiharaiTsukiKubun kubun = (ClsDbAccess.ShiharaiTsukiKubun)row.TeikisisyutsuShiharaiTsukiKubun;
                 switch (kubun)
                 {
@@ -138,17 +138,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // After a booked payment, the next month with the target parity is
                                 // one month later when the booked month has the other parity, and
                                 // two months later when it already matches. For example,
-                                // even-month kubun 2 with a last payment in April gives June (flg
+                                // even-month kubun 2 with a last payment in April gives June (addMonths
                                 // 6), and with a last payment in November gives December. A value
                                 // of 13 or 14 rolls into the next year.
-                                flg = (saisyuShiharaibi.Value.Month % 2 != 0) ? saisyuShiharaibi.Value.Month + 1 : saisyuShiharaibi.Value.Month + 2;
+                                addMonths = (saisyuShiharaibi.Value.Month % 2 != 0) ? saisyuShiharaibi.Value.Month + 1 : saisyuShiharaibi.Value.Month + 2;
                             }
                             else
                             {
-                                flg = (saisyuShiharaibi.Value.Month % 2 != 1) ? saisyuShiharaibi.Value.Month + 1 : saisyuShiharaibi.Value.Month + 2;
+                                addMonths = (saisyuShiharaibi.Value.Month % 2 != 1) ? saisyuShiharaibi.Value.Month + 1 : saisyuShiharaibi.Value.Month + 2;
                             }
 
-                            insertSisyutsu.ShiharaibiFrom = new DateTime(saisyuShiharaibi.Value.Year - 1, 12, 1).AddMonths(flg);
+                            insertSisyutsu.ShiharaibiFrom = new DateTime(saisyuShiharaibi.Value.Year - 1, 12, 1).AddMonths(addMonths);
 						}
 
                         if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
@@ -166,22 +166,22 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                         lastDay = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth + 1).AddDays(-1).Day;
 
-                        DateTime catryDt;
+                        DateTime shiharaiDt;
                         if (row.TeikisisyutsuShiharaibi <= lastDay)
                         {
-                            catryDt = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth)
+                            shiharaiDt = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth)
                                 .AddDays(row.TeikisisyutsuShiharaibi - 1);
                         }
                         else
                         {
-                            catryDt = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth)
+                            shiharaiDt = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth)
                                 .AddDays(lastDay - 1);
                         }
 
                         // The end month is included only once its payment date has been reached.
-                        // The comparison is against the current time while catryDt is at midnight,
+                        // The comparison is against the current time while shiharaiDt is at midnight,
                         // so a payment due today counts as due.
-                        if (catryDt <= DateTime.Now)
+                        if (shiharaiDt <= DateTime.Now)
                         {
                             insertSisyutsu.ShiharaibiTo = new DateTime(DateTime.Today.Year - 1, 12, 1).AddMonths(vMonth);
                         }

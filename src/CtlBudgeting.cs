@@ -723,11 +723,11 @@ namespace jp.co.alritor.ocr.ykakeibo
 				ClsDbAccess clsDb = ((FrmMain)this.ParentForm).kakeiboDb;
 
 				//月の明細を抽出（予算と実績）
-				foreach(KakeiboDataSet.V_YosanJissekiRow rowMachine in
+				foreach(KakeiboDataSet.V_YosanJissekiRow yosanJissekiRow in
 					clsDb.SelectYosanJisseki(date))
 				{
 					//データテーブルに格納
-					kakeiboDataSet.V_YosanJisseki.ImportRow(rowMachine);
+					kakeiboDataSet.V_YosanJisseki.ImportRow(yosanJissekiRow);
 				}
 
 				//列の設定を行う

@@ -168,7 +168,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.Controls.Add(this.LblDate);
             this.Name = "CtlDetailExpense";
             this.Size = new System.Drawing.Size(900, 600);
-            this.Load += new System.EventHandler(this.CtlMonthlyExpense_Load);
+            this.Load += new System.EventHandler(this.CtlDetailExpense_Load);
             ((System.ComponentModel.ISupportInitialize)(this.FdtView)).EndInit();
             this.ResumeLayout(false);
 

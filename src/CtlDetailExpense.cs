@@ -41,7 +41,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// Load
         /// </summary>
-        private void CtlMonthlyExpense_Load(object sender, EventArgs e)
+        private void CtlDetailExpense_Load(object sender, EventArgs e)
         {
             // ReloadDataTree turns every failure into a KakeiboException, so this handler covers
             // all load errors by closing the main form.
@@ -134,10 +134,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //既に表示しているデータのリロードは、ReloadKakeiboDataを実行する
                 _IndicateDate = _ctlKakeibo.baseDate;
 
-                ClsDbAccess reacheDb = ((FrmMain)ParentForm).kakeiboDb;
+                ClsDbAccess kakeiboDb = ((FrmMain)ParentForm).kakeiboDb;
 
                 //Note: 毎月度開始日を取得(アプリ起動時に初期化しない理由は、日付が変わる可能性があるため、表示直前に取得に変更)
-                KakeiboDataSet.M_KihonSetteiRow drKihon = reacheDb.SelectKihonSettei();
+                KakeiboDataSet.M_KihonSetteiRow drKihon = kakeiboDb.SelectKihonSettei();
 
                 DateTime dt = _IndicateDate;
                 // Days after the period end day belong to the next period. With an end day of 25,
@@ -158,9 +158,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // Rows are selected by the period start date returned here, not by _IndicateDate
                 // itself.
-                DateTime edt = reacheDb.SelectStartDayInMonth(this._IndicateDate,0);
+                DateTime edt = kakeiboDb.SelectStartDayInMonth(this._IndicateDate,0);
 
-                foreach (KakeiboDataSet.V_KakeiboMeisaiRow r in reacheDb.SelectKakeiboMeisai(edt))
+                foreach (KakeiboDataSet.V_KakeiboMeisaiRow r in kakeiboDb.SelectKakeiboMeisai(edt))
                 {
                     // ImportRow copies each row into the table owned by _DataSet, which the grid,
                     // CSV export and report all read.
@@ -529,7 +529,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 /// Numbered on from 1 and passed to getMessage as the method
                                 /// number. Inserting a member shifts every later number.
                                 /// </summary>
-                                CtlMonthlyExpense_Load,
+                                CtlDetailExpense_Load,
                                 ReloadDataTree,
                                 SetupColumns,
                                 BtnPrevWeek_Click,

@@ -112,7 +112,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 		{
 			try{
 
-				string strUtiwakeList = "";
+				string strHinmeiList = "";
 
 				// Builds the in-grid dropdowns: the category column gets a code-to-name DataMap,
 				// and the item-name column gets a pipe-separated combo list.
@@ -169,21 +169,21 @@ namespace jp.co.alritor.ocr.ykakeibo
 							case c_grMeisai_Hinmei:
 							{
 								//品名
-								strUtiwakeList = "|";
+								strHinmeiList = "|";
 
-								DataView drvIgnoreUchiwake = m_Taishogai.DefaultView;
+								DataView drvTaishogaiHinmei = m_Taishogai.DefaultView;
 								// Find needs the view sorted on the key, so the Sort must be set
 								// before Find. Names found in m_Taishogai are kept out of the
 								// item-name list.
-								drvIgnoreUchiwake.Sort = "TaishogaiHinmei";
+								drvTaishogaiHinmei.Sort = "TaishogaiHinmei";
 
 								foreach( KakeiboDataSet.M_HinmeiRow row in m_hinmei )
 								{
-									if( drvIgnoreUchiwake.Find( row.HinmeiHinmei ) == -1 ){
-										strUtiwakeList = strUtiwakeList + row.HinmeiHinmei + "|";
+									if( drvTaishogaiHinmei.Find( row.HinmeiHinmei ) == -1 ){
+										strHinmeiList = strHinmeiList + row.HinmeiHinmei + "|";
 									}	
 								}
-								col.ComboList = strUtiwakeList;
+								col.ComboList = strHinmeiList;
 								break;
 							}
 						}

@@ -52,7 +52,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public void OCRRes()
         {
-            String logmsgfile = null;
+            String ocrFileBase = null;
 
             try
             {
@@ -74,10 +74,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                         chkMeisaHozon.Checked = false;
                     }
                     cmbHimoku.SelectedIndex = 1;   //メインメニューで選択した予算項目を表示
-                    logmsgfile = ((FrmMain)this.ParentForm).receiptImgFolder + "\\" + m_strOCRFile;
-                    DispBitmap(logmsgfile + c_TIF);
-                    DispOCR(logmsgfile + c_CSV);
-                    m_filename_wk = logmsgfile;
+                    ocrFileBase = ((FrmMain)this.ParentForm).receiptImgFolder + "\\" + m_strOCRFile;
+                    DispBitmap(ocrFileBase + c_TIF);
+                    DispOCR(ocrFileBase + c_CSV);
+                    m_filename_wk = ocrFileBase;
                     GoukeiEditEnable();
                     cmbShiharai.Text = c_KubunManey;
                     // A new OCR entry always starts as a cash payment, so any bank or card chosen
@@ -131,15 +131,15 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             finally
             {
-                // logmsgfile is set only after the form has been reset, so an exception raised
+                // ocrFileBase is set only after the form has been reset, so an exception raised
                 // before that point skips the delete.
-                if (logmsgfile != null)
+                if (ocrFileBase != null)
                 {
-                    if (File.Exists(logmsgfile + c_CSV))
+                    if (File.Exists(ocrFileBase + c_CSV))
                     {
                         // The CSV is deleted even when loading fails, so a failed read cannot be
                         // retried from the same file. The TIF is left in place.
-                        System.IO.File.Delete(logmsgfile + c_CSV);
+                        System.IO.File.Delete(ocrFileBase + c_CSV);
                     }
                 }
             }
@@ -147,7 +147,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// ＯＣＲ結果表示
         /// </summary>
-        private void DispOCR(String myOCRApPath)
+        private void DispOCR(String ocrCsvPath)
         {
             //2012/06/05 コード未統合 Mod 計上年月日にスラッシュを含んだ日付が取得での対応
             TextReader trReader = null;
@@ -174,14 +174,14 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     // The OCR CSV is read with code page 932 (Shift_JIS), so the Japanese field
                     // labels compare correctly.
-                    trReader = new StreamReader(myOCRApPath, Encoding.GetEncoding(932));
+                    trReader = new StreamReader(ocrCsvPath, Encoding.GetEncoding(932));
                 }
                 catch (Exception ex)
                 {
                     clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                         .getMessage(KakeiboConst.messageID.FILEREADERROR,
                         KakeiboConst.classID.CTLEXPENDITURE, 61, 1);
-                    string logmsg1 = kakeiboMessage.message + "\r\n File: " + myOCRApPath + c_CRLF +
+                    string logmsg1 = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                      ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                     KakeiboLog.WriteLog(logmsg1, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
 
@@ -210,7 +210,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                             .getMessage(KakeiboConst.messageID.FILEREADERROR,
                             KakeiboConst.classID.CTLEXPENDITURE, 61, 2);
-                        string logmsg = kakeiboMessage.message + "\r\n File: " + myOCRApPath + c_CRLF +
+                        string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                         ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                         KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
 
@@ -382,7 +382,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 if (bKamokuFlg)
                 {
                     int iMainRow = 1;
-                    int iRowNum = 0;
+                    int iKakaku = 0;
                     int iGokeikei = 0;       //2012/04/04 実装007 5.8.20 予算項目ごとの集計処理対応 見出し行を計上できるように変更
   
 
@@ -403,7 +403,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                                 .getMessage(KakeiboConst.messageID.FILEREADERROR,
                                 KakeiboConst.classID.CTLEXPENDITURE, 61, 3);
-                            string logmsg = kakeiboMessage.message + "\r\n File: " + myOCRApPath + c_CRLF +
+                            string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                             ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                             KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
 
@@ -437,12 +437,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // The price is stored as the raw CSV text only when it parses. It
                                 // is counted in both iGokeikei and iGokeikin, and lbTotal is set
                                 // only when at least one price parsed.
-                                rtn = int.TryParse(csvAry[2], out iRowNum);
+                                rtn = int.TryParse(csvAry[2], out iKakaku);
                                 if (rtn == true)
                                 {
                                     fgMeisai.SetData(iMainRow, c_grMeisai_Kakaku, csvAry[2]);
                                     iGokeikei++;										//2012/04/04 実装007 5.8.20 予算項目ごとの集計処理対応 見出し行を計上できるように変更
-                                    iGokeikin += iRowNum;
+                                    iGokeikin += iKakaku;
                                 }
                             }
 
@@ -477,7 +477,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
                     KakeiboConst.classID.CTLEXPENDITURE, 61, 4);
-                string logmsg = kakeiboMessage.message + "\r\n File: " + myOCRApPath + c_CRLF +
+                string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                 ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 logmsg += " Line: " + i.ToString() + c_CRLF;          
                 logmsg += " Data: " + strPrintData + c_CRLF;
@@ -973,18 +973,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                     return false;
                 }
 
-                DateTime dateSortFlg;
+                DateTime oldestWriteTime;
                 int myNum = 0;
                 // This picks the file with the oldest last-write time, so images are read in the
                 // order they were stored. Ties keep the earlier list position, which means JPG
                 // before BMP before PNG.
-                dateSortFlg = System.IO.File.GetLastWriteTime(myBueList[0]);
+                oldestWriteTime = System.IO.File.GetLastWriteTime(myBueList[0]);
 
                 for (int i = 1; i < myBueList.Count; i++)
                 {
-                    if (dateSortFlg > System.IO.File.GetLastWriteTime(myBueList[i]))
+                    if (oldestWriteTime > System.IO.File.GetLastWriteTime(myBueList[i]))
                     {
-                        dateSortFlg = System.IO.File.GetLastWriteTime(myBueList[i]);
+                        oldestWriteTime = System.IO.File.GetLastWriteTime(myBueList[i]);
                         myNum = i;
                     }
                 }

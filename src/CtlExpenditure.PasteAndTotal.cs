@@ -36,8 +36,8 @@ namespace jp.co.alritor.ocr.ykakeibo
             CellRange range2;
             int cnt;
             string temp;
-            string[] zen;
-            string[] han;
+            string[] removeChars;
+            string[] zenkakuSuji;
             string hencode;
             int tempkey;
             int j;
@@ -176,16 +176,16 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     // Yen signs (both widths) and commas (both widths) are
                                     // removed, and full-width digits are mapped to ASCII. For
                                     // example, "￥１，２８０" becomes "1280".
-                                    zen = new string[]{"\\","￥",",","，"};
-                                    han = new string[]{"０","１","２","３","４","５","６","７","８","９"};
-                                    foreach (string henkan in zen)
+                                    removeChars = new string[]{"\\","￥",",","，"};
+                                    zenkakuSuji = new string[]{"０","１","２","３","４","５","６","７","８","９"};
+                                    foreach (string henkan in removeChars)
                                     {
                                         hencode = henkan;
                                         temp = temp.Replace(hencode, string.Empty);
                                     }
                                     for (tempkey = 0; tempkey < 10; tempkey++)
                                     {
-                                        temp = temp.Replace(han[tempkey], tempkey.ToString());
+                                        temp = temp.Replace(zenkakuSuji[tempkey], tempkey.ToString());
                                     }
                                     //ハイフン変換
                                     temp = temp.Replace("‐", "-");
@@ -267,10 +267,10 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void DispMeisaoTotal()
         {
-            // wkMeiCnt counts the rows that have a price, and wkCheckMeiCnt is the sum of those
+            // wkMeiCnt counts the rows that have a price, and wkMeisaiGoukei is the sum of those
             // prices.
             int wkMeiCnt = 0;
-            int wkCheckMeiCnt = 0;
+            int wkMeisaiGoukei = 0;
             try
             {
                 // Row 0 is the header. Rows whose price is null are skipped and count neither
@@ -282,14 +282,14 @@ namespace jp.co.alritor.ocr.ykakeibo
                         //明細カウント
                         wkMeiCnt++;
                         //明細金額を合算する
-                        wkCheckMeiCnt += (int)fgMeisai.GetData(i, c_grMeisai_Kakaku);
+                        wkMeisaiGoukei += (int)fgMeisai.GetData(i, c_grMeisai_Kakaku);
                     }
                 }
                 // With no priced rows the label is left blank rather than showing 0. Prices 120
                 // and 1280 show as 1400 formatted with c_HensyuType.
                 if (wkMeiCnt != 0)
                 {
-                    lbTotal.Text = wkCheckMeiCnt.ToString(c_HensyuType);
+                    lbTotal.Text = wkMeisaiGoukei.ToString(c_HensyuType);
                 }
                 else
                 {

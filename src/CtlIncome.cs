@@ -421,7 +421,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				//収入日の編集時、初期値を当日または対象月の月初日にする
 				if (FdtIncomeView.Cols[e.Col].Name == ColumnName.Syunyubi)
 				{
-					DateTimePicker cmbTon = (DateTimePicker)FdtIncomeView.Editor;
+					DateTimePicker dtpSyunyubi = (DateTimePicker)FdtIncomeView.Editor;
 					if (FdtIncomeView[e.Row, e.Col] == null
 						|| FdtIncomeView[e.Row, e.Col] == System.DBNull.Value)
 					{
@@ -429,9 +429,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 						// shown does an empty date default to today; other months default to their
 						// first day.
 						if (this.nowDate == this.m_DestDate){
-							cmbTon.Value = DateTime.Now.Date;
+							dtpSyunyubi.Value = DateTime.Now.Date;
 						}else{
-							cmbTon.Value = this.m_DestDate;
+							dtpSyunyubi.Value = this.m_DestDate;
 						}
 					}
 				}
@@ -471,9 +471,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 						//対象月の月初日と翌月の月初日を取得する
 						DateTime startDay = kakeiboDb.SelectStartDayInMonth(today, 0);
 						DateTime MaxDay = kakeiboDb.SelectStartDayInMonth(startDay, 1);
-						DateTime stueDate = (DateTime)FdtIncomeView.GetData(e.Row,e.Col);
+						DateTime syunyubi = (DateTime)FdtIncomeView.GetData(e.Row,e.Col);
 						//月初日より前または翌月の月初日以降　→NG
-						if(startDay > stueDate || MaxDay <= stueDate)
+						if(startDay > syunyubi || MaxDay <= syunyubi)
 						{
 							clsKakeiboMsg exComp=ykakeibo.Program.kakeiboMessages.getMessage
 								(KakeiboConst.messageID.KOUMOKUDATEMONTH,
@@ -925,9 +925,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 				DateTime zenDate = today.AddDays(-1);
 				// The day before the accounting month starts is the last day of the previous
 				// period, and its balance becomes the carry-over amount.
-				KakeiboDataSet.V_ZandakaRow ds = 
+				KakeiboDataSet.V_ZandakaRow zandakaRow = 
 					(KakeiboDataSet.V_ZandakaRow)kakeiboDb.SelectZandaka(zenDate);
-				decimal ZenGetuZan = ds.Zandaka;
+				decimal ZenGetuZan = zandakaRow.Zandaka;
 				//繰越金の行数
 				int kurikoshiCount = KurikoshiDataCount();
 

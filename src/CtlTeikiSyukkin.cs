@@ -436,12 +436,12 @@ namespace jp.co.alritor.ocr.ykakeibo
 				this.kakeiboDataSet.M_TeikiSisyutsu.Clear();
 
 				ClsDbAccess db = ((FrmMain) this.ParentForm).kakeiboDb;
-				KakeiboDataSet.M_TeikiSisyutsuDataTable punch = db.SelectTeikiSisyutsu();
+				KakeiboDataSet.M_TeikiSisyutsuDataTable teikiSisyutsuTable = db.SelectTeikiSisyutsu();
 				// Bank and card rows are re-encoded so one combo column can show cash, accounts
 				// and cards together: key = ID*10 + kind, with kind 2 for a bank account and 3 for
 				// a card. For example, bank ID 4 gives 42 and card ID 7 gives 73. UpdateDataBase
 				// reverses this before saving.
-				foreach(KakeiboDataSet.M_TeikiSisyutsuRow row in punch)
+				foreach(KakeiboDataSet.M_TeikiSisyutsuRow row in teikiSisyutsuTable)
 				{
 					//支払い区分をコンボ表示用にかえる
 					if(row.TeikisisyutsuShiharaiKubun==2)

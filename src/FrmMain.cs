@@ -1013,8 +1013,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // コネクションのクローズ
                 String strConnectionStringNew = dbConnectionString + ".new.mdb";
-                String strCurrentDBNameWoExt = rootFolder + "\\" + currentDBName + "\\ykakeibo.mdb";
-                strCurrentDBPath = strCurrentDBNameWoExt;
+                strCurrentDBPath = rootFolder + "\\" + currentDBName + "\\ykakeibo.mdb";
                 strNewMDBPath = strCurrentDBPath + ".new.mdb";
                 strOldMDBPath = strCurrentDBPath + ".old.mdb";
                 strCurrentLDBPath = rootFolder + "\\" + currentDBName + "\\ykakeibo.ldb";
@@ -1029,7 +1028,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 jetEngine.CompactDatabase(dbConnectionString, strConnectionStringNew);
 
                 // 現在のMDBのバックアップをとる。
-                System.IO.File.Copy(strCurrentDBNameWoExt, strOldMDBPath, true);
+                System.IO.File.Copy(strCurrentDBPath, strOldMDBPath, true);
 
                 // 現在のDBをバックアップ処理後、一時ファイルから元のファイルに書き戻す
                 try
@@ -1037,12 +1036,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                     try
                     {
                         // MDBのOverWriteしてみる
-                        System.IO.File.Copy(strNewMDBPath, strCurrentDBNameWoExt, true);
+                        System.IO.File.Copy(strNewMDBPath, strCurrentDBPath, true);
                     }
                     catch
                     {
                         // バックアップした戻す
-                        System.IO.File.Copy(strOldMDBPath, strCurrentDBNameWoExt, true);
+                        System.IO.File.Copy(strOldMDBPath, strCurrentDBPath, true);
 
                         // データベースファイルの上書きに失敗しました
                         clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, 2, 1);
@@ -1529,15 +1528,15 @@ namespace jp.co.alritor.ocr.ykakeibo
                 DateTime dtmNowTime = System.DateTime.Now;
                 dtmNowTime = dtmNowTime.AddMonths(ctr);
                 // 削除対象（今月から保存期限月-12か月分）の年月
-                DateTime minString = dtmNowTime.AddMonths(-12);
-                for (DateTime delString = dtmNowTime; delString > minString; delString = delString.AddMonths(-1))
+                DateTime minMonth = dtmNowTime.AddMonths(-12);
+                for (DateTime delMonth = dtmNowTime; delMonth > minMonth; delMonth = delMonth.AddMonths(-1))
                 {
                     try
                     {
                         // Image files are matched by name prefix: user ID followed by the year and
                         // month, for example the user ID then "202403" then anything.
                         String[] deleteImgFile = Directory.GetFiles(this.receiptImgFolder, 
-                                                                    this.userID + string.Format("{0:yyyyMM}", delString) + "*",
+                                                                    this.userID + string.Format("{0:yyyyMM}", delMonth) + "*",
                                                                     SearchOption.TopDirectoryOnly);
                         foreach (String stringFilePath in deleteImgFile)
                         {
