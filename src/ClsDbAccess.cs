@@ -978,8 +978,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // DefaultView has no filter or sort here, so dv[0] is the only row read.
                     KakeiboDataSet.M_UchiwakeRow row = (KakeiboDataSet.M_UchiwakeRow)dv[0].Row;
 
-                    bool retValue = false;
-
                     // パラメータ設定
                     workParams = new ClsOleDbParams();
                     workParams.Add(new ClsOleDbParam("@UchiwakeHimokuCode", OleDbType.Integer, himokuCode));
@@ -990,8 +988,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     workParams.Add(new ClsOleDbParam("@UchiwakeCount", OleDbType.Integer, row.UchiwakeCount));
 
                     //処理を実行
-                    retValue = Execute("UPDATE M_Uchiwake SET UchiwakeHimokuCode = @UchiwakeHimokuCode, UchiwakeMei = @UchiwakeMei, UchiwakeCount = @UchiwakeCount WHERE (UchiwakeHimokuCode = @UchiwakeHimokuCode) AND (UchiwakeMei = @UchiwakeMei); ", workParams);
-                    result = retValue;
+                    result = Execute("UPDATE M_Uchiwake SET UchiwakeHimokuCode = @UchiwakeHimokuCode, UchiwakeMei = @UchiwakeMei, UchiwakeCount = @UchiwakeCount WHERE (UchiwakeHimokuCode = @UchiwakeHimokuCode) AND (UchiwakeMei = @UchiwakeMei); ", workParams);
                 }
             }
             catch (OleDbException ex)

@@ -923,10 +923,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 		private System.DateTime GetDateFromLabel(string strDest)
 		{
 			// 後ろ１文字（「度」）を除いた文字列を日付に変換する。
-			DateTime dtResult =
-				System.Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
-
-			return dtResult;
+			return System.Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
 		}
 
 		/// <summary>

@@ -299,8 +299,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 // _IndicateDateがDateTime.MinValueの月初を越えている場合のみ遷移
-                DateTime bT = _IndicateDate;
-                if (bT > DateTime.MinValue.AddDays(1 - DateTime.MinValue.Day))
+                if (_IndicateDate > DateTime.MinValue.AddDays(1 - DateTime.MinValue.Day))
                 {
 
                     _IndicateDate = _IndicateDate.AddMonths(-1);
@@ -331,8 +330,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 // この段階でDateTime.MaxValue、及び_IndicateDateは月度開始日になっている
-                DateTime bT = _IndicateDate;
-                if (bT < DateTime.MaxValue.AddDays(1 - DateTime.MaxValue.Day))
+                if (_IndicateDate < DateTime.MaxValue.AddDays(1 - DateTime.MaxValue.Day))
                 {
                     _IndicateDate = _IndicateDate.AddMonths(1);
                     ClsDbAccess kakeiboDb = ((FrmMain)ParentForm).kakeiboDb;
@@ -508,7 +506,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 CrystalReportDetail rp = new CrystalReportDetail();
                 rp.SetDataSource(_DataSet);
                 rp.SetParameterValue("param1", this.LblDate.Text);
-                CRForm f2 = new CRForm((object)rp);
+                CRForm f2 = new CRForm(rp);
                 f2.ShowDialog();
             }
             catch (Exception ex)

@@ -526,7 +526,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							if (cmbUtiwake.Text .Length > 0 
 								&& himoku == himokuCode)
 							{
-								fgMeisai.SetData(i, "utiwake", (string)cmbUtiwake.Text);
+								fgMeisai.SetData(i, "utiwake", cmbUtiwake.Text);
 							}
 						}
 					}
@@ -741,7 +741,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				if (fgMeisai.CursorCell.DataDisplay != null
 					&& fgMeisai.CursorCell.DataDisplay != string.Empty)
 				{
-					Clipboard.SetText((string)fgMeisai.CursorCell.DataDisplay);
+					Clipboard.SetText(fgMeisai.CursorCell.DataDisplay);
 				}
 				else
 				{

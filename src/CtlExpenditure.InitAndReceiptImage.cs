@@ -580,8 +580,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 								cmbShiharai.Items.Add(c_KubunManey);
 							}
 							cmbShiharai.Text = c_KubunManey;
-							m_iBankID = (int)0;
-							m_iCreditID = (int)0;
+							m_iBankID = 0;
+							m_iCreditID = 0;
 
 							this.labelHikiotoshiBi.Visible = false;
 							this.dateHikiotoshi.Visible = false;
@@ -594,7 +594,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 								cmbShiharai.Items.Add(brw.BankName);
 							}
 							cmbShiharai.Text = brw.BankName;
-							m_iCreditID = (int)0;
+							m_iCreditID = 0;
 
 							this.labelHikiotoshiBi.Visible = false;
 							this.dateHikiotoshi.Visible = false;
@@ -607,7 +607,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 								cmbShiharai.Items.Add(crw.CreditCardName);
 							}
 							cmbShiharai.Text = crw.CreditCardName;
-							m_iBankID = (int)0;
+							m_iBankID = 0;
 							dateHikiotoshi.Value = (DateTime)fgGoukei.GetData( fgGoukei.Row , c_grGoukei_hikiotoshiBi );
 							this.labelHikiotoshiBi.Visible = true;
 							this.dateHikiotoshi.Visible = true;

@@ -735,8 +735,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                         else
                         {
                             fgMeisai.SetData(i, c_grMeisai_Hinmei, string.Empty);
-                            fgMeisai.SetData(i, c_grMeisai_Kakaku, (int)0);
-                            fgMeisai.SetData(i, "himoku", (int)0);
+                            fgMeisai.SetData(i, c_grMeisai_Kakaku, 0);
+                            fgMeisai.SetData(i, "himoku", 0);
                             fgMeisai.SetData(i, "utiwake", string.Empty);
                             fgMeisai.SetData(i, c_grMeisai_Memo, string.Empty);
                         }

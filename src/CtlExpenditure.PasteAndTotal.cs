@@ -38,7 +38,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             string temp;
             string[] removeChars;
             string[] zenkakuSuji;
-            string hencode;
             int tempkey;
             int j;
             clsKakeiboMsg wkMsg;
@@ -81,7 +80,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         wcolumn = line.Split(retsu, StringSplitOptions.None);
 
                         //行合わせ
-                        switch (((Column)(fgMeisai.Cols[fgMeisai.Col])).Name)
+                        switch (fgMeisai.Cols[fgMeisai.Col].Name)
                         {
                             // The columns run name, price, himoku, utiwake, memo, so the number of
                             // cells allowed falls as the start column moves right: 5, 4, 3, 2, 1.
@@ -180,8 +179,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     zenkakuSuji = new string[]{"０","１","２","３","４","５","６","７","８","９"};
                                     foreach (string henkan in removeChars)
                                     {
-                                        hencode = henkan;
-                                        temp = temp.Replace(hencode, string.Empty);
+                                        temp = temp.Replace(henkan, string.Empty);
                                     }
                                     for (tempkey = 0; tempkey < 10; tempkey++)
                                     {
@@ -219,7 +217,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     {
                                         // The view row is mapped back to its M_Himoku row to read
                                         // the code. The grid stores the code, not the name.
-                                        KakeiboDataSet.M_HimokuRow row = (KakeiboDataSet.M_HimokuRow)(((DataRowView)himokudt[j]).Row);
+                                        KakeiboDataSet.M_HimokuRow row = (KakeiboDataSet.M_HimokuRow)(himokudt[j].Row);
                                         int mokutemp = row.HimokuCode;
                                         fgMeisai.SetData(fgMeisai.Row + i, fgMeisai.Col + retu, mokutemp);
                                     }               

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel;
 using C1.Win.C1FlexGrid;
 using System.IO;
 using System.Windows.Forms;

@@ -658,7 +658,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         {
                             if (fs != null)
                             {
-                               ((IDisposable)fs).Dispose();
+                               fs.Dispose();
                             }
                         }
                     }

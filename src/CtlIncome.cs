@@ -926,7 +926,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// The day before the accounting month starts is the last day of the previous
 				// period, and its balance becomes the carry-over amount.
 				KakeiboDataSet.V_ZandakaRow zandakaRow = 
-					(KakeiboDataSet.V_ZandakaRow)kakeiboDb.SelectZandaka(zenDate);
+					kakeiboDb.SelectZandaka(zenDate);
 				decimal ZenGetuZan = zandakaRow.Zandaka;
 				//繰越金の行数
 				int kurikoshiCount = KurikoshiDataCount();
@@ -1431,8 +1431,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			// remaining "yyyy年M月" with the current culture, giving the first day of the labelled
 			// month. Any change to the label template must keep exactly one character after the
 			// month.
-			DateTime DestDt = Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
-			return DestDt;
+			return Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
 		}
 
 		/// <summary>

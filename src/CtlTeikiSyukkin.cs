@@ -661,9 +661,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			try
 			{
 				//初期化
-                System.Data.DataView view = new System.Data.DataView(new KakeiboDataSet.M_TenpoDataTable());
-
-				view = this.tenpoDataTable.DefaultView;
+				System.Data.DataView view = this.tenpoDataTable.DefaultView;
 				view.Sort = "TenpoMei ASC";
 
 				//コンボリストを編集
