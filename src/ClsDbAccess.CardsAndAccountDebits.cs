@@ -54,7 +54,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             // 一意キー違反は例外にせず結果を返す
             foreach (System.Data.OleDb.OleDbError dbe_e_er in dbe_e.Errors)
             {
-               if (dbe_e_er.SQLState == "3022")
+               if (dbe_e_er.SQLState == SQLState.CODE3022)
                {
                   return result;
                }

@@ -118,8 +118,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 				connectStr4 += "RIGHT OUTER JOIN ";
 				connectStr4 += "( ";
 				connectStr4 += "SELECT * FROM M_Himoku AS T7 ";
-				connectStr4 += "WHERE (T7.HimokuHimokukubunCode >= " + Convert.ToString(1) + ") ";
-				connectStr4 += "AND (T7.HimokuHimokukubunCode <= " + Convert.ToString(10) + ") ";
+				connectStr4 += "WHERE (T7.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SisyutsuMin) + ") ";
+				connectStr4 += "AND (T7.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SisyutsuMax) + ") ";
 				connectStr4 += ") AS T5 ON T4.HimokuCode = T5.HimokuCode ";
 				connectStr4 += "ORDER BY T5.HimokuHimokukubunCode, T5.HimokuCode; ";
 
@@ -160,7 +160,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESS,
-					3017,
+					(int)MethordNo3.SelectKakeiboHibetsuSisyutsuCSV,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -226,8 +226,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 				connectStr2 += "( ";
 				connectStr2 += jissiConnectStr;
 				connectStr2 += ") AS T2 ON T1.HimokuCode = T2.HimokuCode ";
-				connectStr2 += "WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") ";
-				connectStr2 += "AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") ";
+				connectStr2 += "WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") ";
+				connectStr2 += "AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") ";
 				connectStr2 += "ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode; ";
 
 				//----------
@@ -264,7 +264,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESS,
-					3018,
+					(int)MethordNo3.SelectKakeiboHibetsuSyunyuCSV,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -401,7 +401,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESS,
-					3019,
+					(int)MethordNo3.SelectKakeiboHibetsuUchiwakeSisyutsuCSV,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -464,8 +464,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 				connectStr2 += "( ";
 				connectStr2 += jissiConnectStr;
 				connectStr2 += ") AS T2 ON T1.HimokuCode = T2.HimokuCode ";
-				connectStr2 += "WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") ";
-				connectStr2 += "AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") ";
+				connectStr2 += "WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") ";
+				connectStr2 += "AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") ";
 				connectStr2 += "ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode, T2.UchiwakeMei; ";
 
 				//----------
@@ -502,7 +502,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESS,
-					3020,
+					(int)MethordNo3.SelectKakeiboHibetsuUchiwakeSyunyuCSV,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -577,7 +577,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESSUL,
-					2001,
+					(int)MethordNo2.SelectULReceiptData,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -662,7 +662,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESSUL,
-					2002,
+					(int)MethordNo2.SelectULReceiptDetailData,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -799,7 +799,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESSUL,
-					2003,
+					(int)MethordNo2.SelectULKakeiboData,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -863,7 +863,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESSUL,
-					2004,
+					(int)MethordNo2.SelectULKakeiboReUpLoad,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);
@@ -891,7 +891,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// The parameter names here have no @ prefix, while the SQL uses
 				// @ReceiptUploadStatus and @ReceiptID. OLE DB binds by position, so the Add order
 				// must follow the order the placeholders appear in the SQL.
-				sqlParams.Add(new ClsOleDbParam("ReceiptUploadStatus", OleDbType.Integer , 0));
+				sqlParams.Add(new ClsOleDbParam("ReceiptUploadStatus", OleDbType.Integer , (int)UploadStatus.Success));
 				sqlParams.Add(new ClsOleDbParam("ReceiptID", OleDbType.Integer , ReceiptID));
 
 				KakeiboDataSet ds = new KakeiboDataSet();
@@ -925,7 +925,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				var kakeiboMessage = Program.kakeiboMessages.getMessage(
 					KakeiboConst.messageID.DBACCESSERROR,
 					KakeiboConst.classID.CLSDBACCESSUL,
-					2005,
+					(int)MethordNo2.SelectReceiptUploadInRecent,
 					1
 					);
 				throw new KakeiboException(ex, kakeiboMessage);

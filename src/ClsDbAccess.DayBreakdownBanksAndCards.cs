@@ -247,7 +247,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             // class ID and the pair 76/1, so a caller can tell which query failed. A
             // KakeiboException from Select is passed on without being wrapped a second time.
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 76, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboHibetsuUchiwakeSisyutsu, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -410,7 +410,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             // Failures are wrapped with the message pair 77/1. This keeps them apart from the
             // spending query (76/1).
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 77, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboHibetsuUchiwakeSyunyu, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -452,7 +452,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3001, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectBank, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -490,7 +490,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3001, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectBank, 2);
             throw new KakeiboException(e, msg);
          }
 
@@ -532,7 +532,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3001, 3);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectBank, 3);
             throw new KakeiboException(e, msg);
          }
 
@@ -722,7 +722,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                // State "3022" is the case the comment above treats as a unique-key violation. The
                // method then returns false without throwing, so a duplicate name reaches the
                // caller as a plain failure.
-               if (dbe_e_er.SQLState == "3022")
+               if (dbe_e_er.SQLState == SQLState.CODE3022)
                {
                   return result;
                }
@@ -731,13 +731,13 @@ namespace jp.co.alritor.ocr.ykakeibo
             // Any other database error is wrapped with the message pair 3002/2. This keeps it
             // apart from non-database errors (3002/1).
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3002, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateBank, 2);
             throw new KakeiboException(dbe_e, msg);
          }
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3002, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateBank, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -770,7 +770,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3002, 3);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateBank, 3);
             throw new KakeiboException(e, msg);
          }
 
@@ -812,7 +812,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                // When the name collides with a unique key, the insert returns false and does not
                // throw.
-               if (dbe_e_er.SQLState == "3022")
+               if (dbe_e_er.SQLState == SQLState.CODE3022)
                {
                   return result;
                }
@@ -821,13 +821,13 @@ namespace jp.co.alritor.ocr.ykakeibo
             // Other database errors on insert use the message pair 3003/2. Non-database errors use
             // 3003/1.
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3003, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.InsertBank, 2);
             throw new KakeiboException(dbe_e, msg);
          }
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3003, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.InsertBank, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -871,7 +871,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3004, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.DeleteBank, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -900,7 +900,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3004, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.DeleteBank, 2);
             throw new KakeiboException(e, msg);
          }
 
@@ -938,7 +938,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3005, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectCreditCard, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -975,7 +975,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3005, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectCreditCard, 2);
             throw new KakeiboException(e, msg);
          }
 
@@ -1014,7 +1014,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3005, 3);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.SelectCreditCard, 3);
             throw new KakeiboException(e, msg);
          }
 
@@ -1166,7 +1166,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             foreach (System.Data.OleDb.OleDbError dbe_e_er in dbe_e.Errors)
             {
                // A duplicate card name (state "3022") returns false without throwing.
-               if (dbe_e_er.SQLState == "3022")
+               if (dbe_e_er.SQLState == SQLState.CODE3022)
                {
                   return result;
                }
@@ -1174,13 +1174,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // Other database errors use the message pair 3006/2. Non-database errors use 3006/1.
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3006, 2);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateCreditCard, 2);
             throw new KakeiboException(dbe_e, msg);
          }
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3006, 1);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateCreditCard, 1);
             throw new KakeiboException(e, msg);
          }
 
@@ -1210,7 +1210,7 @@ namespace jp.co.alritor.ocr.ykakeibo
          catch (Exception e)
          {
             clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(
-                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 3006, 3);
+                                   KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo3.UpdateCreditCard, 3);
             throw new KakeiboException(e, msg);
          }
 

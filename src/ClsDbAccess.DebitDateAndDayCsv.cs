@@ -123,13 +123,13 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 int monthDays = DateTime.DaysInMonth(kaishibi.Year, kaishibi.Month);
-                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSisyutsuCSV(kaishibi), 10, 1000, "支出合計", monthDays);
-                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSyunyuCSV(kaishibi), 20, 2000, "収入合計", monthDays);
+                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSisyutsuCSV(kaishibi), (int)HimokukubunCode.SisyutsuGoukei, (int)HimokuCode.SisyutsuGoukei, "支出合計", monthDays);
+                AddKakeiboHibetsuCSVGoukei(ds, this.SelectKakeiboHibetsuSyunyuCSV(kaishibi), (int)HimokukubunCode.SyunyuGoukei, (int)HimokuCode.SyunyuGoukei, "収入合計", monthDays);
 
                 KakeiboDataSet.V_CSVKakeiboHibetsuRow zankinRow = ds.V_CSVKakeiboHibetsu.NewV_CSVKakeiboHibetsuRow();
-                zankinRow.HimokukubunCode = 30;
+                zankinRow.HimokukubunCode = (int)HimokukubunCode.Zandaka;
                 zankinRow.SyoukeiFlg = 1;
-                zankinRow.HimokuCode = 3000;
+                zankinRow.HimokuCode = (int)HimokuCode.Zandaka;
                 zankinRow.HimokuMei = "残金";
                 for (int day = 1; day <= monthDays; day++)
                 {

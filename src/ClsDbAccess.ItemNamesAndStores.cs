@@ -52,18 +52,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // here gives the caller false instead of an exception, so it can show its
                         // own message. Other OleDbErrors in the same exception are never examined
                         // once this one matches.
-                        case "3022":
+                        case SQLState.CODE3022:
                             // 重複キーの場合はロジックで処理する
                             return result;
                     }
                 }
 
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 26, 2, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertHinmei_i_s_s, 2, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 26, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertHinmei_i_s_s, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -91,7 +91,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 27, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertHinmei_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -146,18 +146,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // The same duplicate-key case applies to renames. A rename onto an
                         // existing name/category combination returns false rather than throwing,
                         // and the row keeps its old values.
-                        case "3022":
+                        case SQLState.CODE3022:
                             // 重複キーの場合はロジックで処理する
                             return result;
                     }
                 }
 
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 28, 2, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateHinmei_i_s_s_i_s_s, 2, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 28, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateHinmei_i_s_s_i_s_s, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -190,7 +190,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 29, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateHinmei_i_s_s_s, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -220,7 +220,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 30, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateHinmei_R_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -256,7 +256,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 31, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.DeleteHinmei_i_s_s, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -284,7 +284,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 32, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.DeleteHinmei_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -313,7 +313,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 40, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectShiharaiTsukiKubun, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -341,7 +341,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 33, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectTenpo, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -458,7 +458,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 34, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectTenpoByKashiramoji, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -500,18 +500,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         // A duplicate phone number on insert returns false instead of throwing.
                         // The caller has to treat false as "already exists or nothing written".
-                        case "3022":
+                        case SQLState.CODE3022:
                             // 重複キーの場合はロジックで処理する
                             return result;
                     }
                 }
 
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 35, 2, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertTenpo, 2, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 35, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertTenpo, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -559,18 +559,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         // Changing the phone number to one already in use returns false. The
                         // stored row is left under the old number.
-                        case "3022":
+                        case SQLState.CODE3022:
                             // 重複キーの場合はロジックで処理する
                             return result;
                     }
                 }
 
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 36, 2, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateTenpo_s_R, 2, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 36, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateTenpo_s_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -599,7 +599,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 37, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateTenpo_R_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -631,7 +631,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 38, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.DeleteTenpo_s, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -658,7 +658,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 39, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.DeleteTenpo_R, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -704,7 +704,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 41, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectSisyutsu, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -753,7 +753,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 42, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectSisyutsuThisWeek, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 
@@ -796,7 +796,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 43, 1, new string[0]);
+                clsKakeiboMsg clsKakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectSisyutsu_D, 1, new string[0]);
                 throw new KakeiboException(ex, clsKakeiboMsg);
             }
 

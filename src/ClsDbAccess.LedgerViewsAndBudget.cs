@@ -23,9 +23,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 KakeiboDataSet.V_KakeiboTsukibetsuDataTable sisyutsuTable = this.SelectKakeiboTsukibetsuSisyutsu(startDays);
                 KakeiboDataSet.V_KakeiboTsukibetsuRow newRow = ds.V_KakeiboTsukibetsu.NewV_KakeiboTsukibetsuRow();
-                newRow.HimokukubunCode = 10;
+                newRow.HimokukubunCode = (int)HimokukubunCode.SisyutsuGoukei;
                 newRow.SyoukeiFlg = 1;
-                newRow.HimokuCode = 1000;
+                newRow.HimokuCode = (int)HimokuCode.SisyutsuGoukei;
                 newRow.HimokuMei = "支出合計";
                 for (int month = 1; month <= 12; month++)
                 {
@@ -71,9 +71,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 ds.V_KakeiboTsukibetsu.AddV_KakeiboTsukibetsuRow(newRow);
                 KakeiboDataSet.V_KakeiboTsukibetsuDataTable syunyuTable = this.SelectKakeiboTsukibetsuSyunyu(startDays);
                 KakeiboDataSet.V_KakeiboTsukibetsuRow syunyuRow = ds.V_KakeiboTsukibetsu.NewV_KakeiboTsukibetsuRow();
-                syunyuRow.HimokukubunCode = 20;
+                syunyuRow.HimokukubunCode = (int)HimokukubunCode.SyunyuGoukei;
                 syunyuRow.SyoukeiFlg = 1;
-                syunyuRow.HimokuCode = 2000;
+                syunyuRow.HimokuCode = (int)HimokuCode.SyunyuGoukei;
                 syunyuRow.HimokuMei = "収入合計";
                 for (int month = 1; month <= 12; month++)
                 {
@@ -103,7 +103,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // columns have already been added to syunyuRow. The monthly income totals
                     // therefore include this row, but its half-year and grand totals are zero. The
                     // income total's FirstTerm, LastTerm and GoukeiKingaku leave it out.
-                    if ((row.HimokukubunCode == 11) && (row.HimokuCode == 1102))
+                    if ((row.HimokukubunCode == (int)KakeiboConst.himokukubun.Syunyu) && (row.HimokuCode == 1102))
                     {
                         ds.V_KakeiboTsukibetsu.Rows[rowNumber]["FirstTerm"] = 0;
                         ds.V_KakeiboTsukibetsu.Rows[rowNumber]["LastTerm"] = 0;
@@ -121,9 +121,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // balance.
                 ds.V_KakeiboTsukibetsu.AddV_KakeiboTsukibetsuRow(syunyuRow);
                 KakeiboDataSet.V_KakeiboTsukibetsuRow zankinRow = ds.V_KakeiboTsukibetsu.NewV_KakeiboTsukibetsuRow();
-                zankinRow.HimokukubunCode = 30;
+                zankinRow.HimokukubunCode = (int)HimokukubunCode.Zandaka;
                 zankinRow.SyoukeiFlg = 1;
-                zankinRow.HimokuCode = 3000;
+                zankinRow.HimokuCode = (int)HimokuCode.Zandaka;
                 zankinRow.HimokuMei = "残金";
                 for (int month = 1; month <= 12; month++)
                 {
@@ -190,7 +190,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     }
                     // As in the income totals, this code pair keeps its monthly breakdown amounts,
                     // but its half-year and grand totals are zero.
-                    if ((row.HimokukubunCode == 11) && (row.HimokuCode == 1102))
+                    if ((row.HimokukubunCode == (int)KakeiboConst.himokukubun.Syunyu) && (row.HimokuCode == 1102))
                     {
                         ds.V_KakeiboTsukibetsuUchiwake.Rows[rowNumber]["FirstTerm"] = 0;
                         ds.V_KakeiboTsukibetsuUchiwake.Rows[rowNumber]["LastTerm"] = 0;
@@ -206,7 +206,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 // The number passed to getMessage tells apart the method that failed. Each method
                 // in this file uses its own number.
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 54, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboTsukibetsu, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             return ds;
@@ -223,9 +223,9 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 KakeiboDataSet.V_KakeiboHibetsuDataTable sisyutsuTable = this.SelectKakeiboHibetsuSisyutsu(kaishibi);
                 KakeiboDataSet.V_KakeiboHibetsuRow newRow = ds.V_KakeiboHibetsu.NewV_KakeiboHibetsuRow();
-                newRow.HimokukubunCode = 10;
+                newRow.HimokukubunCode = (int)HimokukubunCode.SisyutsuGoukei;
                 newRow.SyoukeiFlg = 1;
-                newRow.HimokuCode = 1000;
+                newRow.HimokuCode = (int)HimokuCode.SisyutsuGoukei;
                 newRow.HimokuMei = "支出合計";
                 for (int day = 1; day <= 7; day++)
                 {
@@ -245,9 +245,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 ds.V_KakeiboHibetsu.AddV_KakeiboHibetsuRow(newRow);
                 KakeiboDataSet.V_KakeiboHibetsuDataTable syunyuTable = this.SelectKakeiboHibetsuSyunyu(kaishibi);
                 KakeiboDataSet.V_KakeiboHibetsuRow syunyuRow = ds.V_KakeiboHibetsu.NewV_KakeiboHibetsuRow();
-                syunyuRow.HimokukubunCode = 20;
+                syunyuRow.HimokukubunCode = (int)HimokukubunCode.SyunyuGoukei;
                 syunyuRow.SyoukeiFlg = 1;
-                syunyuRow.HimokuCode = 2000;
+                syunyuRow.HimokuCode = (int)HimokuCode.SyunyuGoukei;
                 syunyuRow.HimokuMei = "収入合計";
                 for (int day = 1; day <= 7; day++)
                 {
@@ -266,9 +266,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 ds.V_KakeiboHibetsu.AddV_KakeiboHibetsuRow(syunyuRow);
                 KakeiboDataSet.V_KakeiboHibetsuRow zankinRow = ds.V_KakeiboHibetsu.NewV_KakeiboHibetsuRow();
-                zankinRow.HimokukubunCode = 30;
+                zankinRow.HimokukubunCode = (int)HimokukubunCode.Zandaka;
                 zankinRow.SyoukeiFlg = 1;
-                zankinRow.HimokuCode = 3000;
+                zankinRow.HimokuCode = (int)HimokuCode.Zandaka;
                 zankinRow.HimokuMei = "残金";
                 for (int day = 1; day <= 7; day++)
                 {
@@ -309,7 +309,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 55, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboHibetsu, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             return ds;
@@ -344,7 +344,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 56, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboMeisai, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             return ds.V_KakeiboMeisai;
@@ -378,7 +378,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 57, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectZandaka, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             // Because of the single-row aggregates above, row 0 is present whenever the query
@@ -397,7 +397,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 // The RIGHT OUTER JOIN keeps every item whose HimokuHimokukubunCode is between 1
                 // and 10, including items with no budget, which show 0.
-                string strYosan = "SELECT T3.HimokuHimokukubunCode AS HimokukubunCode, T3.HimokuCode AS HimokuCode, T3.HimokuMei AS HimokuMei, IIF(T2.ZengetsuYosan IS NULL, 0, T2.ZengetsuYosan) AS ZengetsuYosan, IIF(T2.TougetsuYosan IS NULL, 0, T2.TougetsuYosan) AS TougetsuYosan FROM ( SELECT T1.YosanHimokuCode AS HimokuCode, SUM(IIF((T1.YosanNenGetsu >= @ZengetsuKaishibi) AND (T1.YosanNenGetsu < @TougetsuKaishibi), T1.YosanKingaku, 0)) AS ZengetsuYosan, SUM(IIF((T1.YosanNenGetsu >= @TougetsuKaishibi) AND (T1.YosanNenGetsu < @YokugetsuKaishibi), T1.YosanKingaku, 0)) AS TougetsuYosan FROM T_Yosan AS T1 WHERE (T1.YosanNenGetsu >= @ZengetsuKaishibi) AND (T1.YosanNenGetsu < @YokugetsuKaishibi) GROUP BY T1.YosanHimokuCode ) AS T2 RIGHT OUTER JOIN ( SELECT * FROM M_Himoku AS T4 WHERE (T4.HimokuHimokukubunCode >= " + Convert.ToString(1) + ") AND (T4.HimokuHimokukubunCode <= " + Convert.ToString(10) + ") ) AS T3 ON T2.HimokuCode = T3.HimokuCode ";
+                string strYosan = "SELECT T3.HimokuHimokukubunCode AS HimokukubunCode, T3.HimokuCode AS HimokuCode, T3.HimokuMei AS HimokuMei, IIF(T2.ZengetsuYosan IS NULL, 0, T2.ZengetsuYosan) AS ZengetsuYosan, IIF(T2.TougetsuYosan IS NULL, 0, T2.TougetsuYosan) AS TougetsuYosan FROM ( SELECT T1.YosanHimokuCode AS HimokuCode, SUM(IIF((T1.YosanNenGetsu >= @ZengetsuKaishibi) AND (T1.YosanNenGetsu < @TougetsuKaishibi), T1.YosanKingaku, 0)) AS ZengetsuYosan, SUM(IIF((T1.YosanNenGetsu >= @TougetsuKaishibi) AND (T1.YosanNenGetsu < @YokugetsuKaishibi), T1.YosanKingaku, 0)) AS TougetsuYosan FROM T_Yosan AS T1 WHERE (T1.YosanNenGetsu >= @ZengetsuKaishibi) AND (T1.YosanNenGetsu < @YokugetsuKaishibi) GROUP BY T1.YosanHimokuCode ) AS T2 RIGHT OUTER JOIN ( SELECT * FROM M_Himoku AS T4 WHERE (T4.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SisyutsuMin) + ") AND (T4.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SisyutsuMax) + ") ) AS T3 ON T2.HimokuCode = T3.HimokuCode ";
                 // Actual spending takes SisyutsuGokei from records saved without details and line
                 // prices from records saved with details, so no purchase is counted twice. The
                 // remaining amount is the budget minus actual spending. For example, a budget of
@@ -415,9 +415,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // The total row is built after the query, so the foreach below sums only the item
                 // rows and not the total itself.
                 KakeiboDataSet.V_YosanJissekiRow newRow = ds.V_YosanJisseki.NewV_YosanJissekiRow();
-                newRow.HimokukubunCode = 10;
+                newRow.HimokukubunCode = (int)HimokukubunCode.SisyutsuGoukei;
                 newRow.SyoukeiFlg = 1;
-                newRow.HimokuCode = 1000;
+                newRow.HimokuCode = (int)HimokuCode.SisyutsuGoukei;
                 newRow.HimokuMei = "合計";
                 foreach (KakeiboDataSet.V_YosanJissekiRow row in ds.V_YosanJisseki)
                 {
@@ -437,7 +437,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 58, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectYosanJisseki, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             return ds.V_YosanJisseki;
@@ -490,7 +490,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 this.Rollback();
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 59, 1, new string[0]);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateYosan, 1, new string[0]);
                 throw new KakeiboException(ex, msg);
             }
             return result;
@@ -498,7 +498,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
         public KakeiboDataSet.T_KakeiUploadRow SelectKakeiUploadInRecent()
         {
-            return this.SelectKakeiUploadInRecent(1);
+            return this.SelectKakeiUploadInRecent((int)KakeiUploadID.UploadTaishoNenGetsu);
         }
     }
 }

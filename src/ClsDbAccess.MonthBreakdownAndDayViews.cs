@@ -233,7 +233,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     Program.kakeiboMessages.getMessage(
                         KakeiboConst.messageID.DBACCESSERROR,
                         KakeiboConst.classID.CLSDBACCESS,
-                        72, 1, new string[0]);
+                        (int)MethordNo.SelectKakeiboTsukibetsuUchiwakeSisyutsu, 1, new string[0]);
                 // The original exception is kept inside the KakeiboException so the caller can
                 // still inspect the cause.
                 throw new KakeiboException(myException, myKakeiboMsg);
@@ -352,8 +352,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                                  "( " + sqlSyunyu + ") AS T2 ON " +
                                  "T1.HimokuCode = T2.HimokuCode " +
                              "WHERE " +
-                                 "(T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") AND " +
-                                 "(T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") " +
+                                 "(T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") AND " +
+                                 "(T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") " +
                              "ORDER BY " +
                                  "T1.HimokuHimokukubunCode, " +
                                  "T1.HimokuCode, " +
@@ -394,7 +394,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     Program.kakeiboMessages.getMessage(
                         KakeiboConst.messageID.DBACCESSERROR,
                         KakeiboConst.classID.CLSDBACCESS,
-                        73, 1, new string[0]);
+                        (int)MethordNo.SelectKakeiboTsukibetsuUchiwakeSyunyu, 1, new string[0]);
                 // The cause is kept as the inner exception of the KakeiboException.
                 throw new KakeiboException(myException, myKakeiboMsg);
             }
@@ -533,8 +533,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                              "FROM " +
                                  "( " + sqlSisyutsuUnionSisyutsuSyousai + ") AS T4 RIGHT OUTER JOIN " +
                                  "( SELECT * FROM M_Himoku AS T7 WHERE " +
-                                    "(T7.HimokuHimokukubunCode >= " + Convert.ToString(1) + ") AND " +
-                                    "(T7.HimokuHimokukubunCode <= " + Convert.ToString(10) + ") ) AS T5 ON " +
+                                    "(T7.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SisyutsuMin) + ") AND " +
+                                    "(T7.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SisyutsuMax) + ") ) AS T5 ON " +
                                  "T4.HimokuCode = T5.HimokuCode " +
                              "ORDER BY " +
                                  "T5.HimokuHimokukubunCode, " +
@@ -575,7 +575,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     Program.kakeiboMessages.getMessage(
                         KakeiboConst.messageID.DBACCESSERROR,
                         KakeiboConst.classID.CLSDBACCESS,
-                        74, 1, new string[0]);
+                        (int)MethordNo.SelectKakeiboHibetsuSisyutsu, 1, new string[0]);
                 // The original exception is preserved as the cause.
                 throw new KakeiboException(myException, myKakeiboMsg);
             }
@@ -668,9 +668,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                                  "( " + sqlSyunyu + ") AS T2 ON " +
                                  "T1.HimokuCode = T2.HimokuCode " +
                              "WHERE " +
-                                 "(T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") " +
+                                 "(T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") " +
                                     "AND " +
-                                 "(T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") " +
+                                 "(T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") " +
                              "ORDER BY " +
                                  "T1.HimokuHimokukubunCode, " +
                                  "T1.HimokuCode; ";
@@ -705,7 +705,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     Program.kakeiboMessages.getMessage(
                         KakeiboConst.messageID.DBACCESSERROR,
                         KakeiboConst.classID.CLSDBACCESS,
-                        75, 1, new string[0]);
+                        (int)MethordNo.SelectKakeiboHibetsuSyunyu, 1, new string[0]);
                 // The caught exception is kept as the cause of the KakeiboException.
                 throw new KakeiboException(myException, myKakeiboMsg);
             }

@@ -89,7 +89,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					case ClsDbAccess.ShiharaiTsukiKubun.OddMonth:
                         if (saisyuShiharaibi == null)
 						{
-                            if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                            if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ClsDbAccess.ShiharaiTsukiKubun.EvenMonth)
                             {
                                 // Kubun 2 moves an odd start month up to the next even month. The
                                 // other branch moves an even start month up to the next odd month,
@@ -133,7 +133,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						}
 						else
 						{
-                            if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                            if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ClsDbAccess.ShiharaiTsukiKubun.EvenMonth)
                             {
                                 // After a booked payment, the next month with the target parity is
                                 // one month later when the booked month has the other parity, and
@@ -151,7 +151,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             insertSisyutsu.ShiharaibiFrom = new DateTime(saisyuShiharaibi.Value.Year - 1, 12, 1).AddMonths(addMonths);
 						}
 
-                        if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                        if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ClsDbAccess.ShiharaiTsukiKubun.EvenMonth)
                         {
                             // vMonth is the current month or the next one, whichever has the
                             // target parity. If it is the next month, its payment date is still
@@ -254,7 +254,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			{
 				// Any failure, including out-of-range date arithmetic, is reported as a DB access
 				// error with code 69.
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 69, 1, new string[0]);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.GetInsertSisyutsuData, 1, new string[0]);
 				throw new KakeiboException(ex, msg);
 			}
 			return insertSisyutsu;
@@ -386,7 +386,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch (System.Exception ex)
 			{
 				// Error code 70 identifies a failure of the monthly expense summary.
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 70, 1, new string[0]);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboTsukibetsuSisyutsu, 1, new string[0]);
 				throw new KakeiboException(ex, msg);
 			}
 			return result.V_KakeiboTsukibetsu;
@@ -463,7 +463,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch (System.Exception ex)
 			{
 				// Error code 71 identifies a failure of the monthly income summary.
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, 71, 1, new string[0]);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectKakeiboTsukibetsuSyunyu, 1, new string[0]);
 				throw new KakeiboException(ex, msg);
 			}
 			return result.V_KakeiboTsukibetsu;

@@ -71,7 +71,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 44, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectSisyutsu_i, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -180,7 +180,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 45, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateSisyutsu_DS, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -217,7 +217,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 46, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateSisyutsu_DT, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -251,7 +251,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 48, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectTeikiSisyutsu, 1);
                 throw new KakeiboException(ex, emsg);
             }
             return dsTeiki.M_TeikiSisyutsu;
@@ -380,7 +380,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 Rollback();
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 49, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateTeikiSisyutsu, 1);
                 throw new KakeiboException(ex, emsg);
             }
             return ret;
@@ -457,13 +457,13 @@ namespace jp.co.alritor.ocr.ykakeibo
                             newSisyutsuRow.SisyutsuUchiwakeMei = insSt.TeikiSisyutsuRow.TeikisisyutsuUchiwakeMei;
 
                         // Every expense generated from the recurring list gets category 3.
-                        newSisyutsuRow.SisyutsuKubun = 3;
+                        newSisyutsuRow.SisyutsuKubun = (byte)SisyutsuKubun.Teiki;
                         newSisyutsuRow.SisyutsuGokei = insSt.TeikiSisyutsuRow.TeikisisyutsuKingaku;
                         newSisyutsuRow.SisyutsuSaveKubun = false;
                         newSisyutsuRow.SisyutsuTonyubi = System.DateTime.Now;
                         // A nonzero flag makes UpdateSisyutsu write this row; rows with 0 are
                         // passed over as unchanged.
-                        newSisyutsuRow.HensyuFlg = 1;
+                        newSisyutsuRow.HensyuFlg = (int)HensyuCode.Insert;
 
                         //詳細モードでしか使用されない
                         newSisyutsuRow.SisyutsuTenpoMei = string.Empty;
@@ -481,11 +481,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // Payment type 2 takes the bank ID and type 3 takes the credit ID plus a
                         // withdrawal date worked out from the booking day. Any other type keeps
                         // IDs of 0 and DateTime.MinValue.
-                        if (newSisyutsuRow.SisyutsuShiharaiKubun == 2)
+                        if (newSisyutsuRow.SisyutsuShiharaiKubun == (int)KakeiboConst.shiharaihouhou.Kouza)
                         {
                             newSisyutsuRow.SisyutsuBankID =  insSt.TeikiSisyutsuRow.TeikisisyutsuBankID;
                         }
-                        else if (newSisyutsuRow.SisyutsuShiharaiKubun == 3)
+                        else if (newSisyutsuRow.SisyutsuShiharaiKubun == (int)KakeiboConst.shiharaihouhou.Card)
                         {
                             newSisyutsuRow.SisyutsuCreditID = insSt.TeikiSisyutsuRow.TeikisisyutsuCreditID;
 
@@ -533,7 +533,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 Rollback();
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS,47 , 1);
+                    KakeiboConst.classID.CLSDBACCESS,(int)MethordNo.InsertSisyutsuOfTeikiSisyutsu , 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -589,7 +589,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 50, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectTeikiSisyutuRireki, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -665,7 +665,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 51, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.InsertTeikiSisyutsuRireki, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -717,7 +717,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 52, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.SelectSyunyu, 1);
                 throw new KakeiboException(ex, emsg);
             }
 
@@ -829,7 +829,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 Rollback();
                 clsKakeiboMsg emsg = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
-                    KakeiboConst.classID.CLSDBACCESS, 53, 1);
+                    KakeiboConst.classID.CLSDBACCESS, (int)MethordNo.UpdateSyunyu, 1);
                 throw new KakeiboException(ex, emsg);
             }
             return ret;

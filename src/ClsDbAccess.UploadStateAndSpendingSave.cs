@@ -21,7 +21,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 String _sql = "";
                 // Both queries use the same filter and differ only in their ORDER BY, so the first
                 // row of the result is the one returned.
-                if (SelectID == 0)
+                if (SelectID == (int)KakeiUploadID.UploadDate)
                 {
                     _sql = "SELECT * FROM T_KakeiUpload " +
                         "WHERE (KakeiUploadStatus = @KakeiUploadStatus) " +
@@ -39,7 +39,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 _OleDbParams.Add(new ClsDbAccessIF.ClsOleDbParam(
                             "@KakeiUploadStatus",
                             System.Data.OleDb.OleDbType.Integer,
-                            0
+                            (int)UploadStatus.Success
                 ));
 
                 KakeiboDataSet ds1 = new KakeiboDataSet();
@@ -59,7 +59,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    60,
+                    (int)MethordNo.SelectKakeiUploadInRecent,
                     1
                 );
 
@@ -97,7 +97,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                         KakeiboConst.messageID.DBACCESSERROR,
                         KakeiboConst.classID.CLSDBACCESS,
-                        61,
+                        (int)MethordNo.SelectUploadAlart,
                         2
                     );
 
@@ -113,7 +113,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    61,
+                    (int)MethordNo.SelectUploadAlart,
                     1
                 );
 
@@ -215,7 +215,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    62,
+                    (int)MethordNo.DeleteUnnecessaryTables,
                     1
                 );
 
@@ -257,7 +257,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    63,
+                    (int)MethordNo.SelectStartDayInMonth_D_i_i,
                     1
                 );
 
@@ -298,7 +298,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    64,
+                    (int)MethordNo.SelectStartDayInYear_D_i_i_i,
                     1
                 );
 
@@ -494,7 +494,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    65,
+                    (int)MethordNo.UpdateSisyutsuForInsert,
                     1
                 );
 
@@ -642,7 +642,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    66,
+                    (int)MethordNo.UpdateSisyutsuForUpdate,
                     1
                 );
 
@@ -691,7 +691,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    67,
+                    (int)MethordNo.UpdateSisyutsuForDelete,
                     1
                 );
 
@@ -842,7 +842,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg _msgData = Program.kakeiboMessages.getMessage(
                     KakeiboConst.messageID.DBACCESSERROR,
                     KakeiboConst.classID.CLSDBACCESS,
-                    68,
+                    (int)MethordNo.UpdateSisyutsuForSyousai,
                     1
                 );
 

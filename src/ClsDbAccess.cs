@@ -62,7 +62,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     //ReadData失敗-失敗
                     clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                             , KakeiboConst.classID.CLSDBACCESS
-                                            , 3, 2);
+                                            , (int)MethordNo.SelectKihonSettei, 2);
                     //Exceptionを生成して送出
                     throw new KakeiboException(new Exception(), cMsg);
                 }
@@ -78,7 +78,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 3, 1);
+                                        , (int)MethordNo.SelectKihonSettei, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -132,7 +132,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 4, 1);
+                                        , (int)MethordNo.UpdateKihonSettei, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -167,7 +167,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //SelectStartDayInMonth失敗-失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 5, 1);
+                                        , (int)MethordNo.SelectStartDayInMonth_D_i, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -200,7 +200,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //SelectStartDayInYear失敗-失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 6, 1);
+                                        , (int)MethordNo.SelectStartDayInYear_D_i, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -234,7 +234,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     //ReadData失敗-失敗
                     clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                             , KakeiboConst.classID.CLSDBACCESS
-                                            , 7, 2);
+                                            , (int)MethordNo.SelectSG, 2);
                     //Exceptionを生成して送出
                     throw new KakeiboException(new Exception(), cMsg);
                 }
@@ -248,7 +248,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 7, 1);
+                                        , (int)MethordNo.SelectSG, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -289,7 +289,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 8, 1);
+                                        , (int)MethordNo.UpdateSG, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -338,7 +338,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 9, 1);
+                                        , (int)MethordNo.SelectDiary, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -402,7 +402,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 10, 1);
+                                        , (int)MethordNo.UpdateDiary, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -443,7 +443,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 11, 1);
+                                        , (int)MethordNo.SelectHimokukubun, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -481,7 +481,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 12, 1);
+                                        , (int)MethordNo.SelectHimoku, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -505,18 +505,18 @@ namespace jp.co.alritor.ocr.ykakeibo
                     case SyuShiKubun.Sisyutsu:
                         // BETWEEN includes both ends, so codes 1 and 10 are both in the spending
                         // range.
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, 1));
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, 10));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, (int)HimokukubunCode.SisyutsuMin));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, (int)HimokukubunCode.SisyutsuMax));
                         break;
                     case SyuShiKubun.Syunyu:
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, 11));
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, 20));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, (int)HimokukubunCode.SyunyuMin));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, (int)HimokukubunCode.SyunyuMax));
                         break;
                     // Every value other than Sisyutsu and Syunyu, including an unexpected one,
                     // maps to 21 to 30.
                     default:
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, 21));
-                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, 30));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeFrom", OleDbType.Integer, (int)HimokukubunCode.SonotaMin));
+                        workParams.Add(new ClsOleDbParam("@HimokukubunCodeTo", OleDbType.Integer, (int)HimokukubunCode.SonotaMax));
                         break;
                 }
 
@@ -539,7 +539,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 13, 1);
+                                        , (int)MethordNo.SelectHimoku_S, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -579,7 +579,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 14, 1);
+                                        , (int)MethordNo.SelectHimoku_i, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -623,7 +623,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 15, 1);
+                                        , (int)MethordNo.SelectUchiwake, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -662,7 +662,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 16, 1);
+                                        , (int)MethordNo.SelectUchiwake_i, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -703,11 +703,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // A duplicate key is not thrown: the method returns false (insFlg is still
                         // false) and the message is built but not raised, so callers must check
                         // the return value to detect a name that already exists.
-                        case "3022":
+                        case SQLState.CODE3022:
                             //主キー登録エラー
                             cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBCHOFUKU
                                                     , KakeiboConst.classID.CLSDBACCESS
-                                                    , 17, 3);
+                                                    , (int)MethordNo.InsertUchiwake_i_s, 3);
                             //重複の場合は処理を抜け出して戻り値で返却する。
                             return insFlg;
                     }
@@ -715,7 +715,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-DBアクセスエラー
                 cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 17, 2);
+                                        , (int)MethordNo.InsertUchiwake_i_s, 2);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -724,7 +724,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-登録失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 17, 1);
+                                        , (int)MethordNo.InsertUchiwake_i_s, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -755,7 +755,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-登録失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 18, 1);
+                                        , (int)MethordNo.InsertUchiwake_R, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -797,11 +797,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         // Renaming onto a pair that already exists returns false without throwing,
                         // the same as in InsertUchiwake.
-                        case "3022":
+                        case SQLState.CODE3022:
                             //主キー登録エラー
                             cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBCHOFUKU
                                                     , KakeiboConst.classID.CLSDBACCESS
-                                                    , 19, 3);
+                                                    , (int)MethordNo.UpdateUchiwake_i_s_i_s, 3);
                             //重複の場合は処理を抜け出して戻り値で返却する。
                             return updFlag;
                     }
@@ -809,7 +809,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-DBアクセスエラー
                 cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 19, 2);
+                                        , (int)MethordNo.UpdateUchiwake_i_s_i_s, 2);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -818,7 +818,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 19, 1);
+                                        , (int)MethordNo.UpdateUchiwake_i_s_i_s, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -848,7 +848,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 20, 1);
+                                        , (int)MethordNo.UpdateUchiwake_i_s_s, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -878,7 +878,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-更新失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 21, 1);
+                                        , (int)MethordNo.UpdateUchiwake_R_R, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -911,7 +911,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-削除失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 22, 1);
+                                        , (int)MethordNo.DeleteUchiwake_i_s, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -942,7 +942,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //WriteData失敗-削除失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 23, 1);
+                                        , (int)MethordNo.DeleteUchiwake_R, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -995,7 +995,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 78, 2);
+                                        , (int)MethordNo.CountUchiwake, 2);
                 throw new KakeiboException(ex, cMsg);
             }
             catch (KakeiboException ex)
@@ -1006,7 +1006,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 78, 1);
+                                        , (int)MethordNo.CountUchiwake, 1);
                 throw new KakeiboException(ex, cMsg);
             }
 
@@ -1051,7 +1051,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 24, 1);
+                                        , (int)MethordNo.SelectHinmei, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }
@@ -1136,7 +1136,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //ReadData失敗-検索失敗
                 clsKakeiboMsg cMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                         , KakeiboConst.classID.CLSDBACCESS
-                                        , 25, 1);
+                                        , (int)MethordNo.SelectHinmei_i_s, 1);
                 //Exceptionを生成して送出
                 throw new KakeiboException(ex, cMsg);
             }

@@ -534,7 +534,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					newRow.Day7Kingaku = dr.Day7Kingaku;
 					// Rows with HimokuCode 3000 get no weekly total, so that field keeps the new
 					// row's default.
-					if (newRow.HimokuCode != 3000)
+					if (newRow.HimokuCode != (int)ClsDbAccess.HimokuCode.Zandaka)
 					{
 						newRow.GoukeiKingaku = dr.GoukeiKingaku;
 					}

@@ -30,7 +30,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					if (fMeisaiChangeFlag == true)
 					{
 						msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SISYUTUCANCEL,
-							KakeiboConst.classID.CTLEXPENDITURE,8,1);
+							KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.btnCancel_Click,1);
 					}
 					// The short-circuit order matters: msg is only fetched when fMeisaiChangeFlag
 					// is true, so testing msg first would dereference null when nothing was
@@ -40,7 +40,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						//編集ボタン使用不可
 						SetEdtbtnDisable();
 						//ファイル削除
-						if (m_iEditStatus == 1)
+						if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT)
 						{
 							string strFileName, strTmpName;
 							strTmpName = ((FrmMain)this.ParentForm).receiptImgFolder + @"\";
@@ -108,7 +108,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,8,2);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.btnCancel_Click,2);
 
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -171,7 +171,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					}
 					else
 					{
-						if(m_iEditStatus == 3)
+						if(m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_EDIT)
 						{
 							fgGoukei.Row = m_grGoukeiRowPos;
 						}
@@ -190,7 +190,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,17,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.grGoukeiRowColIn,1);
 
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -240,7 +240,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,21,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.grMeisaiEdit,1);
 
 				strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -333,7 +333,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,18,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetMeisaiHinmeiInit,1);
 				KakeiboException tmpex = new KakeiboException(ex,msg);
 				throw tmpex;
 			}
@@ -395,7 +395,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,57,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.grMeisaiRowColIn,1);
 
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -464,7 +464,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			}
 			catch(Exception ex)
 			{
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,9,1);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.btnHimokuCopy_Click,1);
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
 			}
@@ -539,7 +539,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,10,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.btnUchiwakeCopy_Click,1);
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
 			}
@@ -564,7 +564,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,11,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.btnClear_Click,1);
 
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -610,7 +610,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			catch(Exception ex)
 			{
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
-					KakeiboConst.classID.CTLEXPENDITURE,44,1);
+					KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.OnCTRDEL,1);
 
 				string strWriteMsg = msg.message + ex.Message + CtlExpenditure.c_CRLF + ex.StackTrace + CtlExpenditure.c_CRLF;		// 2007/12/01 char→string
 				KakeiboLog.WriteLog(strWriteMsg,msg.type,msg.category,msg.id);
@@ -655,7 +655,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				if (iTarget == 0)
 					return;
 
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SISYUTUMEISAICLEAR,KakeiboConst.classID.CTLEXPENDITURE,45,1);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SISYUTUMEISAICLEAR,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.MeisaiDel,1);
 				if ( msg.selectedButton != DialogResult.Yes )
 				{
 					return;
@@ -721,7 +721,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			}
 			catch(Exception ex)
 			{
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,45,2);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.MeisaiDel,2);
 				KakeiboException tmpex = new KakeiboException(ex,msg);
 				throw tmpex;
 			}
@@ -755,7 +755,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			}
 			catch(Exception ex)
 			{
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,46,1);
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.MeisaiCelCopy,1);
 				KakeiboException tmpex = new KakeiboException(ex,msg);
 				throw tmpex;
 			}

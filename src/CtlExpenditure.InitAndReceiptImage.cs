@@ -97,7 +97,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ex;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,25,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.MeisaiInit,1 );
 				KakeiboException ke = new KakeiboException( ex , msg );
 				throw ke;
 			}
@@ -135,19 +135,19 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // Categories of kubun 9 are listed first in code order. Kubun 2, 1
                                 // and 3 are then merged and listed together by HimokuCount,
                                 // highest first; any other kubun is left out.
-                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(9);
+                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.unestablished);
 								foreach( DataRowView lv in drvHimoku ){
 									listHimoku.Add( ((KakeiboDataSet.M_HimokuRow)lv.Row).HimokuCode , ((KakeiboDataSet.M_HimokuRow)lv.Row).HimokuMei  );
 								}
-                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(2);
+                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.hendouhi);
 								foreach( DataRowView lv in drvHimoku ){
 									dtHimoku.ImportRow( lv.Row );
 								}
-                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(1);
+                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.koteihi);
 								foreach( DataRowView lv in drvHimoku ){
 									dtHimoku.ImportRow( lv.Row );
 								}
-                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(3);
+                                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.tyotiku_hoken);
 								foreach( DataRowView lv in drvHimoku ){
 									dtHimoku.ImportRow( lv.Row );
 								}
@@ -193,7 +193,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception  ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,31,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetColList,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -229,7 +229,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,42,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.InitDropDown,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -260,7 +260,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,33,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetGoukeiTenpo,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -284,20 +284,20 @@ namespace jp.co.alritor.ocr.ykakeibo
 				drvHimoku.Sort = "HimokuCode ASC";
 				KakeiboDataSet.M_HimokuDataTable dtHimoku = new KakeiboDataSet.M_HimokuDataTable();
 
-                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(9);
+                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.unestablished);
 				foreach( DataRowView lv in drvHimoku ){
 					cmbHimoku.Items.Add( ((KakeiboDataSet.M_HimokuRow)lv.Row).HimokuMei );
 				}
 
-                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(2);
+                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.hendouhi);
 				foreach( DataRowView lv in drvHimoku ){
 					dtHimoku.ImportRow( lv.Row );
 				}
-                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(1);
+                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.koteihi);
 				foreach( DataRowView lv in drvHimoku ){
 					dtHimoku.ImportRow( lv.Row );
 				}
-                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString(3);
+                drvHimoku.RowFilter = "HimokuHimokukubunCode=" + System.Convert.ToString((int)MyHimokukubunNo.tyotiku_hoken);
 				foreach( DataRowView lv in drvHimoku ){
 					dtHimoku.ImportRow( lv.Row );
 				}
@@ -312,7 +312,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,28,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetGoukeiHimoku,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -381,7 +381,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				// On failure this handler logs the error and closes the main form instead of
 				// rethrowing, since it runs as an event handler.
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,29,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetGoukeiUtiwake,1 );
 
 				string strLog = "" + msg.message +  ex.Message  + c_CRLF + ex.StackTrace  + c_CRLF +  "";
 				KakeiboLog.WriteLog( strLog ,msg.type, msg.category , msg.id );
@@ -424,7 +424,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,23,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.SetUchiwakeList,1 );
 				string strLog = msg.message + "(" + System.Convert.ToString(himokuCell.r1) + "," + System.Convert.ToString(himokuCell.c1) + ")(" + System.Convert.ToString(uchiwakeCell.r1) + "," + System.Convert.ToString(uchiwakeCell.c1) + ")\r\n" + ex.Message + c_CRLF + ex.StackTrace + c_CRLF + "";
 				KakeiboLog.WriteLog( strLog ,msg.type, msg.category , msg.id );
 				KakeiboException e = new KakeiboException( ex , msg );
@@ -478,7 +478,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 				// In edit states 0 and 2, every row but the header is removed. Rows are removed
 				// from the last one down so that the remaining indexes stay valid.
-				if( m_iEditStatus == 0 || m_iEditStatus == 2 ){
+				if( m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_BASE || m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_MANUAL ){
 					if( this.fgMeisai.Rows.Count > 1 ){
 						int iRows = this.fgMeisai.Rows.Count;
 						for( int num = iRows ; num > 1 ; num -- ){
@@ -492,7 +492,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					,KakeiboConst.classID.CTLEXPENDITURE,30,1 );
+					,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.InitExpendControl,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -538,7 +538,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						else if(bDispImage == true)
 						{
 							Program.kakeiboMessages.getMessage(KakeiboConst.messageID.GAZOUFILENOTFOUND
-								,KakeiboConst.classID.CTLEXPENDITURE,32,1 );
+								,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.ShowReceipt,1 );
 						}
 					}
 					dtExpend.Value = (DateTime)fgGoukei.GetData( fgGoukei.Row , c_grGoukei_Date );
@@ -557,7 +557,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						cmbHimoku.Items.Add(fgGoukei.GetData( fgGoukei.Row , "himoku"));
 						cmbHimoku.SelectedIndex = 0;
 					}else{
-						if( m_iEditStatus == 3 ){
+						if( m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_EDIT ){
 							this.cmbHimoku.Text = fgGoukei.GetData( fgGoukei.Row , "himoku" ).ToString();
 						}
 					}
@@ -575,7 +575,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					m_iShiharaiKubun = (byte)fgGoukei.GetData( fgGoukei.Row , c_grGoukei_shiharaiKubun );
 					switch( m_iShiharaiKubun )
 					{
-						case 1:
+						case (int)FrmMain.EnShiharaiKubun.Genkin:
 							if( m_bStatus == false ){
 								cmbShiharai.Items.Add(c_KubunManey);
 							}
@@ -586,7 +586,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							this.labelHikiotoshiBi.Visible = false;
 							this.dateHikiotoshi.Visible = false;
 							break;
-						case 2:
+						case (int)FrmMain.EnShiharaiKubun.Bank:
 							m_iBankID = (int)fgGoukei.GetData( fgGoukei.Row , c_grGoukei_bankID ); 
 
 							KakeiboDataSet.M_BankRow brw = m_dbCtl.SelectBank( m_iBankID );
@@ -599,7 +599,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							this.labelHikiotoshiBi.Visible = false;
 							this.dateHikiotoshi.Visible = false;
 							break;
-						case 3:
+						case (int)FrmMain.EnShiharaiKubun.CreditCard:
 							m_iCreditID = (int)fgGoukei.GetData( fgGoukei.Row , c_grGoukei_creditID ); 
 
 							KakeiboDataSet.M_CreditCardRow crw = m_dbCtl.SelectCreditCard( m_iCreditID );
@@ -625,7 +625,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}catch(System.Exception ex){		
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
-					, KakeiboConst.classID.CTLEXPENDITURE , 32 , 2 );
+					, KakeiboConst.classID.CTLEXPENDITURE , (int)MyMethordNo.ShowReceipt , 2 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}
@@ -662,7 +662,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				throw ke;
 			}
 			catch(System.Exception ex){		
-				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,55,1 );
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,KakeiboConst.classID.CTLEXPENDITURE,(int)MyMethordNo.DispBitmap,1 );
 				KakeiboException e = new KakeiboException( ex , msg );
 				throw e;
 			}

@@ -25,7 +25,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 _kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.OCRERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 53, 1);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.OCRApErr, 1);
                 this.AnserRet = _kakeiboMessage.selectedButton;
             }
             catch (KakeiboException ke)
@@ -41,7 +41,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 this.m_myProcess = null;
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 53, 2);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.OCRApErr, 2);
                 KakeiboException nee = new KakeiboException(ex, kakeiboMessage);
                 throw nee;
             }
@@ -123,7 +123,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 54, 1);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.OCRRes, 1);
                 string logmsg = kakeiboMessage.message + "\r\n File: " + m_strOCRFile + c_CRLF +
                                 ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
@@ -180,7 +180,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                         .getMessage(KakeiboConst.messageID.FILEREADERROR,
-                        KakeiboConst.classID.CTLEXPENDITURE, 61, 1);
+                        KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.DispOCR, 1);
                     string logmsg1 = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                      ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                     KakeiboLog.WriteLog(logmsg1, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
@@ -209,7 +209,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                             .getMessage(KakeiboConst.messageID.FILEREADERROR,
-                            KakeiboConst.classID.CTLEXPENDITURE, 61, 2);
+                            KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.DispOCR, 2);
                         string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                         ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                         KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
@@ -261,9 +261,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 case "住所":
                                     if ((csvAry[1] != null) && (csvAry[1] != ""))
                                     {
-                                        if (csvAry[1].Length > 100)
+                                        if (csvAry[1].Length > c_TenpoAddressSize)
                                         {
-                                            this.txtTenpoAddres.Text = csvAry[1].Substring(0, 100);
+                                            this.txtTenpoAddres.Text = csvAry[1].Substring(0, c_TenpoAddressSize);
                                         }
                                         else
                                         {
@@ -300,9 +300,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                                         }
                                         else
                                         {
-                                            if (strCompanyName.Length > 100)
+                                            if (strCompanyName.Length > c_TenpoMeiSize)
                                             {
-                                                this.cmbTenpo.Text = strCompanyName.Substring(0, 100);
+                                                this.cmbTenpo.Text = strCompanyName.Substring(0, c_TenpoMeiSize);
                                             }
                                             else
                                             {
@@ -402,7 +402,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         {
                             clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                                 .getMessage(KakeiboConst.messageID.FILEREADERROR,
-                                KakeiboConst.classID.CTLEXPENDITURE, 61, 3);
+                                KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.DispOCR, 3);
                             string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                             ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                             KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
@@ -476,7 +476,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 61, 4);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.DispOCR, 4);
                 string logmsg = kakeiboMessage.message + "\r\n File: " + ocrCsvPath + c_CRLF +
                                 ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 logmsg += " Line: " + i.ToString() + c_CRLF;          
@@ -570,7 +570,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 62, 1);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.SetShiharaiList, 1);
                 KakeiboException ke = new KakeiboException(ex, kakeiboMessage);
                 throw ke;
             }
@@ -664,7 +664,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     if (dateHikiotoshi.Value.Date <= dtExpend.Value.Date)
                     {
                         Program.kakeiboMessages.getMessage(KakeiboConst.messageID.HIKIOTOSHIBIERR,
-                            KakeiboConst.classID.CTLEXPENDITURE, 64, 1);
+                            KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.hikiotoshiBiCheck, 1);
                         dateHikiotoshi.Value = dtExpend.Value.Date.AddDays(1);
                     }
                 }
@@ -687,7 +687,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 64, 2);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.hikiotoshiBiCheck, 2);
                 string logmsg = kakeiboMessage.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
@@ -752,7 +752,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 65, 1);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.btnInsert_Click, 1);
                 string logmsg = kakeiboMessage.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(logmsg, kakeiboMessage.type, kakeiboMessage.category, kakeiboMessage.id);
                 ((FrmMain)this.ParentForm).Close();
@@ -811,7 +811,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // 赤伝登録の時はすべて押せないようにしている。
 
                 // 編集中はファイルが次の日付の取込んでいる可能性があるので複数ファイルがあれば押せるようにする
-                if (0 == m_iSisyutsuID && 1 == m_iEditStatus && m_bStatus)
+                if (0 == m_iSisyutsuID && (int)KakeiboConst.inputStause.STATUS_RECEIPT == m_iEditStatus && m_bStatus)
                 {
                     if (1 < m_nFileNum)
                     {
@@ -943,7 +943,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 clsKakeiboMsg kakeiboMessage = Program.kakeiboMessages
                     .getMessage(KakeiboConst.messageID.SYSTEMERROR,
-                    KakeiboConst.classID.CTLEXPENDITURE, 67, 1);
+                    KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.imgFileNumDisp, 1);
                 KakeiboException ke = new KakeiboException(ex, kakeiboMessage);
                 throw ke;
             }

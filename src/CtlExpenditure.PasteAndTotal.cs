@@ -89,7 +89,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             case c_grMeisai_Hinmei: //商品名
                                 if (wcolumn.Length > 5)
                                 {
-                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 1);
+                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 1);
                                     // Row -1 drops the selection after the error message.
                                     fgMeisai.Row = -1;
                                     return;
@@ -99,7 +99,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             case c_grMeisai_Kakaku: //価格
                                 if (wcolumn.Length > 4)
                                 {
-                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 2);
+                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 2);
                                     fgMeisai.Row = -1;
                                     return;
                                 }
@@ -108,7 +108,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             case "himoku": //目的
                                 if (wcolumn.Length > 3)
                                 {
-                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 3);
+                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 3);
                                     fgMeisai.Row = -1;
                                     return;
                                 }
@@ -117,7 +117,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             case "utiwake": //内訳
                                 if (wcolumn.Length > 2)
                                 {
-                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 4); 
+                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 4); 
                                     fgMeisai.Row = -1;
                                     return;
                                 }
@@ -126,7 +126,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             case c_grMeisai_Memo: //メモ
                                 if (wcolumn.Length > 1)
                                 {
-                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 5);
+                                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 5);
                                     fgMeisai.Row = -1;
                                     return;
                                 }
@@ -250,7 +250,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 47, 6);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiCelPaste, 6);
                 kEx = new KakeiboException(ex, wkMsg);
                 throw kEx;
             }
@@ -300,7 +300,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 56, 1);
+                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.DispMeisaoTotal, 1);
                 KakeiboException kEx = new KakeiboException(ex, wkMsg);
                 throw kEx;
             }
@@ -334,7 +334,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 //ログ出力
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 50, 1);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.onMeisaiLeave, 1);
                 // Errors in event handlers are logged, and the main form is closed instead of
                 // rethrowing.
                 wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
@@ -372,7 +372,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 //ログ出力
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 51, 1);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.onMeisaiEnter, 1);
                 wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(wkMessage, wkMsg.type, wkMsg.category, wkMsg.id, null);
 
@@ -408,7 +408,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 //ログ出力
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 59, 1);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.MeisaiSetupEditor, 1);
                 wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(wkMessage, wkMsg.type, wkMsg.category, wkMsg.id, null);
 
@@ -515,7 +515,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             cmbShiharai.Enabled = true;
             // The withdrawal date is enabled only when the payment kind is 3. For other kinds it
             // keeps its previous Enabled state.
-            if (m_iShiharaiKubun == 3)
+            if (m_iShiharaiKubun == (int)FrmMain.EnShiharaiKubun.CreditCard)
             {
                 dateHikiotoshi.Enabled = true;
             }
@@ -549,7 +549,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 24, 1);
+                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GoukeiEnter, 1);
                 string wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(wkMessage, wkMsg.type, wkMsg.category, wkMsg.id, null);
                 ((FrmMain)ParentForm).Close();
@@ -594,7 +594,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 22, 1);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GoukeiLeave, 1);
                 wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(wkMessage, wkMsg.type, wkMsg.category, wkMsg.id, null);
                 ((FrmMain)ParentForm).Close();
@@ -616,14 +616,14 @@ namespace jp.co.alritor.ocr.ykakeibo
                     if (this.dtExpend.Value.Date > DateTime.Now.Date)
                     {
                         //未来検査エラー
-                        Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MIRAIBI, KakeiboConst.classID.CTLEXPENDITURE, 58, 1);
+                        Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MIRAIBI, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.onDateChange, 1);
                         //検査エラーにより、システム日付を設定する
                         dtExpend.Value = DateTime.Today;
                     }
                 }
                 // For payment kind 3 the payment handling and the withdrawal-date check are run
                 // again, because they depend on the expense date.
-                if (m_iShiharaiKubun == 3)
+                if (m_iShiharaiKubun == (int)FrmMain.EnShiharaiKubun.CreditCard)
                 {
                     this.cmbShiharai_SelectedValueChanged(sender, e);
 
@@ -643,7 +643,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 //ログ出力
-                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 58, 2);
+                wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.onDateChange, 2);
                 wkMessage = wkMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(wkMessage, wkMsg.type, wkMsg.category, wkMsg.id, null);
 
@@ -674,7 +674,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     fgGoukei.SetData(i + 1, c_grGoukei_DbID, m_sisyutu.T_Sisyutsu[i].SisyutsuID);
 
                     //イメージファイル名
-                    if (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun == 1)
+                    if (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun == (int)ClsDbAccess.SisyutsuKubun.Receipt)
                     {
                         // Only receipt rows (kind 1) get an image file name. Other kinds leave the
                         // cell empty.
@@ -684,15 +684,15 @@ namespace jp.co.alritor.ocr.ykakeibo
                     switch (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun)
                     {
                             //レシートの場合
-                        case 1:
+                        case (int)ClsDbAccess.SisyutsuKubun.Receipt:
                             fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunReceipt);
                             break;
                             //手入力の場合
-                        case 2:
+                        case (int)ClsDbAccess.SisyutsuKubun.Tenyuryoku:
                             fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunManual);
                             break;
                             //定期支出
-                        case 3:
+                        case (int)ClsDbAccess.SisyutsuKubun.Teiki:
                             fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunTeiki);
                             break;
                     }
@@ -812,7 +812,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception ex)
             {
-                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 20, 1);
+                clsKakeiboMsg wkMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.SisyutuInit, 1);
                 KakeiboException kEx = new KakeiboException(ex, wkMsg);
                 throw kEx;
             }

@@ -134,7 +134,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
             catch (Exception ex)
             {
                 //念写チェックエラーログ
-                clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 72, 1);
+                clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.pfuScanSnapThread, 1);
                 String m_msg = kakeiboMsg.message + ex.Message + c_CRLF + ex.StackTrace + c_CRLF;
                 KakeiboLog.WriteLog(m_msg,
                   kakeiboMsg.type, kakeiboMsg.category, kakeiboMsg.id);
@@ -195,7 +195,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
         {
             m_fReceiptAddFlg = false;
             //読込行が１行目以外の場合
-            if ((m_iSisyutsuID == 0) && (m_iEditStatus == 1) && m_bStatus && m_nFileNum > 1)
+            if ((m_iSisyutsuID == 0) && (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT) && m_bStatus && m_nFileNum > 1)
             {
                 m_fReceiptAddFlg = true;
                 btnSave.PerformClick();

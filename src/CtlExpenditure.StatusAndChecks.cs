@@ -81,7 +81,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 41, 1);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.SetMeisaiColor, 1);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -165,7 +165,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 34, 1);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.fgGoukeiAllowOff, 1);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -193,7 +193,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 35, 1);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.fgGoukeiAllowOn, 1);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -227,7 +227,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 36, 1);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.fgMeisaiAllowOff, 1);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -255,7 +255,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 37, 1);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.fgMeisaiAllowOn, 1);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -274,9 +274,9 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
 
                 //店名桁数チェック
-                if ((bRtn == true) && (cmbTenpo.Text.Length > 100))
+                if ((bRtn == true) && (cmbTenpo.Text.Length > c_TenpoMeiSize))
                 {
-                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TENPOMEIMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, 26, 1);
+                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TENPOMEIMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckGoukei, 1);
                     cmbTenpo.Select();
                     bRtn = false;
                 }
@@ -291,16 +291,16 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //項目名未選択チェック
                 if ((bRtn == true) && (cmbHimoku.SelectedIndex <= 0))
                 {
-                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.GOUKEIHIMOKUINPUT, KakeiboConst.classID.CTLEXPENDITURE, 26, 3);
+                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.GOUKEIHIMOKUINPUT, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckGoukei, 3);
                     cmbHimoku.Select();
                     cmbHimoku.SelectAll();
                     bRtn = false;
                 }
 
                 //内訳桁数チェック
-                if ((bRtn == true) && (cmbUtiwake.Text.Length > 40))
+                if ((bRtn == true) && (cmbUtiwake.Text.Length > c_TenpoUtiwakeSize))
                 {
-                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UTIWAKEMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, 26, 4);
+                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UTIWAKEMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckGoukei, 4);
                 }
 
             }
@@ -313,7 +313,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 26, 5);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckGoukei, 5);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -395,7 +395,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         if (sKakaku.Length != 0 || iHimoku > 0 || sUtiwake.Length != 0 || sMemo.Length != 0)
                         {
-                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOUMOKUHINMEIINPUT, KakeiboConst.classID.CTLEXPENDITURE, 27, 1);
+                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOUMOKUHINMEIINPUT, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 1);
                             bRtn = false;
                             intCol = fgMeisai.Cols.IndexOf(c_grMeisai_Hinmei);
                         }
@@ -405,7 +405,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         if (bCheck == true && sKakaku.Length == 0)
                         {
-                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKAKUNOINPUT, KakeiboConst.classID.CTLEXPENDITURE, 27, 2);
+                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKAKUNOINPUT, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 2);
                             intCol = fgMeisai.Cols.IndexOf(c_grMeisai_Kakaku);
                             bRtn = false;
                         }
@@ -415,7 +415,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         if (bCheck == true && chkMeisaHozon.Checked == true && iHimoku <= 0)
                         {
-                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MEISAIHIMOKUINPUT, KakeiboConst.classID.CTLEXPENDITURE, 27, 3);
+                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MEISAIHIMOKUINPUT, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 3);
                             intCol = fgMeisai.Cols.IndexOf("himoku");
                             bRtn = false;
                         }
@@ -425,9 +425,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                     {
                         // The breakdown length only produces a message here; it does not set bRtn,
                         // so text over 40 characters still passes.
-                        if (bCheck == true && iHimoku > 0 && sUtiwake.Length > 40)
+                        if (bCheck == true && iHimoku > 0 && sUtiwake.Length > c_MeisaiUtiwakeSize)
                         {
-                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UTIWAKEMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, 27, 4);
+                            Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UTIWAKEMOJISUU, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 4);
                         }
                     }
 
@@ -457,7 +457,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // detail ID is forced to 0 and its flag to 1, whatever ID the row
                                 // held before.
                                 fgMeisai.SetData(i, c_grMeisai_Id, 0);	//新規の場合は明細ＩＤ＝０
-                                fgMeisai.SetData(i, c_grMeisai_Flg, 1);	//明細編集フラグ（明細新規）
+                                fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.Insert);	//明細編集フラグ（明細新規）
 
                                 break;
 
@@ -469,12 +469,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 if (fgMeisai.GetData(i, c_grMeisai_Id) == null || (int)fgMeisai.GetData(i, c_grMeisai_Id) == 0)
                                 {
                                     fgMeisai.SetData(i, c_grMeisai_Id, 0);	//新規の場合は明細ＩＤ＝０
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 1);	//明細編集フラグ（明細新規）
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.Insert);	//明細編集フラグ（明細新規）
                                 }
                                 else
                                 {
 
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 2);	//明細編集フラグ（明細更新）
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.Update);	//明細編集フラグ（明細更新）
                                 }
 
                                 break;
@@ -495,7 +495,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
 
                                     fgMeisai.Rows[i].Clear(C1.Win.C1FlexGrid.ClearFlags.Content);
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 0);	//明細編集フラグ（クリア）
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.NotEdit);	//明細編集フラグ（クリア）
                                 }
 
                                 break;
@@ -511,11 +511,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     if ((int)fgMeisai.GetData(i, c_grMeisai_Id) == 0)
                                     {
                                         fgMeisai.Rows[i].Clear(C1.Win.C1FlexGrid.ClearFlags.Content);
-                                        fgMeisai.SetData(i, c_grMeisai_Flg, 0);	//明細編集フラグ（クリア）
+                                        fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.NotEdit);	//明細編集フラグ（クリア）
                                     }
                                     else
                                     {
-                                        fgMeisai.SetData(i, c_grMeisai_Flg, 3);	//明細編集フラグ（削除）
+                                        fgMeisai.SetData(i, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.Delete);	//明細編集フラグ（削除）
                                     }
                                 }
 
@@ -528,7 +528,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 if (bRtn == true && chkMeisaHozon.Checked == true && iCt == 0)
                 {
-                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MEISAINOINPUT, KakeiboConst.classID.CTLEXPENDITURE, 27, 5);
+                    Program.kakeiboMessages.getMessage(KakeiboConst.messageID.MEISAINOINPUT, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 5);
 
                     fgMeisai.Row = 1;
                     m_grMeisaiRowPos = 1;
@@ -549,7 +549,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 27, 6);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.CheckMeisai, 6);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -577,7 +577,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // other answer returns false and puts focus on the total.
                     if (txtGoukei.Text != lbTotal.Text)
                     {
-                        objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.GOUKEIUNMATCH, KakeiboConst.classID.CTLEXPENDITURE, 48, 1);
+                        objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.GOUKEIUNMATCH, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GoukeiCmp, 1);
                         if (objMsg.selectedButton != System.Windows.Forms.DialogResult.Yes)
                         {
                             txtGoukei.Select();
@@ -606,7 +606,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
             catch (Exception err)
             {
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 48, 2);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GoukeiCmp, 2);
                 KakeiboException objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -650,7 +650,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 else
                 {
-                    clsKakeiboMsg objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, 19, 1);
+                    clsKakeiboMsg objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GetBaseData, 1);
                     KakeiboException objException = new KakeiboException(new Exception(objMsg.message), objMsg);
                     throw objException;
                 }
@@ -664,7 +664,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, 19, 2);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.GetBaseData, 2);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;
@@ -733,7 +733,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     // A missing settings row is treated as a database access error, not as "no
                     // reminder".
-                    clsKakeiboMsg objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, 49, 1);
+                    clsKakeiboMsg objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.ChkUpLoad, 1);
                     KakeiboException objException = new KakeiboException(new Exception(objMsg.message), objMsg);
                     throw objException;
                 }
@@ -747,7 +747,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 clsKakeiboMsg objMsg;
                 KakeiboException objException;
 
-                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, 49, 2);
+                objMsg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR, KakeiboConst.classID.CTLEXPENDITURE, (int)MyMethordNo.ChkUpLoad, 2);
                 objException = new KakeiboException(err, objMsg);
 
                 throw objException;

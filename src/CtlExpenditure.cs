@@ -95,7 +95,7 @@ namespace jp.co.alritor.ocr.ykakeibo
     KakeiboDataSet.M_CreditCardDataTable m_CreditCard;
     int m_iBankID;
     int m_iCreditID;
-    int m_iShiharaiKubun=1;
+    int m_iShiharaiKubun=(int)FrmMain.EnShiharaiKubun.Genkin;
 
     KakeiboDataSet.M_TaishogaiHinmeiDataTable m_Taishogai;
 
@@ -255,7 +255,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             clsKakeiboMsg KakeiboMsg
               = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                    KakeiboConst.classID.CTLEXPENDITURE,
-                                                   2, 0x1);
+                                                   (int)MyMethordNo.CtlExpenditure_Load, 0x1);
             // Thrown KakeiboException is caught below and closes the main form without logging.
             throw new KakeiboException(new Exception(KakeiboMsg.message), KakeiboMsg);
           }
@@ -334,7 +334,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         clsKakeiboMsg KakeiboMsg
           = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                KakeiboConst.classID.CTLEXPENDITURE,
-                                               2, 0x2);
+                                               (int)MyMethordNo.CtlExpenditure_Load, 0x2);
 
           string logMessage = KakeiboMsg.message
         + ex.Message + c_CRLF
@@ -426,7 +426,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         clsKakeiboMsg KakeiboMsg
           = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                KakeiboConst.classID.CTLEXPENDITURE,
-                                               3, 0x1);
+                                               (int)MyMethordNo.btnManual_Click, 0x1);
         string logMessage = KakeiboMsg.message
         + ex.Message + c_CRLF
             + ex.StackTrace+ c_CRLF ;
@@ -482,7 +482,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         clsKakeiboMsg KakeiboMsg
           = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                KakeiboConst.classID.CTLEXPENDITURE,
-                                               4, 0x4);
+                                               (int)MyMethordNo.btnReceipt_Click, 0x4);
         string logMessage = KakeiboMsg.message
         + ex.Message + c_CRLF
             + ex.StackTrace  + c_CRLF;
@@ -605,7 +605,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         clsKakeiboMsg KakeiboMsg
           = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                KakeiboConst.classID.CTLEXPENDITURE,
-                                               6, 0x1);
+                                               (int)MyMethordNo.btnEdit_Click, 0x1);
         string logMessage = KakeiboMsg.message
         + ex.Message + c_CRLF
             + ex.StackTrace + c_CRLF;
@@ -644,7 +644,7 @@ namespace jp.co.alritor.ocr.ykakeibo
           clsKakeiboMsg KakeiboMsg
             = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SISYUTSUSAKUJO,
                                                  KakeiboConst.classID.CTLEXPENDITURE,
-                                                 5, 0x1);
+                                                 (int)MyMethordNo.btnDelete_Click, 0x1);
           // If the user doesn't confirm, the flag file created above is deleted so the scanner
           // side isn't left blocked.
           if (KakeiboMsg.selectedButton != DialogResult.Yes)
@@ -711,7 +711,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         clsKakeiboMsg KakeiboMsg
           = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                KakeiboConst.classID.CTLEXPENDITURE,
-                                               5, 0x2);
+                                               (int)MyMethordNo.btnDelete_Click, 0x2);
         string logMessage = KakeiboMsg.message
         + ex.Message + c_CRLF
             + ex.StackTrace + c_CRLF;
@@ -794,7 +794,7 @@ namespace jp.co.alritor.ocr.ykakeibo
           {
 
             //20120608 変更合計のみタブ編集対応
-            if (m_iEditStatus != 3)
+            if (m_iEditStatus != (int)KakeiboConst.inputStause.STATUS_EDIT)
             {
                 this.fgGoukei.Rows.Add();
                 m_grGoukeiRowPos = this.fgGoukei.Rows.Count - 1;
@@ -804,11 +804,11 @@ namespace jp.co.alritor.ocr.ykakeibo
             //レシートとマニュアルでﾌｧｲﾙ名をｾｯﾄ
             switch (m_iEditStatus)
             {
-              case 1:
+              case (int)KakeiboConst.inputStause.STATUS_RECEIPT:
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_Img, this.m_filename);
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_Kubun, c_KubunReceipt);
                 break;
-              case 2:
+              case (int)KakeiboConst.inputStause.STATUS_MANUAL:
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_Img, string.Empty);
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_Kubun, c_KubunManual);
                 break;
@@ -837,14 +837,14 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             switch (this.m_iShiharaiKubun)
             {
-              case 2:
+              case (int)FrmMain.EnShiharaiKubun.Bank:
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_bankID, this.m_iBankID);
                 break;
-              case 3:
+              case (int)FrmMain.EnShiharaiKubun.CreditCard:
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_creditID, this.m_iCreditID);
                 this.fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_hikiotoshiBi, this.dateHikiotoshi.Value);
                 break;
-              case 1:
+              case (int)FrmMain.EnShiharaiKubun.Genkin:
               default:
                 //該当なし
                 break;

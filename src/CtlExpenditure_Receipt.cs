@@ -45,12 +45,12 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // Statuses 1 and 2 both create a new receipt row. Any other status edits the row
                 // found by the temporary ID held in the hidden grid column.
-                if (m_iEditStatus == 1 || m_iEditStatus == 2)//新規入力の時
+                if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT || m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_MANUAL)//新規入力の時
                 {
                     // 新規データセット作成
                     drSisyutu = m_sisyutu.T_Sisyutsu.NewT_SisyutsuRow();
                     // 編集ﾌﾗｸﾞに新規を設定
-                    drSisyutu.HensyuFlg = 1;
+                    drSisyutu.HensyuFlg = (int)ClsDbAccess.HensyuCode.Insert;
                     // ｸﾞﾘｯﾄﾞの隠し項目にｷｰ情報を設定
                     fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_ID, drSisyutu.SisyutsuZanteiID);
                 }
@@ -59,17 +59,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // 修正元のデータセット取得 
                     drSisyutu = m_sisyutu.T_Sisyutsu.FindBySisyutsuZanteiID((int)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_ID));
                     // 編集ﾌﾗｸﾞに修正を設定
-                    drSisyutu.HensyuFlg = 2;
+                    drSisyutu.HensyuFlg = (int)ClsDbAccess.HensyuCode.Update;
                 }
 
                 // グリッドから取得した各データをデータセットの設定
                 drSisyutu.SisyutsuBi = (DateTime)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Date);
                 //店舗名
-                if (fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Tenpo).ToString().Length > 100)
+                if (fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Tenpo).ToString().Length > c_TenpoMeiSize)
                 {
                     // The store name is cut to 100 characters. The address below uses the same
                     // limit, the phone uses c_TenpoTelSize and the breakdown name uses 40.
-                    drSisyutu.SisyutsuTenpoMei = fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Tenpo).ToString().Substring(0, 100);
+                    drSisyutu.SisyutsuTenpoMei = fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Tenpo).ToString().Substring(0, c_TenpoMeiSize);
                 }
                 else
                 {
@@ -83,9 +83,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //店舗住所
                 if (fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Address) != null)
                 {
-                    if (fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Address).ToString().Length > 100)
+                    if (fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Address).ToString().Length > c_TenpoAddressSize)
                     {
-                        drSisyutu.SisyutsuTenpoAddress = fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Address).ToString().Substring(0, 100);
+                        drSisyutu.SisyutsuTenpoAddress = fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Address).ToString().Substring(0, c_TenpoAddressSize);
                     }
                     else
                     {
@@ -118,9 +118,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //内訳名称
                 if (fgGoukei.GetData(m_grGoukeiRowPos, "utiwake") != null)
                 {
-                    if (fgGoukei.GetData(m_grGoukeiRowPos, "utiwake").ToString().Length > 40)
+                    if (fgGoukei.GetData(m_grGoukeiRowPos, "utiwake").ToString().Length > c_TenpoUtiwakeSize)
                     {
-                        drSisyutu.SisyutsuUchiwakeMei = fgGoukei.GetData(m_grGoukeiRowPos, "utiwake").ToString().Substring(0, 40);
+                        drSisyutu.SisyutsuUchiwakeMei = fgGoukei.GetData(m_grGoukeiRowPos, "utiwake").ToString().Substring(0, c_TenpoUtiwakeSize);
                     }
                     else
                     {
@@ -134,22 +134,22 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // with a system error before anything is written.
                 if (strKubun == c_KubunReceipt)
                 {
-                    drSisyutu.SisyutsuKubun = 1;
+                    drSisyutu.SisyutsuKubun = (int)ClsDbAccess.SisyutsuKubun.Receipt;
                 }
                 else if (strKubun == c_KubunManual)
                 {
-                    drSisyutu.SisyutsuKubun = 2;
+                    drSisyutu.SisyutsuKubun = (int)ClsDbAccess.SisyutsuKubun.Tenyuryoku;
                 }
                 else if (strKubun == c_KubunTeiki)
                 {
-                    drSisyutu.SisyutsuKubun = 3;
+                    drSisyutu.SisyutsuKubun = (int)ClsDbAccess.SisyutsuKubun.Teiki;
                 }
                 else
                 {
                     //'例外をスロー
                     Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
                                                         , KakeiboConst.classID.CTLEXPENDITURE
-                                                        , 38
+                                                        , (int)MyMethordNo.SetDataSet
                                                         , 1);
                     dbe = new KakeiboException(new Exception(Msg.message), Msg);
                     throw dbe;
@@ -161,7 +161,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // Only status 1 sets the CSV and image names. Status 2 also creates a new row but
                 // leaves them unset, and only status 1 moves an image file below.
-                if (m_iEditStatus == 1)//新規入力の時
+                if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT)//新規入力の時
                 {
                     // CSVファイル名
                     drSisyutu.SisyutsuReceiptCSVFileMei = String.Concat(fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_Img)
@@ -182,7 +182,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 drSisyutu.SisyutsuBankID = (int)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_bankID);
                 drSisyutu.SisyutsuCreditID = (int)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_creditID);
                 drSisyutu.SisyutsuShiharaiBi = (DateTime)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_hikiotoshiBi);
-                if (m_iEditStatus == 1 || m_iEditStatus == 2)//新規入力の時
+                if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT || m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_MANUAL)//新規入力の時
                 {
                     m_sisyutu.T_Sisyutsu.AddT_SisyutsuRow(drSisyutu);
                 }
@@ -191,11 +191,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                 for (int i = 0; i < fgMeisai.Rows.Count - 1; i++)
                 {
                     // 編集があったか 
-                    if ((fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null) && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != 0)
+                    if ((fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null) && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != (int)ClsDbAccess.HensyuCode.NotEdit)
                     {
                         // Detail flag values are 1 for new, 2 for changed and 3 for deleted. A
                         // flag of 0 or null means the row is untouched and is skipped.
-                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == 1)//新規だったら  
+                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == (int)ClsDbAccess.HensyuCode.Insert)//新規だったら  
                         {
                             // 支出明細TBLの行を新規にし
                             drSisyutuSyousai = m_sisyutu.T_SisyutsuSyousai.NewT_SisyutsuSyousaiRow();
@@ -216,7 +216,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                         // Deleted rows keep their old field values. Only the edit flag and the
                         // entry date are set on them.
-                        if (drSisyutuSyousai.HensyuFlg != 3)
+                        if (drSisyutuSyousai.HensyuFlg != (int)ClsDbAccess.HensyuCode.Delete)
                         {
                             // 商品品名
                             drSisyutuSyousai.SisyutsuSyosaiHinmei = fgMeisai.GetData(i + 1, c_grMeisai_Hinmei).ToString();
@@ -229,9 +229,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                             //摘要名
                             if (fgMeisai.GetData(i + 1, "utiwake") != null)
                             {
-                                if (fgMeisai.GetData(i + 1, "utiwake").ToString().Length > 40)
+                                if (fgMeisai.GetData(i + 1, "utiwake").ToString().Length > c_MeisaiUtiwakeSize)
                                 {
-                                    drSisyutuSyousai.SisyutsuSyosaiUchiwakeMei = fgMeisai.GetData(i + 1, "utiwake").ToString().Substring(0, 40);
+                                    drSisyutuSyousai.SisyutsuSyosaiUchiwakeMei = fgMeisai.GetData(i + 1, "utiwake").ToString().Substring(0, c_MeisaiUtiwakeSize);
                                 }
                                 else
                                 {
@@ -253,7 +253,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         drSisyutuSyousai.SisyutsuSyosaiTonyubi = m_Tounyubi;
 
                         // 新規作成だったらデータセットの追加
-                        if(drSisyutuSyousai.HensyuFlg == 1)
+                        if(drSisyutuSyousai.HensyuFlg == (int)ClsDbAccess.HensyuCode.Insert)
                         
                         {
                             // Only new rows are added. Changed and deleted rows already belong to
@@ -279,7 +279,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                      , KakeiboConst.classID.CTLEXPENDITURE
-                     , 38
+                     , (int)MyMethordNo.SetDataSet
                      , 2);
                     dbe = new KakeiboException(e, Msg);
                     throw dbe;
@@ -292,7 +292,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // Master updates need a non-zero category and a non-empty breakdown. Rows just
                     // deleted with flag 3 also pass this test, because their flag is not yet
                     // reset.
-                    if (fgMeisai.GetData(j + 1, c_grMeisai_Flg) != null && (int)fgMeisai.GetData(j + 1, c_grMeisai_Flg) != 0 &&
+                    if (fgMeisai.GetData(j + 1, c_grMeisai_Flg) != null && (int)fgMeisai.GetData(j + 1, c_grMeisai_Flg) != (int)ClsDbAccess.HensyuCode.NotEdit &&
                         fgMeisai.GetData(j + 1, "himoku") != null && fgMeisai.GetData(j + 1, "himoku").ToString() != "0" &&
                         fgMeisai.GetData(j + 1, "utiwake") != null && fgMeisai.GetData(j + 1, "utiwake").ToString() != "")
                     {
@@ -367,8 +367,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //合計部分
                 int id = (int)fgGoukei.GetData(m_grGoukeiRowPos, c_grGoukei_ID);
                 // The edit flag is reset here because the database write has already succeeded.
-                m_sisyutu.T_Sisyutsu.FindBySisyutsuZanteiID(id).HensyuFlg = 0;
-                if (m_iEditStatus == 1 || m_iEditStatus == 2)//新規入力の時
+                m_sisyutu.T_Sisyutsu.FindBySisyutsuZanteiID(id).HensyuFlg = (int)ClsDbAccess.HensyuCode.NotEdit;
+                if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT || m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_MANUAL)//新規入力の時
                 {
                     //各行インクリメント
                     fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_DbID, m_sisyutu.T_Sisyutsu.FindBySisyutsuZanteiID(id).SisyutsuID);
@@ -377,7 +377,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     fgGoukei.SetData(m_grGoukeiRowPos, c_grGoukei_ID, m_sisyutu.T_Sisyutsu.FindBySisyutsuZanteiID(id).SisyutsuID);
 
                     //保存文字列
-                    if (m_iEditStatus == 1)
+                    if (m_iEditStatus == (int)KakeiboConst.inputStause.STATUS_RECEIPT)
                     {
                         string strImgFolder = null;
                         string strRead = null;
@@ -411,24 +411,24 @@ namespace jp.co.alritor.ocr.ykakeibo
                 for (int i = 0; i < fgMeisai.Rows.Count - 1; i++)
                 {
                     // 編集があったか 
-                    if ((fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null) && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != 0)
+                    if ((fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null) && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != (int)ClsDbAccess.HensyuCode.NotEdit)
                     {
                         //各行インクリメント
                         id = (int)fgMeisai.GetData(i + 1, c_grMeisai_Id);
                         // Flag 1 rows get their database ID. Flag 3 rows get ID 0, so a later save
                         // does not find them again.
-                        m_sisyutu.T_SisyutsuSyousai.FindBySisyutsuSyosaiZanteiID(id).HensyuFlg = 0;
-                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == 1)
+                        m_sisyutu.T_SisyutsuSyousai.FindBySisyutsuSyosaiZanteiID(id).HensyuFlg = (int)ClsDbAccess.HensyuCode.NotEdit;
+                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == (int)ClsDbAccess.HensyuCode.Insert)
                         {
                             fgMeisai.SetData(i + 1, c_grMeisai_DbId, m_sisyutu.T_SisyutsuSyousai.FindBySisyutsuSyosaiZanteiID(id).SisyutsuSyosaiID);
                         }
-                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == 3)
+                        if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == (int)ClsDbAccess.HensyuCode.Delete)
                         {
                             fgMeisai.SetData(i + 1, c_grMeisai_Id, 0);
                         }
                         // Clearing the flag marks the row as saved, so the next save skips it
                         // unless it is edited again.
-                        fgMeisai.SetData(i + 1, c_grMeisai_Flg, 0);
+                        fgMeisai.SetData(i + 1, c_grMeisai_Flg, (int)ClsDbAccess.HensyuCode.NotEdit);
                     }
                 }
 
@@ -451,7 +451,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // 例外メッセージの生成
                 Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
                                                          , KakeiboConst.classID.CTLEXPENDITURE
-                                                         , 38
+                                                         , (int)MyMethordNo.SetDataSet
                                                          , 3);
 
                 // 上位へとスローする例外情報の生成
@@ -482,7 +482,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 if (drSisyutu != null)
                 {
                     // 編集ﾌﾗｸﾞに削除を設定
-                    drSisyutu.HensyuFlg = 3;
+                    drSisyutu.HensyuFlg = (int)ClsDbAccess.HensyuCode.Delete;
                     // The delete date is set before saving, together with flag 3.
                     drSisyutu.SisyutsuSakujobi = m_Tounyubi;
                     m_dbCtl.UpdateSisyutsu(ref m_sisyutu, false);
@@ -492,7 +492,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     //'例外をスロー
                     Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR
                                     , KakeiboConst.classID.CTLEXPENDITURE
-                                    , 39
+                                    , (int)MyMethordNo.SetDataDel
                                     , 1);
                     dbe = new KakeiboException(new Exception(Msg.message), Msg);
                     throw dbe;
@@ -507,7 +507,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // 例外メッセージの生成
                 Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                                          , KakeiboConst.classID.CTLEXPENDITURE
-                                                         , 39
+                                                         , (int)MyMethordNo.SetDataDel
                                                          , 2);
                 // 上位へとスローする例外情報の生成
                 dbe = new KakeiboException(e, Msg);
@@ -602,7 +602,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // 例外メッセージの生成
                 clsKakeiboMsg Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBACCESSERROR
                                                          , KakeiboConst.classID.CTLEXPENDITURE
-                                                         , 40
+                                                         , (int)MyMethordNo.HinmeiMastAdd
                                                          , 1);
                 // 上位へとスローする例外情報の生成
                 KakeiboException dbe = new KakeiboException(e, Msg);
@@ -701,7 +701,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 clsKakeiboMsg Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                                        KakeiboConst.classID.CTLEXPENDITURE, 
-                                                                       43, 
+                                                                       (int)MyMethordNo.ReceiptRead, 
                                                                        1);
                 // The log keeps the command and parameters so a failed launch can be reproduced.
                 string strMsgWork =
@@ -807,7 +807,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 clsKakeiboMsg Msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR,
                                                                        KakeiboConst.classID.CTLEXPENDITURE,
-                                                                       73,
+                                                                       (int)MyMethordNo.ReceiptReadAutoCut1St,
                                                                        1);
 
                 string strMsgWork =

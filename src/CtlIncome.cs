@@ -1150,7 +1150,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 				if(himokuCell.Data != null 
 					&& himokuCell.Data != System.DBNull.Value
-					&& (int)himokuCell.Data != 0)
+					&& (int)himokuCell.Data != ColumnDefaultValue.HimokuCode)
 				{
 					//データビュー再作成
 					m_DataView = uchiwakeDataTable.DefaultView;
@@ -1278,7 +1278,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							}
 							else if(FdtIncomeView[i, ColumnName.HimokuCode] == null
 								|| FdtIncomeView[i, ColumnName.HimokuCode] == System.DBNull.Value
-								|| (int)FdtIncomeView[i, ColumnName.HimokuCode] == 0)
+								|| (int)FdtIncomeView[i, ColumnName.HimokuCode] == ColumnDefaultValue.HimokuCode)
 							{
 								FdtIncomeView.Select(i, FdtIncomeView.Cols[ColumnName.HimokuCode].Index);
 								clsKakeiboMsg exComp=ykakeibo.Program.kakeiboMessages.getMessage

@@ -510,7 +510,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 // データベースアクセス情報を取得
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KIHONSETTEISELECTERROR, KakeiboConst.classID.CTLMONTHLYEXPENSE, 9, 1);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KIHONSETTEISELECTERROR, KakeiboConst.classID.CTLMONTHLYEXPENSE, (int)MethodNo.GetStartDate, 1);
                 // エラー情報追加
                 msg.message = msg.message + "（基本設定情報取得 異常）";
                 // 候補は、家計簿データベースアクセスのエラーです。
@@ -621,7 +621,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 catch (Exception ex)
                 {
                     // データベースアクセス情報を取得
-                    clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKEIBOSANSHO, KakeiboConst.classID.CTLMONTHLYEXPENSE, 7, 2);
+                    clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKEIBOSANSHO, KakeiboConst.classID.CTLMONTHLYEXPENSE, (int)MethodNo.ReloadDataTree, 2);
                     // エラー情報追加
                     msg.message = msg.message + "（家計簿月別情報取得 異常）";
                     // 候補は、家計簿データベースアクセスのエラーです。
@@ -697,7 +697,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (Exception ex)
             {
                 // データベースアクセス情報を取得
-                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKEIBOSANSHO, KakeiboConst.classID.CTLMONTHLYEXPENSE, 7, 3);
+                clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KAKEIBOSANSHO, KakeiboConst.classID.CTLMONTHLYEXPENSE, (int)MethodNo.ReloadDataTree, 3);
                 // エラー情報追加
                 msg.message = msg.message + "（家計簿月別情報取得）";
                 // 候補は、家計簿データベースアクセスのエラーです。
@@ -881,7 +881,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (IOException)
             {
                 // 注意メッセージを取得
-                Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEWRITEERROROPEN, KakeiboConst.classID.CTLMONTHLYEXPENSE, 11, 1);
+                Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEWRITEERROROPEN, KakeiboConst.classID.CTLMONTHLYEXPENSE, (int)MethodNo.saveFileDialog1_FileOk, 1);
             }
             catch (Exception ex)
             {

@@ -444,12 +444,12 @@ namespace jp.co.alritor.ocr.ykakeibo
 				foreach(KakeiboDataSet.M_TeikiSisyutsuRow row in teikiSisyutsuTable)
 				{
 					//支払い区分をコンボ表示用にかえる
-					if(row.TeikisisyutsuShiharaiKubun==2)
+					if(row.TeikisisyutsuShiharaiKubun==(int)KakeiboConst.shiharaihouhou.Kouza)
 					{
 						//口座
 						row.TeikisisyutsuShiharaiKubun = row.TeikisisyutsuBankID*10 + row.TeikisisyutsuShiharaiKubun;
 					}
-					else if(row.TeikisisyutsuShiharaiKubun==3)
+					else if(row.TeikisisyutsuShiharaiKubun==(int)KakeiboConst.shiharaihouhou.Card)
 					{
 						//クレジット
 						row.TeikisisyutsuShiharaiKubun = row.TeikisisyutsuCreditID*10 + row.TeikisisyutsuShiharaiKubun;
@@ -514,14 +514,14 @@ namespace jp.co.alritor.ocr.ykakeibo
 					switch(column.Name)
 					{
 						case ColumnName.HimokuCode:
-							dict.Add(0, "");
+							dict.Add(ColumnDefaultValue.HimokuCode, "");
 							foreach (KakeiboDataSet.M_HimokuRow r in himoku)
 							{
 								dict.Add(r.HimokuCode, r.HimokuMei);
 							}
 							break;
 						case ColumnName.Shiharaibi:
-							dict.Add(0, "");
+							dict.Add(ColumnDefaultValue.Shiharaibi, "");
 							// Days 1 to 31 are offered. 0 stays as the blank entry, which
 							// CheckVaridation treats as not entered.
 							for(int i=1;i<32;i++)
@@ -533,7 +533,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							// The key is boxed as byte because this column holds byte values.
 							// ListDictionary compares keys with Equals, and a boxed int 0 never
 							// equals a boxed byte 0.
-							dict.Add((byte)0, "");
+							dict.Add(ColumnDefaultValue.ShiharaiTsukiKubun, "");
 							foreach (KakeiboDataSet.M_ShiharaiTsukiKubunRow r in shiharaiTsukiKubun)
 							{
 								dict.Add(r.ShiharaiTsukiKubunCode, r.ShiharaiTsukiKubunMei);
@@ -543,15 +543,15 @@ namespace jp.co.alritor.ocr.ykakeibo
 						// ID*10+2 is an account and ID*10+3 is a card. 0 is blank, so an unset row
 						// still displays.
 						case ColumnName.ShiharaiKubun:
-							dict.Add(0, "");
-							dict.Add(1, "現金");
+							dict.Add(ColumnDefaultValue.ShiharaiKubun, "");
+							dict.Add((int)KakeiboConst.shiharaihouhou.Genkin, "現金");
 							foreach (KakeiboDataSet.M_BankRow r in bank)
 							{
-								dict.Add(r.BankID*10 + 2, r.BankName);
+								dict.Add(r.BankID*10 + (int)KakeiboConst.shiharaihouhou.Kouza, r.BankName);
 							}
 							foreach (KakeiboDataSet.M_CreditCardRow r in creditCard)
 							{
-								dict.Add(r.CreditID*10 + 3, r.CreditCardName);
+								dict.Add(r.CreditID*10 + (int)KakeiboConst.shiharaihouhou.Card, r.CreditCardName);
 							}
 							break;
 						default:
@@ -621,7 +621,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 System.Data.DataView view = new System.Data.DataView(new KakeiboDataSet.M_UchiwakeDataTable());
 
 				//項目にグリッドから抽出した各行ごとの項目コードに一致する内訳を抽出
-                if ((himokuCell.Data != null) && (himokuCell.Data != System.DBNull.Value) && ((int)himokuCell.Data != 0))
+                if ((himokuCell.Data != null) && (himokuCell.Data != System.DBNull.Value) && ((int)himokuCell.Data != ColumnDefaultValue.HimokuCode))
 				{
 					view = this.uchiwakeDataTable.DefaultView;
 					view.Sort = "UchiwakeMei ASC";
@@ -763,7 +763,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						{
 							if ((this.flexGrid[rowIdx, ColumnName.HimokuCode] == null) || 
 								(this.flexGrid[rowIdx, ColumnName.HimokuCode] == DBNull.Value) ||
-								((int)this.flexGrid[rowIdx, ColumnName.HimokuCode] == 0))
+								((int)this.flexGrid[rowIdx, ColumnName.HimokuCode] == ColumnDefaultValue.HimokuCode))
 							{
 								flexGrid.Select( rowIdx, this.flexGrid.Cols[ColumnName.HimokuCode].Index);
 								Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOUMOKUHIMOKUINPUT,
@@ -782,7 +782,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 							if ((this.flexGrid[rowIdx, ColumnName.Shiharaibi] == null) || 
 								(this.flexGrid[rowIdx, ColumnName.Shiharaibi] == DBNull.Value)	||
-								((int)this.flexGrid[rowIdx, ColumnName.Shiharaibi] == 0))
+								((int)this.flexGrid[rowIdx, ColumnName.Shiharaibi] == ColumnDefaultValue.Shiharaibi))
 							{
 								flexGrid.Select( rowIdx, this.flexGrid.Cols[ColumnName.Shiharaibi].Index);
 								Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOUMOKSHIHARAIBIINPUT,
@@ -792,7 +792,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 							if ((this.flexGrid[rowIdx, ColumnName.ShiharaiTsukiKubun] == null) || 
 								(this.flexGrid[rowIdx, ColumnName.ShiharaiTsukiKubun] == DBNull.Value)	||
-								((byte)this.flexGrid[rowIdx, ColumnName.ShiharaiTsukiKubun] == 0))
+								((byte)this.flexGrid[rowIdx, ColumnName.ShiharaiTsukiKubun] == ColumnDefaultValue.ShiharaiTsukiKubun))
 							{
 								flexGrid.Select( rowIdx, this.flexGrid.Cols[ColumnName.ShiharaiTsukiKubun].Index);
 								Program.kakeiboMessages.getMessage(KakeiboConst.messageID.KOUMOKSHIHARAITUKIINPUT,
@@ -802,7 +802,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 							if ((this.flexGrid[rowIdx, ColumnName.ShiharaiKubun] == null) || 
 								(this.flexGrid[rowIdx, ColumnName.ShiharaiKubun] == DBNull.Value)	||
-								((int)this.flexGrid[rowIdx, ColumnName.ShiharaiKubun] == 0))
+								((int)this.flexGrid[rowIdx, ColumnName.ShiharaiKubun] == ColumnDefaultValue.ShiharaiKubun))
 							{
 								flexGrid.Select( rowIdx, this.flexGrid.Cols[ColumnName.ShiharaiKubun].Index);
 								Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SHIHARAIKUBUNINPUT,
@@ -868,7 +868,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 							tsRow.TeikisisyutsuCreditID = 0;
 
 							//口座、クレジットの判定を行う
-							if (tsRow.TeikisisyutsuShiharaiKubun == 1)
+							if (tsRow.TeikisisyutsuShiharaiKubun == (int)KakeiboConst.shiharaihouhou.Genkin)
 							{
 								//現金
 								continue;
@@ -878,13 +878,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 							// (account) and 42 / 10 = 4 (BankID), so 42 is saved as kind 2 with
 							// BankID 4.
 							int wk = tsRow.TeikisisyutsuShiharaiKubun % 10;
-							if(wk==2)
+							if(wk==(int)KakeiboConst.shiharaihouhou.Kouza)
 							{
 								//口座
 								tsRow.TeikisisyutsuBankID = tsRow.TeikisisyutsuShiharaiKubun / 10;
 								tsRow.TeikisisyutsuShiharaiKubun = wk;
 							}
-							else if(wk==3)
+							else if(wk==(int)KakeiboConst.shiharaihouhou.Card)
 							{
 								//クレジット
 								tsRow.TeikisisyutsuCreditID = tsRow.TeikisisyutsuShiharaiKubun / 10;

@@ -832,7 +832,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     || this.helpFile == null || this.helpFile.Equals(""))
                 {
                     // コンフィグの設定が足りません。（[{0}]インストールに失敗しています）'
-                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISSCONFIG, KakeiboConst.classID.IMPLFRMMAIN, 1, 3);
+                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISSCONFIG, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.InitFrmMain, 3);
                     KakeiboLog.WriteLog(rMessage.message, rMessage.type, rMessage.category, rMessage.id);
                     return iRet;
                 }
@@ -847,7 +847,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     || this.userID == null || this.userID.Equals(""))
                 {
                     // レジストリの設定が足りません。（[{0}]インストールに失敗しています）
-                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISSREGISTRY, KakeiboConst.classID.IMPLFRMMAIN, 1, 2);
+                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISSREGISTRY, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.InitFrmMain, 2);
                     KakeiboLog.WriteLog(rMessage.message, rMessage.type, rMessage.category, rMessage.id);
                     return iRet;
                 }
@@ -920,7 +920,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         if (mSGRow.SGVersion.CompareTo(this.dbVersion) < 0)
                         {
                             // DBバージョンが古いため家計簿を起動出来ません。バージョンアップを先に実行して下さい。
-                            clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBVERSIONUPDATE, KakeiboConst.classID.IMPLFRMMAIN, 1, 4);
+                            clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.DBVERSIONUPDATE, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.InitFrmMain, 4);
                             KakeiboLog.WriteLog(rMessage.message + "\r\nDB Verision =" + mSGRow.SGVersion + " --- Config DB Verision =" + this.dbVersion + "\r\n", rMessage.type, rMessage.category, rMessage.id);
                             KakeiboRegKey.SetCurrentUserVal("SOFTWARE\\AlriTor\\やさしく家計簿\\Setting", "CurrentDB", "");
                             currentDBName = null;
@@ -979,7 +979,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (System.Exception ex)
             {
                 // システムエラーメッセージ 
-                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISS, KakeiboConst.classID.IMPLFRMMAIN, 1, 1);
+                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.INSTALLMISS, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.InitFrmMain, 1);
                 String strCashMsg = rMessage.message + ex.Message + ex.StackTrace;
                 KakeiboLog.WriteLog(strCashMsg, rMessage.type, rMessage.category, rMessage.id);
             }
@@ -1044,14 +1044,14 @@ namespace jp.co.alritor.ocr.ykakeibo
                         System.IO.File.Copy(strOldMDBPath, strCurrentDBPath, true);
 
                         // データベースファイルの上書きに失敗しました
-                        clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, 2, 1);
+                        clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.TarmFrmMain, 1);
                         KakeiboLog.WriteLog(rMessage.message, rMessage.type, rMessage.category, rMessage.id);
                     }
                 }
                 catch
                 {
                     // バックアップからの書き戻しに失敗しました
-                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, 2, 2);
+                    clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.TarmFrmMain, 2);
                     KakeiboLog.WriteLog(rMessage.message, rMessage.type, rMessage.category, rMessage.id);
                 }
 
@@ -1061,7 +1061,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (System.Exception ex)
             {
                 // データベースファイルの上書きに失敗しました。
-                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, 2, 3);
+                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.TarmFrmMain, 3);
                 KakeiboLog.WriteLog(rMessage.message + ex.Message + ex.StackTrace, rMessage.type, rMessage.category, rMessage.id);
             }
             finally
@@ -1209,7 +1209,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (System.Exception ex)
             {
                 // アップデート可否の問い合わせ中にエラーが発生しました。
-                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UPDATEREXECERROR, KakeiboConst.classID.IMPLFRMMAIN, 4, 1);
+                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.UPDATEREXECERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.checkUpdate, 1);
                 KakeiboException kakeiboEx = new KakeiboException(ex, rMessage);
                 throw kakeiboEx;
             }
@@ -1478,7 +1478,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (System.Exception ex)
             {
                 // データベースファイルの上書きに失敗しました。
-                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, 9, 1);
+                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.TARMINATEERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.kakeiboDataBackUp, 1);
                 KakeiboLog.WriteLog(rMessage.message + ex.Message + ex.StackTrace, rMessage.type, rMessage.category, rMessage.id);
             }
             finally
@@ -1560,7 +1560,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             catch (System.Exception ex)
             {
                 // システムエラーだが、処理を継続するため、Exceptionをthrowし、Closeから処理を行う
-                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.IMPLFRMMAIN, 10, 1);
+                clsKakeiboMsg rMessage = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.IMPLFRMMAIN, (int)MethodNo.imgDataFileDel, 1);
                 rMessage.message += ex.Message + "\r\n" + ex.StackTrace + "\r\n";
                 throw new KakeiboException(ex, rMessage);
             }
