@@ -952,11 +952,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						{
 							row.SyunyuBi = today;
 							row.SyunyuKingaku = ZenGetuZan;
-							// 未保存の取り込み行は登録のまま
-							if(row.HensyuFlg != (int)ClsDbAccess.HensyuCode.Insert)
-							{
-								row.HensyuFlg = (int)ClsDbAccess.HensyuCode.Update;
-							}
+							row.HensyuFlg = (int)ClsDbAccess.HensyuCode.Update;
 							// A row whose registration date is null stays Insert rather than
 							// becoming Update.
 							if(row.IsSyunyuTonyubiNull())
@@ -974,7 +970,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					drNew.SyunyuBi = today;
 					drNew.SyunyuHimokuCode = HimokuCode.Kurikoshi;
 					drNew.SyunyuKingaku = ZenGetuZan;
-					drNew.SyunyuTonyubi = DateTime.Now;
+					// 登録日は保存時に入る（UpdateDataBase）。未保存の行は登録日なしで、上書きしても登録のまま
 					drNew.HensyuFlg = (int)ClsDbAccess.HensyuCode.Insert;
 					kakeiboDataSet.T_Syunyu.AddT_SyunyuRow(drNew);
 
